@@ -1,0 +1,13 @@
+using System;
+
+namespace App
+{
+    class AssemblyInfoAttribute : Attribute
+    {
+        public AssemblyInfoAttribute(string str)
+        {
+        }
+    }
+
+
+}
