@@ -1,0 +1,5 @@
+// Namespaces the parts import that hold no type of their own.
+namespace GalvoMex.Common { }
+namespace GalvoMex.Common.Helpers { }
+namespace GalvoMex.Common.QuantriLib { }
+namespace GalvoMex.Models.Extensions { }
