@@ -27,9 +27,10 @@ namespace DevExpress.Xpo
             try
             {
                 using (var c = new SqliteConnection(connectionString))
+                using (var cmd = new SqliteCommand("SELECT count(*) FROM sqlite_master", c))
                 {
                     c.Open();
-                    new SqliteCommand("SELECT count(*) FROM sqlite_master", c).ExecuteScalar();
+                    cmd.ExecuteScalar();
                 }
             }
             catch (Exception e)
@@ -155,7 +156,7 @@ namespace DevExpress.Xpo
             Exec(c, $"INSERT INTO [{t.Name}] ({string.Join(", ", columns.Select(p => $"[{p.Name}]"))}) VALUES ({string.Join(", ", columns.Select((p, i) => $"@p{i}"))})",
                 columns.Select(p => Mapping.ToDb(p.GetValue(o))).ToList());
             if (generated)
-                key.SetValue(o, Convert.ToInt32(new SqliteCommand("SELECT last_insert_rowid()", c).ExecuteScalar()));
+                key.SetValue(o, Convert.ToInt32(Query(c, "SELECT last_insert_rowid()", null)[0][0]));
             o.Stored = true;
         }
 
@@ -179,13 +180,18 @@ namespace DevExpress.Xpo
             return cmd;
         }
 
-        static void Exec(SqliteConnection c, string sql, IList<object> values) => Command(c, sql, values).ExecuteNonQuery();
+        static void Exec(SqliteConnection c, string sql, IList<object> values)
+        {
+            using (var cmd = Command(c, sql, values))
+                cmd.ExecuteNonQuery();
+        }
 
         // Rows as value arrays; a database NULL becomes null.
         static object[][] Query(SqliteConnection c, string sql, IList<object> values)
         {
             var rows = new List<object[]>();
-            using (var r = Command(c, sql, values).ExecuteReader())
+            using (var cmd = Command(c, sql, values))
+            using (var r = cmd.ExecuteReader())
                 while (r.Read())
                     rows.Add(Enumerable.Range(0, r.FieldCount).Select(i => r.IsDBNull(i) ? null : r.GetValue(i)).ToArray());
             return rows.ToArray();
