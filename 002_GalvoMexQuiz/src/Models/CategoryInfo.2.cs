@@ -7,7 +7,7 @@ namespace GalvoMex.Quiz.Models
     /// <summary>
     /// Holds the question counts for one exam category; all values are fixed at construction.
     /// </summary>
-    public class CategoryInfo 
+    public partial class CategoryInfo 
     {
         internal CategoryInfo(int categoryId)
         {
@@ -123,10 +123,5 @@ namespace GalvoMex.Quiz.Models
                     break;
             }
         }
-        public int CategoryId { get; private set; }
-        public string CategoryName { get; private set; }
-        public int CommonLaw { get; private set; }
-        public int TechniqueLaw { get; private set; }
-        public int Technique { get; private set; }
     }
 }

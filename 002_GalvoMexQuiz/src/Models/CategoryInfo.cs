@@ -6,7 +6,7 @@ namespace GalvoMex.Quiz.Models
 	/// One exam category of the theory quiz. All values are fixed in the constructor, and the
 	/// setters are private, so an instance never changes afterwards.
 	/// </summary>
-	public class CategoryInfo
+	public partial class CategoryInfo
 	{
 		/// <summary>
 		/// e picks which of the two licence kinds supplies the table entries, and i is the category

@@ -5,9 +5,8 @@ using System.Windows.Forms;
 
 namespace GalvoMex.Quiz.Models
 {
-    public static class Extensions
+    public static partial class Extensions
     {
-        public static Random randomizer = new Random();
         /// <summary>
         /// Unknown ids return string.Empty, the same as ids 10, 11, 12 and 18. withoutDesc only
         /// changes the result for ids 6, 13, 15, 20 and 22.
@@ -94,71 +93,5 @@ namespace GalvoMex.Quiz.Models
 
             return categoryName;
         }
-
-
-        public static IEnumerable<T> FindControl<T>(this Control parentControl, string name = "")
-        {
-            // Controls that are neither T nor have children are skipped. Containers are kept so
-            // the recursion below can reach nested matches.
-            foreach (Control ctrl in parentControl.Controls.Cast<Control>().Where(e => e is T || e.Controls.Count > 0))
-            {
-                if (ctrl is T)
-                {
-                    // An empty or whitespace name matches every T. Otherwise the name must match
-                    // exactly and is case-sensitive.
-                    if (string.IsNullOrWhiteSpace(name))
-                        yield return (T)(object)ctrl;
-                    else if (ctrl.Name.Equals(name))
-                        yield return (T)(object)ctrl;
-
-                }
-
-                // The search is depth-first, so a control is yielded before the matches nested
-                // inside it.
-                foreach (T child in ctrl.FindControl<T>(name))
-                {
-                    yield return child;
-                }
-            }
-        }
-
-        #region  random
-        public static IEnumerable<T> GetRandom<T>(this IEnumerable<T> list, int numItems)
-        {
-            // An array is passed through as is; any other sequence is copied once so it can be
-            // indexed in the loop below.
-            T[] arr = list is T[] ? (T[])list : list.ToArray();
-            return GetRandom<T>(arr, numItems);
-        }
-
-        public static IEnumerable<T> GetRandom<T>(this T[] list, int numItems)
-        {
-            var returnSet = new HashSet<T>();
-
-            // Each draw is added to a set, so a repeated value only counts once. The loop ends
-            // only after numItems distinct values have been found, which means numItems must not
-            // exceed the number of distinct items in the list.
-            while (numItems > 0)
-                if (returnSet.Add(list[randomizer.Next(list.Length)]))
-                    numItems--;
-
-            return returnSet;
-        }
-
-        public static IEnumerable<T> PluckRandomly<T>(this IEnumerable<T> list)
-        {
-            // This sequence never ends, so callers must bound it, for example with Take. Items are
-            // drawn with replacement. An empty list makes ElementAt throw, because Next(0) returns
-            // 0.
-            while (true)
-            {
-                // Count and ElementAt run again on every draw, which walks a non-indexed sequence
-                // each time.
-                var ret = list.ElementAt(randomizer.Next(list.Count()));
-                yield return ret;
-            }
-
-        }
-        #endregion
     }
 }

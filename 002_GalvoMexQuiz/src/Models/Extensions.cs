@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 
 namespace GalvoMex.Quiz.Models {
-    public static class Extensions {
+    public static partial class Extensions {
         public static Random randomizer = new Random();
 
         /// <summary>
