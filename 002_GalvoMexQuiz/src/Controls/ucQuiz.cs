@@ -31,48 +31,6 @@ namespace GalvoMex.Quiz.Controls
     private onRegister registerHandler;
     private onActived activedHandler;
     private System.ComponentModel.IContainer components;
-    private PanelEx mainPanel;
-    private FlowLayoutPanel questionButtonsPanel;
-    private PanelEx contentPanel;
-    private PanelEx headerPanel;
-    private PanelEx footerPanel;
-    private LabelX nextArrowLabel;
-    private LabelX prevArrowLabel;
-    private PanelEx bottomPanel;
-    private ucQuestionAnswer answerPanel;
-    private ucCategories categories;
-    private PanelEx tabPanel;
-    private PanelEx tabContentPanel;
-    private PanelEx sidebarPanel;
-    private ExpandableSplitter splitter;
-    private PanelEx reviewOptionsPanel;
-    private SuperTabStrip tabStrip;
-    private SuperTabItem firstTab;
-    private SuperTabItem secondTab;
-    private SuperTabItem thirdTab;
-    private PanelEx filterPanel;
-    private PanelEx filterHeaderPanel;
-    private LabelX titleLabel;
-    private LabelX subtitleLabel;
-    private PanelEx reviewButtonsPanel;
-    private LabelX statusLabel;
-    private ButtonX firstButton;
-    private ButtonX secondButton;
-    private PanelEx reviewNavPanel;
-    private CheckBoxX showAllCheck;
-    private CheckBoxX showLowScoreCheck;
-    private CheckBoxX showOtherScoreCheck;
-    private PanelEx filterGroupPanel;
-    private LabelX filterLabel;
-    private PanelEx answerFilterPanel;
-    private LabelX answerFilterLabel;
-    private PanelEx answerOptionsPanel;
-    private CheckBoxX answerFourCheck;
-    private CheckBoxX answerThreeCheck;
-    private CheckBoxX answerTwoCheck;
-    private CheckBoxX hideAnsweredCheck;
-    private LabelX answerLabel;
-    private CheckBoxX otherAnswerCheck;
     #endregion
 
     #region Constructor
