@@ -11,7 +11,7 @@ using App.Resources;
 
 namespace GalvoMex.Quiz.Controls
 {
-    public class ucCategories : UserControl
+    public partial class ucCategories : UserControl
     {
         /// <summary>
         /// Stays null until SelectedItem is assigned.
@@ -219,14 +219,6 @@ namespace GalvoMex.Quiz.Controls
                 CategoryItemClick(this, e);
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
 
         #region Component Designer generated code
 

@@ -16,7 +16,6 @@ namespace GalvoMex.Quiz.Controls
         ucCategoryItem selectedItem;
         bool isNewData = false;
 
-        private IContainer components;
         private SuperTooltip superTooltip;
         private ucCategoryItem fontSourceItem;
         private ucCategoryItem categoryItem1;
@@ -65,85 +64,6 @@ namespace GalvoMex.Quiz.Controls
         private ExpandablePanel expandablePanel10;
         private ucCategoryItem categoryItem33;
         private ucCategoryItem categoryItem34;
-
-        [Description("Event thực thi khi category click."), Category("Category Events")]
-        public event onCategoryItemClick CategoryItemClick;
-        protected virtual void OnCategoryClick(CategoryClickEventArgs e)
-        {
-            // Without subscribers the click is dropped.
-            if (CategoryItemClick != null)
-                CategoryItemClick(this, e);
-        }
-
-        public ucCategories()
-        {
-            InitializeComponent();
-        }
-
-        public Font CatetoryTitleFont
-        {
-            get { return titlePanel1.Font; }
-            set
-            {
-                // Null is ignored. The getter reads only titlePanel1, so all five panels are set
-                // together to keep it representative.
-                if (value != null)
-                {
-                    titlePanel1.Font = value;
-                    titlePanel2.Font = value;
-                    titlePanel3.Font = value;
-
-                    titlePanel5.Font = value;
-                    titlePanel4.Font = value;
-                }
-            }
-        }
-
-
-        public Font CatetoryItemFont
-        {
-            get { return fontSourceItem.Font; }
-            set
-            {
-                Font defaultFont = fontSourceItem.Font;
-                // The source item is updated first, even with null, so the getter always returns
-                // the last value set. Null never reaches the other items.
-                fontSourceItem.Font = value;
-
-                if (value != null)
-                {
-                    // This is a reference comparison: assigning the same Font instance again skips
-                    // the walk over the items.
-                    if (defaultFont != value)
-                    {
-                        // The source item is also a child, so it is assigned again here.
-                        foreach (ucCategoryItem i in this.FindAllChildrenByType<ucCategoryItem>(this))
-                        {
-                            if (i != null)
-                            {
-                                i.Font = value;
-                            }
-                        }
-                    }
-                }
-            }
-        }
-        public ucCategoryItem SelectedItem
-        {
-            get { return selectedItem; }
-            set
-            {
-                selectedItem = value;
-                if (selectedItem != null)
-                {
-                    // Clearing runs before marking, because ClearSelection also unmarks the new
-                    // item. A null value still replaces the field but leaves the current marks as
-                    // they are.
-                    ClearSelection();
-                    selectedItem.Selected();
-                }
-            }
-        }
 
         public bool IsNewData
         {
