@@ -14,92 +14,6 @@ namespace GalvoMex.Quiz.Controls
         string _CategoryName;
         int _CategoryId;
 
-        public ucCategoryItem()
-        {
-            InitializeComponent();
-            // Keyboard focus reuses the panel's mouse-over look, so a focused tile looks the same
-            // as a hovered one.
-            GotFocus += UcCategoryItem_GotFocus;
-            LostFocus += UcCategoryItem_LostFocus;
-        }
-
-        public Font Font
-        {
-            get { return labelCategoryName.Font; }
-            set
-            {
-                // The label font is replaced only while the getter returns non-null, because the
-                // getter reads the label's own font.
-                if (Font != null)
-                {
-                    // Layout is suspended and then forced once, so the new font is measured in a
-                    // single pass.
-                    labelCategoryName.SuspendLayout();
-                    labelCategoryName.Font = value;
-                    labelCategoryName.ResumeLayout(false);
-                    labelCategoryName.PerformLayout();
-                }
-            }
-        }
-
-        public CategoryInfo CategoryInfo
-        {
-            get { return _CategoryInfo; }
-            private set { _CategoryInfo = value; }
-        }
-
-        public string CategoryName
-        {
-            get { return _CategoryName; }
-            private set { _CategoryName = value; }
-        }
-
-        /// <summary>
-        /// Selection is shown only through the border; UnSelected puts back the width of 1 and the
-        /// scheme border colour.
-        /// </summary>
-        public void Selected()
-        {
-            panelCategoryItem.Style.BorderWidth = 5;
-            panelCategoryItem.Style.BorderColor.Color = System.Drawing.Color.Blue;
-        }
-
-        public void UnSelected()
-        {
-            panelCategoryItem.Style.BorderWidth = 1;
-            panelCategoryItem.Style.BorderColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.ItemBorder;
-        }
-
-        /// <summary>
-        /// Id của category (int)
-        /// </summary>
-        public int CategoryId
-        {
-            get { return _CategoryId; }
-            set
-            {
-                _CategoryId = value;
-
-                // CategoryInfo is rebuilt only for positive ids; setting zero or a negative id
-                // leaves the previous CategoryInfo in place, so a click after that reports the old
-                // category.
-                if (_CategoryId > 0)
-                {
-                    CategoryInfo = new CategoryInfo(_CategoryId);
-                }
-
-                CategoryName = _CategoryId.GetCategoryName(false);
-
-                labelCategoryName.Text = CategoryName;
-
-                labelIcon.Image = Get_Image(_CategoryId);
-
-                // Tab order follows the category id, so tiles are tabbed through in id order
-                // rather than in the order they were added.
-                TabIndex = _CategoryId;
-            }
-        }
-
         System.Drawing.Image Get_Image(int e)
         {
             System.Drawing.Image _image = ImageResources.marker1;
@@ -169,21 +83,6 @@ namespace GalvoMex.Quiz.Controls
             panelCategoryItem.SetMouseOver(true);
         }
 
-        private void labelCategoryName_MouseLeave(object sender, EventArgs e)
-        {
-            panelCategoryItem.SetMouseOver(false);
-        }
-
-        private void labelCategoryName_MouseDown(object sender, MouseEventArgs e)
-        {
-            panelCategoryItem.SetMouseDown(true);
-        }
-
-        private void labelCategoryName_MouseUp(object sender, MouseEventArgs e)
-        {
-            panelCategoryItem.SetMouseDown(false);
-        }
-
         /// <summary>
         /// Any key pressed while the tile has focus raises the click event, not only Enter or
         /// Space.
@@ -201,23 +100,6 @@ namespace GalvoMex.Quiz.Controls
             this.OnCategoryItemClick(new CategoryClickEventArgs(CategoryInfo, this));
         }
 
-        private void labelCategoryName_Click(object sender, EventArgs e)
-        {
-            bool s = panelCategoryItem.Focus();
-            this.OnCategoryItemClick(new CategoryClickEventArgs(CategoryInfo, this));
-        }
-
-        public void ResetCategoryBackground()
-        {
-            panelCategoryItem.Style.BackColor1.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.BarBackground;
-            panelCategoryItem.Style.BackColor2.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.BarDockedBorder;
-        }
-
-        /// <summary>
-        /// Event thực thi khi category click.
-        /// </summary>
-        [Description("Event thực thi khi category click."), Category("Category Events")]
-        public event onCategoryItemClick CategoryItemClick;
         /// <summary>
         /// The event is raised on the calling thread, and nothing happens when no handler is
         /// attached.

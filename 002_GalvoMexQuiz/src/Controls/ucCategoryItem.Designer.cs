@@ -15,7 +15,7 @@ namespace GalvoMex.Quiz.Controls
             base.Dispose(disposing);
         }
 
-        private void InitializeComponent()
+        private void InitializeComponent2()
         {
             this.panelCategoryItem = new DevComponents.DotNetBar.PanelEx();
             this.labelCategoryName = new DevComponents.DotNetBar.LabelX();
@@ -109,6 +109,5 @@ namespace GalvoMex.Quiz.Controls
 
         private DevComponents.DotNetBar.PanelEx panelCategoryItem;
         private DevComponents.DotNetBar.LabelX labelIcon;
-        private DevComponents.DotNetBar.LabelX labelCategoryName;
     }
 }

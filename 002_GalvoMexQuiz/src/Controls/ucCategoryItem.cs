@@ -10,9 +10,8 @@ namespace GalvoMex.Quiz.Controls
     /// One category entry in a list. The marker image depends on how far CategoryId lies above
     /// BasicObjectConst.NewIndex.
     /// </summary>
-    public class ucCategoryItem : UserControl
+    public partial class ucCategoryItem : UserControl
     {
-        private System.ComponentModel.IContainer components = null;
         private PanelEx panelItem;
         private LabelX picCategoryStatus;
         private LabelX labelCategoryName;
@@ -202,12 +201,6 @@ namespace GalvoMex.Quiz.Controls
             panelItem.SetMouseDown(false);
         }
 
-        private void ucCategoryItem_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
-        {
-            // Any key raises the click event, not only Enter or Space.
-            OnCategoryItemClick(new CategoryClickEventArgs(CategoryInfo,this));
-        }
-
 
         private void panelItem_Click(object sender, EventArgs e)
         {
@@ -227,22 +220,6 @@ namespace GalvoMex.Quiz.Controls
         {
             panelItem.Style.BackColor1.ColorSchemePart = eColorSchemePart.ItemPressedBackground;
             panelItem.Style.BackColor2.ColorSchemePart = eColorSchemePart.ItemSelectedBackground;
-        }
-
-        protected virtual void OnCategoryItemClick(CategoryClickEventArgs e)
-        {
-            // With no subscriber, the click is dropped silently.
-            if (CategoryItemClick != null)
-                CategoryItemClick(this, e);
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
 
         private void InitializeComponent()
