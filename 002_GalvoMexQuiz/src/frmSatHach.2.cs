@@ -21,7 +21,7 @@ using System.Windows.Forms;
 
 namespace GalvoMex.Quiz
 {
-    public class frmSatHach : DevComponents.DotNetBar.Metro.MetroForm
+    public partial class frmSatHach : DevComponents.DotNetBar.Metro.MetroForm
     {
         public delegate void ProcessParametersDelegate(object sender, string[] args);
         public string[] Args;
@@ -31,15 +31,6 @@ namespace GalvoMex.Quiz
         string mInfoOnAvailable = "https://pay.example/payment.txt";
         string mInfoNoAvailable = "https://pay.example/paydetail.txt";
         string mInfoError = "https://pay.example/mail.txt";
-
-        public frmSatHach()
-        {
-            InitializeComponent();
-            // 1800 seconds is 30 minutes, which matches the initial "30:00" text of lblTimeRemain.
-            countdowntimer1 = new Controls.CountDownTimers(1800);
-            countdowntimer1.onTimerTick += Countdowntimer1_onTimerTick;
-            countdowntimer1.onTimerFinished += Countdowntimer1_onTimerFinished;
-        }
 
         public void ProcessParameters(object sender, string[] args) { }
 
@@ -806,33 +797,6 @@ namespace GalvoMex.Quiz
             }
         }
 
-        private void AutoUpdaterOnCheckForUpdateEvent(UpdateInfoEventArgs args)
-        {
-            if (args != null)
-            {
-                // The payment info locations are refreshed from every update check, even when no
-                // update is available. CheckRegist then passes the latest values to frmRegist.
-                mInfoOnAvailable = args.CardOn;
-                mInfoNoAvailable = args.CardVendor;
-                mInfoError = args.CardMessage;
-                if (!args.IsUpdateAvailable) return;
-                frmUpdateVersion frm = new frmUpdateVersion(args.CurrentVersion, args.InstalledVersion, args.Changelog);
-                if (frm.ShowDialog().Equals(DialogResult.OK))
-                {
-                    try
-                    {
-                        AutoUpdaterDotNET.AutoUpdater.DownloadUpdate(args.DownloadURL);
-                    }
-                    catch (Exception exception)
-                    {
-                        DialogResult dialogResult = MessageBox.Show(exception.Message, exception.GetType().ToString(),
-                            MessageBoxButtons.AbortRetryIgnore, MessageBoxIcon.Error);
-                    }
-                }
-
-            }
-        }
-
         private void AutoUpdaterOnCheckForUpdateManual(UpdateInfoEventArgs args)
         {
             if (args != null)
@@ -992,7 +956,7 @@ namespace GalvoMex.Quiz
             base.Dispose(disposing);
         }
 
-        private void InitializeComponent()
+        private void InitializeComponent2()
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmSatHach));
@@ -1430,15 +1394,11 @@ namespace GalvoMex.Quiz
             this.ResumeLayout(false);
         }
 
-        private System.ComponentModel.IContainer components;
         private DevComponents.DotNetBar.Bar barMainMenu;
         private DevComponents.DotNetBar.LabelItem lblTimeRemain;
-        private DevComponents.DotNetBar.ControlContainerItem controlContainerItem1;
         private DevComponents.DotNetBar.PanelEx panelContent;
-        private DevComponents.DotNetBar.ControlContainerItem controlContainerItem2;
         private DevComponents.DotNetBar.ButtonItem pbItemStats;
         private DevComponents.DotNetBar.ButtonItem pbItemLogin;
-        private DevComponents.DotNetBar.StyleManager styleManager1;
         private GalvoMex.Quiz.Controls.ucQuiz ucQuiz1;
         private DevComponents.DotNetBar.LabelItem lblMemoIcon;
         private DevComponents.DotNetBar.CheckBoxItem ppShowMemo;

@@ -36,15 +36,6 @@ namespace GalvoMex.Quiz
         private DevComponents.DotNetBar.PanelEx helpContainerPanel;
         private DevComponents.DotNetBar.PanelEx helpTitlePanel;
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
