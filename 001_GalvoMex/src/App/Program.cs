@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using GalvoMex.QuizBid;
 using GalvoMex.QuizBid.Quiz;
+using frmSplash = GalvoMex.Quiz.frmSplash;
 using DevComponents.DotNetBar;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB.Exceptions;
@@ -24,7 +25,9 @@ namespace App
 				Application.SetCompatibleTextRenderingDefault(false);
 				Thread.CurrentThread.CurrentCulture = new CultureInfo("fa-IR");
 				Thread.CurrentThread.CurrentUICulture = new CultureInfo("fa-IR");
-				Thread.CurrentThread.SetApartmentState(ApartmentState.STA);
+				// [STAThread] has made it STA already; Mono refuses to set the state of a running thread.
+				if (Thread.CurrentThread.GetApartmentState() != ApartmentState.STA)
+					Thread.CurrentThread.SetApartmentState(ApartmentState.STA);
 				XpoDefault.DataLayer = XpoDefault.GetDataLayer(AccessConnectionProvider.GetConnectionString("quiz.mdb", "<db-user>", "<db-password>"), AutoCreateOption.SchemaAlreadyExists);
 				var versionInfo = Session.DefaultSession.GetClassInfo(typeof(DbVersion));
 				var licenseInfo = Session.DefaultSession.GetClassInfo(typeof(License));
@@ -80,3 +83,6 @@ namespace App
 		}
 	}
 }
+
+// Imported above for the splash form, which is 002's frmSplash (aliased); no type of this program lives there.
+namespace GalvoMex.QuizBid.Quiz { }

@@ -413,6 +413,27 @@ namespace GalvoMex.Quiz.Controls
             catch (Exception) { }
             
         }
+        /// <summary>
+        /// The circle: filled by state (selected, hovered, plain), ringed grey until answered and
+        /// then wrong-coloured with the correct share (value, in percent) drawn over it; the
+        /// question's name in the middle and the "correct/answered" counts under it.
+        /// </summary>
+        private void PaintMe(Graphics g, Rectangle rect, float value)
+        {
+            g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+            var ring = Rectangle.Inflate(rect, -ProgressThin / 2, -ProgressThin / 2);
+            using (var b = new SolidBrush(Selected ? FocusColor : MouseOver ? MouseOverColor : InnerColor)) g.FillEllipse(b, ring);
+            using (var p = new Pen(TestQuestion != null && TestQuestion.TotalAnswered > 0 ? WrongColor : NotAnswerColor, ProgressThin)) g.DrawEllipse(p, ring);
+            using (var p = new Pen(CorrectColor, ProgressThin)) g.DrawArc(p, ring, -90, 360 * value / 100);
+            if (Selected)
+                using (var p = new Pen(CircleColor, ForcusBorderWith)) g.DrawEllipse(p, rect);
+            var half = rect.Height / 2;
+            TextRenderer.DrawText(g, TestQuestion?.QuestionName, Font, new Rectangle(rect.X, rect.Y + TextPading, rect.Width, half - TextPading), ForeColor,
+                TextFormatFlags.HorizontalCenter | TextFormatFlags.Bottom);
+            TextRenderer.DrawText(g, Description, FontDesc, new Rectangle(rect.X, rect.Y + half + DescPading, rect.Width, half - DescPading), DescriptionColor,
+                TextFormatFlags.HorizontalCenter | TextFormatFlags.Top);
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing)

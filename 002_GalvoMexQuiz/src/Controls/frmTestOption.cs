@@ -12,6 +12,9 @@ namespace GalvoMex.Quiz.Controls
     {
         private eTestArticleType _TestArticleType;
 
+        /// <summary>The dialog with no category: 001's timed test.</summary>
+        public frmTestOption() : this(null) { }
+
         /// <summary>
         /// Builds the layout dialog; a null or empty categoryName hides the caption panel and uses
         /// the short 180-pixel height, while articleType None preselects nothing.

@@ -40,7 +40,7 @@ namespace GalvoMex.Quiz.Controls
         /// <summary>
         /// Xác nhận trả lời đúng cho TestQuestion trước khi làm bài.
         /// </summary>
-        public bool IsReviewMode { get { return _IsReviewMode; } }
+        public bool IsReviewMode { get { return _IsReviewMode; } set { _IsReviewMode = value; } }
         /// <summary>
         /// Hiển thị trả lời. 
         /// </summary>
@@ -93,7 +93,7 @@ namespace GalvoMex.Quiz.Controls
         /// <summary>
         /// Xác nhận trả lời
         /// </summary>
-        public new bool Enabled { get { return _Enabled; } }
+        public new bool Enabled { get { return _Enabled; } set { _Enabled = value; base.Enabled = value; } }
 
         /// <summary>
         /// Tên câu hỏi
@@ -199,6 +199,29 @@ namespace GalvoMex.Quiz.Controls
             _IsFinishedTest = finished;
             QuestionIndex = qIndex;
             Question = question;
+        }
+
+        /// <summary>
+        /// Shows the question's title and one ucAnswer per option; an answered question (or a
+        /// finished test) shows its correct options when answers are displayed.
+        /// </summary>
+        void Display_Controls(TestQuestion question)
+        {
+            lblTitle.Text = string.Format("<b>{0}:</b> {1}", QuestionName, question.Content);
+            checkMark.Checked = question.Mark;
+            checkDisAns.Enabled = true;
+            pnlAnswer.SuspendLayout();
+            pnlAnswer.Controls.Clear();
+            var answers = question.Answers ?? new List<TestAnswer>();
+            for (int i = answers.Count - 1; i >= 0; i--)
+            {
+                var ans = new ucAnswer { Name = "ucAnswer" + i, Dock = DockStyle.Top, Answer = answers[i], Font = _TitleAnswerFont };
+                if ((question.Answered || _IsFinishedTest) && DisplayAnswer && answers[i].IsCorrect)
+                    ans.SetBackgroundCorrectAnswer();
+                ans.Answered += ucAnswer_BeforeAnswer;
+                pnlAnswer.Controls.Add(ans);
+            }
+            pnlAnswer.ResumeLayout();
         }
 
         #region Event List

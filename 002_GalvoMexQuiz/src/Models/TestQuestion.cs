@@ -237,6 +237,12 @@ namespace GalvoMex.Quiz.Models
             }
         }
 
+        /// <summary>The option chosen, and its id; null while none is chosen.</summary>
+        public TestAnswer RightAnswer => Answers?.FirstOrDefault(a => a.IsAnswer);
+        public int? RightAnswerId => RightAnswer?.Oid;
+        public bool IsRightAnswer => IsCorrect();
+        public bool WrongAnswer => Answered && !IsCorrect();
+
         /// <summary>
         /// Correct only if answered and every option's IsAnswer equals its IsCorrect, so choosing
         /// one extra or missing one fails; no answers counts as wrong.

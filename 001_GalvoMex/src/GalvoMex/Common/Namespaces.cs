@@ -3,3 +3,5 @@ namespace GalvoMex.Common { }
 namespace GalvoMex.Common.Helpers { }
 namespace GalvoMex.Common.QuantriLib { }
 namespace GalvoMex.Models.Extensions { }
+namespace GalvoMex.Quiz.Factory { }
+namespace GalvoMex.QuizBid.Admin { }

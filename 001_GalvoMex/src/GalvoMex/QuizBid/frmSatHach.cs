@@ -14,6 +14,13 @@ using GalvoMex.QuizBid.Enums;
 using GalvoMex.QuizBid.Logic;
 using GalvoMex.QuizBid.Models;
 using SKGL;
+using CountDownTimers = GalvoMex.Quiz.Controls.CountDownTimers;
+using TimerEventArgs = GalvoMex.Quiz.Controls.TimerEventArgs;
+using frmTestOption = GalvoMex.Quiz.Controls.frmTestOption;
+using frmRegist = GalvoMex.Quiz.Controls.frmRegist;
+using frmUpdateVersion = GalvoMex.Quiz.Controls.frmUpdateVersion;
+using Helper = GalvoMex.Quiz.Helper;
+using DevExpress.Xpo.DB.Exceptions;
 
 namespace GalvoMex.QuizBid
 {
@@ -43,6 +50,37 @@ namespace GalvoMex.QuizBid
 
         public void ProcessParameters(object sender, string[] args)
         {
+        }
+
+        /// <summary>
+        /// Loads this machine's licence (a trial row is made on the first run) into ucQuiz, writes
+        /// the data version and starts the update check, which also brings the card fields.
+        /// </summary>
+        private void frmSatHach_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                string machineId = Convert.ToString(new Generate().MachineCode);
+                bool isFirstRun = Helper.Helper.IsFirstRun();
+                using (Session session = new Session())
+                {
+                    License license = CreateLicense(session, isFirstRun, machineId, Constants.LicenseSecretPhase + machineId, false);
+                    ucQuiz.MachineId = machineId;
+                    ucQuiz.License = license;
+                }
+                CreateLogs();
+                AutoUpdater.CheckForUpdateEvent += CheckForUpdate;
+                AutoUpdater.Start(Constants.UpdateURL);
+            }
+            catch (UnableToOpenDatabaseException)
+            {
+                MessageBoxEx.Show("Unable to open the database.");
+            }
+            catch (Exception exc)
+            {
+                ucQuiz.License = null;
+                MessageBoxEx.Show(exc.Message);
+            }
         }
 
         private void Timer_onTimerFinished()
@@ -430,7 +468,7 @@ namespace GalvoMex.QuizBid
             var questions = _questionQuiz.GetTestQuestion(noQuestion);
             var articles = new TestArticle
             {
-                ReviewMode = false,
+                ReviewMode = _functionType == eFunctionType.Reviews,
                 Name = "Đề thi tốt nghiệp Luật sư 360",
                 Questions = questions
             };

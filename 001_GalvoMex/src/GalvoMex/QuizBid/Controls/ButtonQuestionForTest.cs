@@ -1,6 +1,8 @@
 using DevComponents.DotNetBar;
 using System.Drawing;
 using GalvoMex.QuizBid.Models;
+using TestQuestion = GalvoMex.Quiz.Models.TestQuestion;
+using eQuestionStatus = GalvoMex.Quiz.Models.eQuestionStatus;
 
 namespace GalvoMex.QuizBid.Controls
 {

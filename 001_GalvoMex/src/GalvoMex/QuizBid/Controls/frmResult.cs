@@ -30,7 +30,7 @@ namespace GalvoMex.QuizBid.Controls
                 {
                     //Correct
                     var correct = _article.Questions.Count(x => x.IsCorrect());
-                    lblScore.Text = string.Format("你答對了 {0}題，共{1}題", correct * 100 / _article.Questions.Count);
+                    lblScore.Text = string.Format("你答對了 {0}題，共{1}題", correct, _article.Questions.Count);
                     // Decimal division keeps the fraction, so the 80% line is exact: 31 of 39 is
                     // 79.49% and fails, while 4 of 5 passes.
                     var ispass = ((decimal)correct / (decimal)_article.Questions.Count) * 100 >= 80;

@@ -1,8 +1,11 @@
+using GalvoMex.Quiz.Controls;
+
 namespace GalvoMex.QuizBid.Controls
 {
   using DevComponents.DotNetBar;
   using DevExpress.Xpo;
   using GalvoMex.QuizBid.Models;
+  using TestQuestion = GalvoMex.Quiz.Models.TestQuestion;
   using System;
   using System.ComponentModel;
   using System.Linq;
@@ -20,17 +23,16 @@ namespace GalvoMex.QuizBid.Controls
         if (!testQuestion.HasReloaded)
         {
           var dbquestion = this.dataSession.GetObjectByKey<GalvoMex.Models.Question>(testQuestion.QuestionId);
-          // Only index 0 is marked reloaded, so any later question is fetched from the session
-          // again each time it is shown.
-          var realQuestion = new TestQuestion(dbquestion) { HasReloaded = (index == 0) };
+          // Marked reloaded, so a question keeps its answer and status when it is shown again.
+          var realQuestion = new TestQuestion(dbquestion) { HasReloaded = true };
           this.testArticle.Questions[index] = realQuestion;
           // Re-read from the list so the question shown and the question stored are the same
           // instance.
           testQuestion = this.testArticle.Questions[index];
         }
 
-        // Checking is allowed only when the trial is active and the article is finished.
-        this.questionAnswer.CanTest = this.SoftActivedTrial ? this.testArticle.Finished : false;
+        // Checking is allowed only when the trial is active and the article is not finished.
+        this.questionAnswer.CanTest = this.SoftActivedTrial ? !this.testArticle.Finished : false;
         this.questionAnswer.IsActive = this.SoftActivedTrial;
         this.questionAnswer.SetQuestion(testQuestion, index, this.testArticle.Finished);
       }
@@ -46,14 +48,14 @@ namespace GalvoMex.QuizBid.Controls
       if (this.QuestionCount > 0)
       {
         // A question counts as unanswered when it has neither RightAnswer nor RightAnswerId. The
-        // last argument is then the answered count: 10 questions with 3 unanswered gives 7.
+        // first argument is then the answered count: 10 questions with 3 unanswered gives 7.
         result = this.TestArticle.Questions.Count(questions => questions.RightAnswer == null && questions.RightAnswerId == null);
         testcount = this.QuestionCount;
         rightAnswerCount = this.TestArticle.Questions.Count(questions => questions.IsRightAnswer == true);
         wrongAnswerCount = this.TestArticle.Questions.Count(questions => questions.WrongAnswer == true);
       }
 
-      this.quizNote.SetSumary(result, testcount, rightAnswerCount, wrongAnswerCount, testcount - result);
+      this.quizNote.SetSumary(testcount - result, testcount, rightAnswerCount, wrongAnswerCount, result);
     }
 
     private void FocusQuestionsPanel(object sender, EventArgs e)
@@ -66,10 +68,8 @@ namespace GalvoMex.QuizBid.Controls
       Control ctr = sender as Control;
       if (ctr != null)
       {
-        // Question buttons carry TabIndex 9999 plus their index, so TabIndex 10002 selects
-        // question 3. Convert.ToInt16 throws OverflowException if the difference falls outside the
-        // Int16 range.
-        this.CurQuestionIdx = Convert.ToInt16(ctr.TabIndex - 9999);
+        // Question buttons carry their index in Tag.
+        this.CurQuestionIdx = Convert.ToInt16(ctr.Tag);
       }
     }
 

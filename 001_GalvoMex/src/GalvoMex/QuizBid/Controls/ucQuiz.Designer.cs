@@ -1,5 +1,6 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
+using GalvoMex.Quiz.Controls;
 using System;
 using System.Drawing;
 using System.Runtime.CompilerServices;
@@ -94,7 +95,7 @@ namespace GalvoMex.QuizBid.Controls
 			this.questionAnswer.QuestionChanged += new onQuestionChanged(this.HandleQuestionChanged);
 			this.questionAnswer.QuestionAnswered += new onQuestionAnswered(this.HandleQuestionAnswered);
 			this.questionAnswer.QuestionMarkChange += new onQuestionMarkChange(this.HandleQuestionMarkChanged);
-			this.questionAnswer.LicenseRegister += new onLicenseRegister(this.HandleRegisterRequested);
+			this.questionAnswer.LicenseRegister += new GalvoMex.Quiz.Controls.onLicenseRegister(this.HandleRegisterRequested);
 			// 
 			// layoutPanel
 			// 
@@ -541,7 +542,7 @@ namespace GalvoMex.QuizBid.Controls
 			this.primaryButton.AccessibleRole = System.Windows.Forms.AccessibleRole.Link;
 			this.primaryButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.primaryButton.ColorTable = DevComponents.DotNetBar.eButtonColor.BlueOrb;
-			this.primaryButton.Enabled = false;
+			this.primaryButton.Enabled = true;
 			this.primaryButton.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
 			this.primaryButton.Location = new System.Drawing.Point(141, 7);
 			this.primaryButton.Name = "btnFinish";
@@ -556,7 +557,7 @@ namespace GalvoMex.QuizBid.Controls
 			this.secondaryButton.AccessibleRole = System.Windows.Forms.AccessibleRole.Link;
 			this.secondaryButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.secondaryButton.ColorTable = DevComponents.DotNetBar.eButtonColor.BlueOrb;
-			this.secondaryButton.Enabled = false;
+			this.secondaryButton.Enabled = true;
 			this.secondaryButton.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
 			this.secondaryButton.Location = new System.Drawing.Point(230, 7);
 			this.secondaryButton.Name = "btnPrint";
@@ -720,7 +721,7 @@ namespace GalvoMex.QuizBid.Controls
 			this.hostPanel.StyleMouseOver.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
 			this.hostPanel.StyleMouseOver.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
 			this.hostPanel.TabIndex = 3;
-			this.hostPanel.Tag = "";
+			this.hostPanel.Tag = "3";
 			this.hostPanel.Text = "";
 			this.hostPanel.Click += new System.EventHandler(this.OnCategoryPanelClick);
 			// 
@@ -751,7 +752,7 @@ namespace GalvoMex.QuizBid.Controls
 			this.toolbarPanel.StyleMouseOver.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
 			this.toolbarPanel.StyleMouseOver.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
 			this.toolbarPanel.TabIndex = 2;
-			this.toolbarPanel.Tag = "";
+			this.toolbarPanel.Tag = "2";
 			this.toolbarPanel.Text = "";
 			this.toolbarPanel.Click += new System.EventHandler(this.OnCategoryPanelClick);
 			// 
@@ -782,7 +783,7 @@ namespace GalvoMex.QuizBid.Controls
 			this.scorePanel.StyleMouseOver.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
 			this.scorePanel.StyleMouseOver.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
 			this.scorePanel.TabIndex = 1;
-			this.scorePanel.Tag = "";
+			this.scorePanel.Tag = "1";
 			this.scorePanel.Text = "";
 			this.scorePanel.Click += new System.EventHandler(this.OnCategoryPanelClick);
 			// 
@@ -813,7 +814,7 @@ namespace GalvoMex.QuizBid.Controls
 			this.backPanel.StyleMouseOver.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
 			this.backPanel.StyleMouseOver.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
 			this.backPanel.TabIndex = 0;
-			this.backPanel.Tag = "";
+			this.backPanel.Tag = "0";
 			this.backPanel.Text = "";
 			this.backPanel.Click += new System.EventHandler(this.OnCategoryPanelClick);
 			// 

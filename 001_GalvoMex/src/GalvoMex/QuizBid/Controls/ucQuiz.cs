@@ -5,7 +5,8 @@ using GalvoMex.Models;
 using GalvoMex.Models.Extensions;
 using GalvoMex.QuizBid.Admin;
 using GalvoMex.QuizBid.Models;
-using GalvoMex.QuizBid.Models.Extensions;
+using static GalvoMex.QuizBid.Models.Extensions;
+using GalvoMex.Quiz.Controls;
 using PdfiumViewer;
 using System;
 using System.Drawing;
@@ -152,6 +153,28 @@ namespace GalvoMex.QuizBid.Controls
         public TestArticle TestArticle
         {
             get { return testArticle; }
+            // Builds one button per question (circles in review mode, squares in a test), named
+            // as the status lookups look them up, and shows the first question.
+            set
+            {
+                testArticle = value;
+                ReviewMode = value != null && value.ReviewMode;
+                questionButtonsPanel.SuspendLayout();
+                questionButtonsPanel.Controls.Clear();
+                for (int i = 0; i < QuestionCount; i++)
+                {
+                    var question = value.Questions[i];
+                    Control button = ReviewMode ? (Control)new ButtonCirularQuestion(i, question) : new ButtonQuestionForTest(i, question);
+                    button.Name = string.Format("d4w98d4wsd_{0}", question.QuestionId);
+                    button.Click += SelectQuestionByTab;
+                    button.Enter += FocusQuestionsPanel;
+                    questionButtonsPanel.Controls.Add(button);
+                }
+                questionButtonsPanel.ResumeLayout();
+                CurQuestionIdx = 0;
+                UpdateSummary();
+                OnTestArticleChanged(new TestArticleChangedArgs());
+            }
         }
 
         /// <summary>
@@ -323,11 +346,11 @@ namespace GalvoMex.QuizBid.Controls
         }
         void HandleQuestionChanged(object sender, QuestionChangedEventArgs e)
         {
-            // The old question is updated before the new one's status and selection.
-            SetQuestionSelected(e.OldQuestion, true);
+            // The old question is unselected before the new one's status and selection.
+            SetQuestionSelected(e.OldQuestion, false);
             SetQuestionStatus(e.Question);
 
-            SetQuestionSelected(e.Question, false);
+            SetQuestionSelected(e.Question, true);
         }
 
         void HandleQuestionAnswered(object sender, QuestionAnsweredEventArgs e)
@@ -369,7 +392,6 @@ namespace GalvoMex.QuizBid.Controls
             try
             {
                 this.questionButtonsPanel.SuspendLayout();
-                questionButtonsPanel.Controls.Clear();
                 foreach (object item in questionButtonsPanel.Controls)
                 {
                     ButtonCirularQuestion btn = item as ButtonCirularQuestion;

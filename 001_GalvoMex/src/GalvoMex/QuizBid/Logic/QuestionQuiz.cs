@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using DevExpress.Xpo;
 using GalvoMex.QuizBid.Models;
+using TestQuestion = GalvoMex.Quiz.Models.TestQuestion;
+using TestAnswer = GalvoMex.Quiz.Models.TestAnswer;
+using eQuestionStatus = GalvoMex.Quiz.Models.eQuestionStatus;
 
 
 namespace GalvoMex.QuizBid.Logic

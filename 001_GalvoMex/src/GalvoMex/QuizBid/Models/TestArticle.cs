@@ -18,7 +18,7 @@ namespace GalvoMex.QuizBid.Models
 
         public bool ReviewMode { get; set; }
 
-        public IList<TestQuestion> Questions { get; set; }
+        public IList<GalvoMex.Quiz.Models.TestQuestion> Questions { get; set; }
 
     }
 }

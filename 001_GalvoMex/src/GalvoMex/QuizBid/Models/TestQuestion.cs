@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Linq;
 using DevExpress.Xpo;
 using GalvoMex.Models;
+using eQuestionStatus = GalvoMex.Quiz.Models.eQuestionStatus;
 
 
 namespace GalvoMex.QuizBid.Models

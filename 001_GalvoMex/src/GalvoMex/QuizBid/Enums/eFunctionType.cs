@@ -1,0 +1,7 @@
+namespace GalvoMex.QuizBid.Enums
+{
+    public enum eFunctionType
+    {
+        Reviews, Test, Questionare, QuestionareByUser, Process
+    }
+}
