@@ -11,6 +11,7 @@ namespace GalvoMex.Quiz.Controls
     public class frmRegist : MetroForm
     {
         public string CardOn, CardVendor;
+        public string CardMessage;
         public frmRegist(string machineId, License license) { License = license; }
         public License License { get; }
     }
