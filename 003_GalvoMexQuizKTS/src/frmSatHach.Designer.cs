@@ -3,6 +3,7 @@ using System.ComponentModel;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Metro;
 using GalvoMex.QuizKTS.Controls;
+using CountDownTimers = GalvoMex.Quiz.Controls.CountDownTimers;
 
 namespace GalvoMex.QuizKTS
 {

@@ -9,8 +9,8 @@ using GalvoMex.Models;
 using GalvoMex.QuizKTS.Controls;
 using GalvoMex.QuizKTS.Controls.QuizEventArgs;
 using GalvoMex.QuizKTS.Enums;
-using GalvoMex.QuizKTS.Helper;
-using GalvoMex.QuizKTS.ImportData;
+using Helper = GalvoMex.Quiz.Helper;
+using GalvoMex.Quiz.ImportData;
 using GalvoMex.QuizKTS.Models;
 using GalvoMex.QuizKTS.Properties;
 using SKGL;
@@ -19,6 +19,15 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using static GalvoMex.Quiz.Models.Extensions;
+using CountDownTimers = GalvoMex.Quiz.Controls.CountDownTimers;
+using TimerEventArgs = GalvoMex.Quiz.Controls.TimerEventArgs;
+using frmRegist = GalvoMex.Quiz.Controls.frmRegist;
+using frmUpdateVersion = GalvoMex.Quiz.Controls.frmUpdateVersion;
+using frmResult = GalvoMex.QuizBid.Controls.frmResult;
+using TestQuestion = GalvoMex.Quiz.Models.TestQuestion;
+using TestAnswer = GalvoMex.Quiz.Models.TestAnswer;
+using eQuestionStatus = GalvoMex.Quiz.Models.eQuestionStatus;
 
 namespace GalvoMex.QuizKTS
 {

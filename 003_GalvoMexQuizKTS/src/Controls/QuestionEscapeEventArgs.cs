@@ -1,5 +1,6 @@
 using System;
 using GalvoMex.QuizKTS.Models;
+using GalvoMex.Quiz.Models;
 
 namespace GalvoMex.QuizKTS.Controls {
     public class QuestionChangedEventArgs : EventArgs {
