@@ -98,8 +98,8 @@ namespace GalvoMex.QuizKTS
             // 
             // container
             // 
-            this.container.Controls.Add(this.panelEx1);
             this.container.Controls.Add(this.ucQuiz1);
+            this.container.Controls.Add(this.panelEx1);
             this.container.DisabledBackColor = System.Drawing.Color.Empty;
             this.container.Dock = System.Windows.Forms.DockStyle.Top;
             this.container.Location = new System.Drawing.Point(0, 0);
@@ -109,7 +109,7 @@ namespace GalvoMex.QuizKTS
             // 
             // panelEx1
             // 
-            this.panelEx1.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
+            this.panelEx1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panelEx1.CanvasColor = System.Drawing.SystemColors.Control;
             this.panelEx1.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.Metro;
             this.panelEx1.Controls.Add(this.ItemQResult);
@@ -118,7 +118,7 @@ namespace GalvoMex.QuizKTS
             this.panelEx1.Location = new System.Drawing.Point(0, 0);
             this.panelEx1.Name = "panelEx1";
             this.panelEx1.Padding = new System.Windows.Forms.Padding(1, 26, 1, 1);
-            this.panelEx1.Size = new System.Drawing.Size(1075, 406);
+            this.panelEx1.Size = new System.Drawing.Size(1075, 66);
             this.panelEx1.Style.Alignment = System.Drawing.StringAlignment.Center;
             this.panelEx1.Style.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(225)))), ((int)(((byte)(225)))), ((int)(((byte)(225)))));
             this.panelEx1.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(218)))), ((int)(((byte)(218)))), ((int)(((byte)(218)))));

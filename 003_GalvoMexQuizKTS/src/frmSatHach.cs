@@ -379,6 +379,8 @@ FROM [Questions] AS q
             this.barCountdown.Visible = true;
             UseNoteForReview(true);
             VaiTroTrial();
+            this.m_CountDownTimer.Pause();
+            this.m_CountDownTimer.Reset(0, 0);
 
             if (articleType.Equals(eTestArticleType.KinhNghiemNgheNghiep))
             {
@@ -475,7 +477,7 @@ FROM [Questions] AS q
         }
         private void ResultExaminers()
         {
-            frmResult frmResult = new frmResult(ucQuiz1.TestArticle, true);
+            frmResult frmResult = new frmResult(ucQuiz1.TestArticle, false);
             DialogResult dlgResult = frmResult.ShowDialog(this);
             if (dlgResult == DialogResult.Retry || dlgResult == DialogResult.OK)
             {
@@ -779,7 +781,7 @@ FROM [Questions] AS q
                     }
                     else
                     {
-                        obj = new DbVersion()
+                        obj = new DbVersion(session)
                         {
                             SoftwareId = "GalvoMex.QuizKTS",
                             Version = "1.1.4",

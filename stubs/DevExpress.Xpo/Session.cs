@@ -134,7 +134,9 @@ namespace DevExpress.Xpo
                     if (row[i] != null)
                         columns[i].SetValue(o, Mapping.FromDb(this, columns[i].PropertyType, row[i]));
                 o.Stored = true;
-                return (object)o;
+                // In a transaction an object saved already is found again as itself, as by XPO's identity map.
+                var key = Mapping.Key(t);
+                return (object)pending?.FirstOrDefault(p => p.GetType() == t && Equals(key.GetValue(p), key.GetValue(o))) ?? o;
             }).ToList();
         }
 
