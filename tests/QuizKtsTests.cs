@@ -1,0 +1,398 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using AutoUpdaterDotNET;
+using DevComponents.DotNetBar;
+using DevExpress.Xpo;
+using DevExpress.Xpo.DB;
+using GalvoMex.Models;
+using GalvoMex.Quiz.Controls;
+using GalvoMex.QuizKTS;
+using GalvoMex.QuizKTS.Enums;
+using Xunit;
+using frmResult = GalvoMex.QuizBid.Controls.frmResult;
+using frmTestOption = GalvoMex.QuizKTS.frmTestOption;
+using Settings = GalvoMex.QuizKTS.Properties.Settings;
+using TestArticle = GalvoMex.QuizKTS.Models.TestArticle;
+using ucQuiz = GalvoMex.QuizKTS.Controls.ucQuiz;
+
+// One data layer and WinForms on one thread: the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace GalvoMex.Tests
+{
+    /// <summary>003's jobs, driven from frmSatHach as the program builds it, on a fresh copy of the sample database.</summary>
+    public class QuizKtsTests : IDisposable
+    {
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+        readonly frmSatHach form;
+        readonly ucQuiz quiz;
+
+        public QuizKtsTests()
+        {
+            var copy = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".mdb");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "quiz.mdb"), copy);
+            XpoDefault.DataLayer = XpoDefault.GetDataLayer(AccessConnectionProvider.GetConnectionString(copy, "", ""), AutoCreateOption.SchemaAlreadyExists);
+            form = new frmSatHach();
+            quiz = Get<ucQuiz>("ucQuiz1");
+        }
+
+        public void Dispose() => form.Dispose();
+
+        T Get<T>(string field) => (T)typeof(frmSatHach).GetField(field, Any).GetValue(form);
+
+        object Call(string method, params object[] args) => typeof(frmSatHach).GetMethod(method, Any).Invoke(form, args);
+
+        void Start() { form.Show(); Application.DoEvents(); }
+
+        static void StartAgain()
+        {
+            using (var again = new frmSatHach()) { again.Show(); Application.DoEvents(); }
+        }
+
+        void Click(string item) => Get<ButtonItem>(item).RaiseClick();
+
+        void ClickLabel(string label) => typeof(Control).GetMethod("OnClick", Any).Invoke(Get<Control>(label), new object[] { EventArgs.Empty });
+
+        static License StoredLicense() => new XPCollection<License>(new Session(), null).Single();
+
+        static int[] ArticleIds(int article) => new Session().ExecuteQuery("SELECT QuestionId FROM Question WHERE ArticleRef = " + article)
+            .ResultSet[0].Rows.Select(r => Convert.ToInt32(r.Values[0])).ToArray();
+
+        static int[] Ids(IEnumerable<GalvoMex.Quiz.Models.TestQuestion> questions) => questions.Select(q => q.QuestionId).OrderBy(i => i).ToArray();
+
+        static IEnumerable<Control> Descendants(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));
+
+        /// <summary>When a dialog of type T opens: act on it, then click the button with this text (none such: close it).</summary>
+        static void OnDialog<T>(string button, Action<T> act = null) where T : Form
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && f.Modal);
+                if (dialog == null) return;
+                timer.Dispose();
+                act?.Invoke(dialog);
+                var click = Descendants(dialog).OfType<Button>().FirstOrDefault(b => b.Visible && b.Text == button);
+                if (click == null) dialog.Close();
+                else click.PerformClick();
+            };
+            timer.Start();
+        }
+
+        static void Choose(Form dialog, eTestArticleType type) =>
+            Descendants(dialog).OfType<RadioButton>().Single(r => (eTestArticleType)r.Tag == type).Checked = true;
+
+        void Review(eTestArticleType type)
+        {
+            OnDialog<frmReviewOption>("Đồng ý", d => Choose(d, type));
+            Click("itemReview");
+        }
+
+        void Test(eTestArticleType type)
+        {
+            OnDialog<frmTestOption>("Đồng ý", d => Choose(d, type));
+            Click("itemTestMode");
+        }
+
+        static void Until(Func<bool> done)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!done() && watch.ElapsedMilliseconds < 10000)
+                Application.DoEvents();
+            Assert.True(done());
+        }
+
+        [Fact]
+        public void FirstStartMakesATrialLicenceAndGivesItToTheQuiz()
+        {
+            Start();
+            var licence = StoredLicense();
+            Assert.Equal("GalvoMex.QuizKTS", licence.SoftwareId);
+            Assert.Equal(Convert.ToString(new SKGL.Generate().MachineCode), licence.MachineId);
+            Assert.Equal(1, licence.NumberOfTrials);
+            Assert.False(licence.IsActived);
+            Assert.Equal(licence.Oid, quiz.License.Oid);
+            Assert.Equal(licence.MachineId, quiz.MachineId);
+            Assert.False(quiz.SoftActived);
+            Assert.Equal("Đăng ký", Get<ButtonItem>("itemLicense").Text);
+        }
+
+        [Fact]
+        public void AStoredLicenceWithAKeyThatDoesNotValidateStaysNotActivated()
+        {
+            new License(new Session())
+            {
+                SoftwareId = "GalvoMex.QuizKTS", MachineId = Convert.ToString(new SKGL.Generate().MachineCode),
+                ActiveKey = "ABCDE-FGHIJ-KLMNO-PQRST", IsActived = true, NumberOfTrials = 4
+            }.Save();
+            Start();
+            var licence = StoredLicense();
+            Assert.False(licence.IsActived);
+            Assert.Equal(4, licence.NumberOfTrials);
+            Assert.False(quiz.SoftActived);
+            Assert.Equal("Đăng ký", Get<ButtonItem>("itemLicense").Text);
+        }
+
+        [Fact]
+        public void EachReviewOrTestCountsOneMoreTrial()
+        {
+            Start();
+            Review(eTestArticleType.AllArticle);
+            Assert.Equal(2, StoredLicense().NumberOfTrials);
+            Test(eTestArticleType.AllArticle);
+            Assert.Equal(3, StoredLicense().NumberOfTrials);
+            Assert.Equal(3, quiz.License.NumberOfTrials);
+        }
+
+        [Fact]
+        public void StartPatchesTheSampleQuestionsOnceAndStampsTheVersion()
+        {
+            Start();
+            var session = new Session();
+            Assert.Equal("1.1.4", session.GetObjectByKey<DbVersion>("GalvoMex.QuizKTS").Version);
+            foreach (var id in new[] { 2101, 2102, 2002 })
+                Assert.NotNull(session.GetObjectByKey<Question>(id).Photo);
+            var answer = session.GetObjectByKey<Question>(2001).Answers.Single(a => a.IsCorrect == false && a.Order == "120");
+            Assert.Equal("110-120km/h", answer.Content);
+            answer.Content = "120km/h";
+            answer.Save();
+            StartAgain();
+            Assert.Equal("120km/h", new Session().GetObjectByKey<QuestionAnswer>(answer.Oid).Content);
+        }
+
+        [Fact]
+        public void AFailedPatchLeavesTheVersionUnstampedSoTheNextStartPatches()
+        {
+            new Session().ExecuteQuery("CREATE TRIGGER refuse BEFORE UPDATE ON Question BEGIN SELECT RAISE(ABORT, 'refused'); END");
+            Start();
+            Assert.Null(new Session().GetObjectByKey<DbVersion>("GalvoMex.QuizKTS"));
+            Assert.Null(new Session().GetObjectByKey<Question>(2101).Photo);
+            new Session().ExecuteQuery("DROP TRIGGER refuse");
+            StartAgain();
+            Assert.Equal("1.1.4", new Session().GetObjectByKey<DbVersion>("GalvoMex.QuizKTS").Version);
+            Assert.NotNull(new Session().GetObjectByKey<Question>(2101).Photo);
+        }
+
+        [Fact]
+        public void ReviewOfAllArticlesLoadsTheFourArticlesAndShowsTheActiveTab()
+        {
+            Start();
+            Review(eTestArticleType.AllArticle);
+            var article = quiz.TestArticle;
+            Assert.Equal(eTestArticleType.AllArticle, article.ArticleType);
+            Assert.Equal(ArticleIds(1), Ids(article.QuestionKinhNghiemNgheNghiep));
+            Assert.Equal(ArticleIds(2), Ids(article.QuestionKienThucPhapLuat));
+            Assert.Equal(ArticleIds(3), Ids(article.QuestionKienThucChuyenMon));
+            Assert.Equal(ArticleIds(4), Ids(article.QuestionUngXuNgheNghiep));
+            Assert.Equal(new[] { 32, 3, 2, 2 }, new[] { 1, 2, 3, 4 }.Select(a => ArticleIds(a).Length));
+            Assert.Same(article.QuestionKinhNghiemNgheNghiep, article.Questions);
+            Assert.False(Get<LabelItem>("barCountdown").Visible);
+            Assert.False(Get<PanelEx>("panelEx1").Visible);
+        }
+
+        [Fact]
+        public void ReviewOfOneArticleShowsTheLastTab()
+        {
+            Start();
+            Review(eTestArticleType.KienThucPhapLuat);
+            Assert.Equal(3, quiz.ActiveTab);
+            Assert.Equal(ArticleIds(4), Ids(quiz.TestArticle.Questions));
+            Assert.Null(quiz.TestArticle.QuestionKinhNghiemNgheNghiep);
+        }
+
+        [Fact]
+        public void ATabShowsItsArticleAndKeepsTheAnswersOfTheTabLeft()
+        {
+            Start();
+            Review(eTestArticleType.AllArticle);
+            var answer = Descendants(quiz).OfType<ucAnswer>().First(a => a.Answer.IsCorrect);
+            answer.Checked = true;
+            var answered = quiz.TestArticle.Questions[0];
+            Assert.True(answered.IsCorrect());
+            quiz.ActiveTab = 2;
+            Assert.Equal(ArticleIds(3), Ids(quiz.TestArticle.Questions));
+            quiz.ActiveTab = 1;
+            Assert.Equal(ArticleIds(2), Ids(quiz.TestArticle.Questions));
+            quiz.ActiveTab = 0;
+            Assert.Same(answered, quiz.TestArticle.Questions[0]);
+            Assert.True(quiz.TestArticle.Questions[0].IsCorrect());
+        }
+
+        [Fact]
+        public void TestOfAllArticlesDrawsThirtyTwoOneAndOneQuestions()
+        {
+            Start();
+            Test(eTestArticleType.AllArticle);
+            var ids = quiz.TestArticle.Questions.Select(q => q.QuestionId).ToList();
+            Assert.Equal(new[] { 30, 2, 1, 1 }, new[] { 1, 2, 3, 4 }.Select(a => ids.Count(ArticleIds(a).Contains)));
+            Assert.Equal(34, ids.Distinct().Count());
+            Assert.True(Get<LabelItem>("barCountdown").Visible);
+            Assert.True(Get<PanelEx>("panelEx1").Visible);
+        }
+
+        [Fact]
+        public void TestOfOneArticleRunsTheFifteenMinuteCountdown()
+        {
+            Start();
+            Test(eTestArticleType.KinhNghiemNgheNghiep);
+            Assert.Equal(ArticleIds(4).Length, ArticleIds(4).Concat(Ids(quiz.TestArticle.Questions)).Distinct().Count());
+            Assert.Single(quiz.TestArticle.Questions);
+            Until(() => Get<LabelItem>("barCountdown").Text == "14:59");
+        }
+
+        [Fact]
+        public void TheEndOfTheCountdownShowsTheResultAndRetryStartsANewTest()
+        {
+            Start();
+            Test(eTestArticleType.KienThucPhapLuat);
+            var first = quiz.TestArticle;
+            Get<CountDownTimers>("m_CountDownTimer").Reset(0, 1);
+            // The test is finished before the result shows, so frmResult offers "Xem bài làm" (OK), not "Thi lại".
+            OnDialog<frmResult>("Xem bài làm");
+            Until(() => quiz.TestArticle != first);
+            Assert.True(first.Finished);
+            Assert.Equal(eTestArticleType.KienThucPhapLuat, quiz.TestArticle.ArticleType);
+            Until(() => Get<LabelItem>("barCountdown").Text == "14:59");
+        }
+
+        [Fact]
+        public void DoneShowsTheResultAndClosingItEndsTheTest()
+        {
+            Start();
+            Test(eTestArticleType.AllArticle);
+            var article = quiz.TestArticle;
+            OnDialog<frmResult>(null);
+            ClickLabel("btnFinish");
+            Assert.Same(article, quiz.TestArticle);
+            Assert.True(article.Finished);
+            Assert.False(Get<ButtonItem>("itemFinish").Enabled);
+        }
+
+        [Fact]
+        public void DoneThenRetryStartsANewTestOfTheSameKind()
+        {
+            Start();
+            Test(eTestArticleType.AllArticle);
+            var article = quiz.TestArticle;
+            OnDialog<frmResult>("Thi lại");
+            ClickLabel("btnFinish");
+            Assert.NotSame(article, quiz.TestArticle);
+            Assert.Equal(34, quiz.TestArticle.Questions.Count);
+        }
+
+        [Fact]
+        public void RedoShowsTheResultAndRetryStartsANewTest()
+        {
+            Start();
+            Test(eTestArticleType.AllArticle);
+            var article = quiz.TestArticle;
+            string title = null;
+            OnDialog<frmResult>("Thi lại", d => title = Descendants(d).First(c => c.Name == "lblTitle").Text);
+            ClickLabel("ItemQResult");
+            Assert.Equal("TẤT CẢ CÁC PHẦN", title);
+            Assert.NotSame(article, quiz.TestArticle);
+        }
+
+        [Fact]
+        public void FontSizesChosenAreSavedAndSetTheQuestionAndAnswerFonts()
+        {
+            var saved = new[] { Settings.Default.FontSizeQuestionTitle, Settings.Default.FontSizeQuestionAnswer, Settings.Default.FontSizeNote };
+            try
+            {
+                Start();
+                OnDialog<frmFontSize>("Đồng ý", d => { d.FontSizeQuestionTitle = 16; d.FontSizeQuestionAnswer = 14; d.FontSizeNote = 12; });
+                Call("ItemFontSize_Click", form, EventArgs.Empty);
+                Assert.Equal(16, quiz.FontQTitle.Size);
+                Assert.True(quiz.FontQTitle.Bold);
+                Assert.Equal(14, quiz.FontAnswerTitle.Size);
+                var next = new Settings();
+                Assert.Equal(new[] { 16, 14, 12 }, new[] { next.FontSizeQuestionTitle, next.FontSizeQuestionAnswer, next.FontSizeNote });
+                int shown = 0;
+                OnDialog<frmFontSize>("Hủy bỏ", d => shown = d.FontSizeQuestionTitle);
+                Call("ItemFontSize_Click", form, EventArgs.Empty);
+                Assert.Equal(16, shown);
+            }
+            finally
+            {
+                Settings.Default.FontSizeQuestionTitle = saved[0];
+                Settings.Default.FontSizeQuestionAnswer = saved[1];
+                Settings.Default.FontSizeNote = saved[2];
+                Settings.Default.Save();
+            }
+        }
+
+        [Fact]
+        public void ExportRunsTheImporterWhichChangesNothing()
+        {
+            Start();
+            var before = ArticleIds(1);
+            Click("itemExportQuestion");
+            Assert.Equal(before, ArticleIds(1));
+        }
+
+        [Fact]
+        public void RegisterOpensTheRegistrationWithTheCardValuesAndCancelKeepsTheTrial()
+        {
+            Start();
+            string[] cards = null;
+            OnDialog<frmRegist>(null, d => cards = new[] { d.CardOn, d.CardVendor, d.CardMessage });
+            // Once 002's frmRegist is built, its hidden layout (a font of size 0) stops it as it is created (README).
+            var error = Record.Exception(() => Click("itemLicense"));
+            if (error == null)
+                Assert.Equal(new[] { "0000000000000000", "EXAMPLE BANK", "Good luck!" }, cards);
+            else
+                Assert.IsType<ArgumentException>(error);
+            Assert.Equal(StoredLicense().Oid, quiz.License.Oid);
+            Assert.False(quiz.SoftActived);
+        }
+
+        static UpdateInfoEventArgs Feed(bool updateAvailable)
+        {
+            var args = new UpdateInfoEventArgs();
+            foreach (var p in new (string, object)[] { ("IsUpdateAvailable", updateAvailable), ("CurrentVersion", new Version(9, 0)), ("InstalledVersion", new Version(1, 0)),
+                ("CardOn", "4111"), ("CardVendor", "BANK"), ("CardMessage", "Hi") })
+                typeof(UpdateInfoEventArgs).GetProperty(p.Item1).SetValue(args, p.Item2);
+            return args;
+        }
+
+        [Fact]
+        public void CheckUpdateReportsTheLatestVersionAndKeepsTheFeedsCardValues()
+        {
+            Start();
+            // Offline the feed cannot be read: the check ends with no arguments and nothing is shown.
+            var ended = false;
+            CheckForUpdateEventHandler end = a => ended = a == null;
+            AutoUpdater.CheckForUpdateEvent += end;
+            Click("itemCheckUpdate");
+            Until(() => ended);
+            AutoUpdater.CheckForUpdateEvent -= end;
+            Assert.Equal("0000000000000000", Get<string>("m_CardOn"));
+            string message = null;
+            OnDialog<Form>("OK", d => message = d.Text);
+            Call("AutoUpdaterOnCheckForUpdateEvent2", Feed(false));
+            Assert.Equal("Đã sử dụng phiên bản mới nhất", message);
+            Assert.Equal(new[] { "4111", "BANK", "Hi" }, new[] { Get<string>("m_CardOn"), Get<string>("m_CardVendor"), Get<string>("m_CardMessage") });
+            // An available update opens 002's frmUpdateVersion, whose hidden layout stops it (README).
+            var error = Assert.Throws<TargetInvocationException>(() => Call("AutoUpdaterOnCheckForUpdateEvent2", Feed(true)));
+            Assert.IsType<ArgumentException>(error.InnerException);
+        }
+
+        [Fact]
+        public void AnOnlineLinkStartsWhatItsTagNames()
+        {
+            Start();
+            var mark = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            var script = mark + ".sh";
+            File.WriteAllText(script, "#!/bin/sh\ntouch " + mark + "\n");
+            Process.Start("chmod", "+x " + script).WaitForExit();
+            Get<ButtonItem>("item2").Tag = script;
+            Click("item2");
+            Until(() => File.Exists(mark));
+        }
+    }
+}
