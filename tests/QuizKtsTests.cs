@@ -60,8 +60,9 @@ namespace GalvoMex.Tests
 
         static License StoredLicense() => new XPCollection<License>(new Session(), null).Single();
 
-        static int[] ArticleIds(int article) => new Session().ExecuteQuery("SELECT QuestionId FROM Question WHERE ArticleRef = " + article)
-            .ResultSet[0].Rows.Select(r => Convert.ToInt32(r.Values[0])).ToArray();
+        // The sample questions of one article (Questions.ArticleRef).
+        static int[] ArticleIds(int article) => new Session().ExecuteQuery("SELECT QuestionId, ArticleRef FROM Question ORDER BY QuestionId")
+            .ResultSet[0].Rows.Where(r => Equals(r.Values[1], (long)article)).Select(r => Convert.ToInt32(r.Values[0])).ToArray();
 
         static int[] Ids(IEnumerable<GalvoMex.Quiz.Models.TestQuestion> questions) => questions.Select(q => q.QuestionId).OrderBy(i => i).ToArray();
 
