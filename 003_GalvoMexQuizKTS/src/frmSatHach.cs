@@ -9,8 +9,8 @@ using GalvoMex.Models;
 using GalvoMex.QuizKTS.Controls;
 using GalvoMex.QuizKTS.Controls.QuizEventArgs;
 using GalvoMex.QuizKTS.Enums;
-using GalvoMex.QuizKTS.Helper;
-using GalvoMex.QuizKTS.ImportData;
+using Helper = GalvoMex.Quiz.Helper;
+using GalvoMex.Quiz.ImportData;
 using GalvoMex.QuizKTS.Models;
 using GalvoMex.QuizKTS.Properties;
 using SKGL;
@@ -19,6 +19,15 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using static GalvoMex.Quiz.Models.Extensions;
+using CountDownTimers = GalvoMex.Quiz.Controls.CountDownTimers;
+using TimerEventArgs = GalvoMex.Quiz.Controls.TimerEventArgs;
+using frmRegist = GalvoMex.Quiz.Controls.frmRegist;
+using frmUpdateVersion = GalvoMex.Quiz.Controls.frmUpdateVersion;
+using frmResult = GalvoMex.QuizBid.Controls.frmResult;
+using TestQuestion = GalvoMex.Quiz.Models.TestQuestion;
+using TestAnswer = GalvoMex.Quiz.Models.TestAnswer;
+using eQuestionStatus = GalvoMex.Quiz.Models.eQuestionStatus;
 
 namespace GalvoMex.QuizKTS
 {
@@ -370,6 +379,8 @@ FROM [Questions] AS q
             this.barCountdown.Visible = true;
             UseNoteForReview(true);
             VaiTroTrial();
+            this.m_CountDownTimer.Pause();
+            this.m_CountDownTimer.Reset(0, 0);
 
             if (articleType.Equals(eTestArticleType.KinhNghiemNgheNghiep))
             {
@@ -466,7 +477,7 @@ FROM [Questions] AS q
         }
         private void ResultExaminers()
         {
-            frmResult frmResult = new frmResult(ucQuiz1.TestArticle, true);
+            frmResult frmResult = new frmResult(ucQuiz1.TestArticle, false);
             DialogResult dlgResult = frmResult.ShowDialog(this);
             if (dlgResult == DialogResult.Retry || dlgResult == DialogResult.OK)
             {
@@ -770,7 +781,7 @@ FROM [Questions] AS q
                     }
                     else
                     {
-                        obj = new DbVersion()
+                        obj = new DbVersion(session)
                         {
                             SoftwareId = "GalvoMex.QuizKTS",
                             Version = "1.1.4",
