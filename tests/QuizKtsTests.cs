@@ -20,9 +20,6 @@ using Settings = GalvoMex.QuizKTS.Properties.Settings;
 using TestArticle = GalvoMex.QuizKTS.Models.TestArticle;
 using ucQuiz = GalvoMex.QuizKTS.Controls.ucQuiz;
 
-// One data layer and WinForms on one thread: the tests run one at a time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace GalvoMex.Tests
 {
     /// <summary>003's jobs, driven from frmSatHach as the program builds it, on a fresh copy of the sample database.</summary>
