@@ -7,6 +7,7 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.Metro;
 using DevComponents.DotNetBar.Rendering;
 using DevExpress.Utils;
+using DevExpress.Xpo;
 using GalvoMex.Models;
 using License = GalvoMex.Models.License;
 using GalvoMex.Common.Localization;
@@ -290,6 +291,17 @@ namespace GalvoMex.Quiz.Controls
             Clipboard.SetText(machineTextBox.Text + previewTextBox.Text);
         }
 
+        private void CopyButtonClick(object sender, System.EventArgs e)
+        {
+            if (activeKeyTextBox.Text.Length > 0)
+                Clipboard.SetText(activeKeyTextBox.Text);
+        }
+
+        private void CloseButtonClick(object sender, System.EventArgs e)
+        {
+            Close();
+        }
+
         #endregion
 
         #region Privates
@@ -316,6 +328,29 @@ namespace GalvoMex.Quiz.Controls
             }
 
             return success;
+        }
+
+        private void ClearHighlights()
+        {
+            highlighter.SetHighlightColor(this.activeKeyTextBox, DevComponents.DotNetBar.Validator.eHighlightColor.None);
+            errorProvider.SetError(this.activeKeyTextBox, "");
+        }
+
+        /// <summary>
+        /// Stores a key SKGL has accepted on this machine's licence row (a new row when there is
+        /// none) and returns the saved licence.
+        /// </summary>
+        private License ActivateLicense(string code)
+        {
+            using (Session session = new Session())
+            {
+                var license = (License == null ? null : session.GetObjectByKey<License>(License.Oid))
+                    ?? new License(session) { MachineId = this.machineCode };
+                license.ActiveKey = code;
+                license.IsActived = true;
+                license.Save();
+                return license;
+            }
         }
         #endregion
     }

@@ -292,6 +292,7 @@ namespace GalvoMex.QuizBid
                 else
                 {
                     SetActiveButton(_functionType);
+                    return;
                 }
             }
             else
@@ -316,6 +317,7 @@ namespace GalvoMex.QuizBid
                 else
                 {
                     SetActiveButton(_functionType);
+                    return;
                 }
             }
             else
@@ -424,6 +426,7 @@ namespace GalvoMex.QuizBid
             frmRegist frmRegist = new frmRegist(ucQuiz.MachineId, ucQuiz.License);
             frmRegist.CardOn = _cardOn;
             frmRegist.CardVendor = _cardVendor;
+            frmRegist.CardMessage = _cardMessage;
             var returnValue = frmRegist.ShowDialog(owner);
             if (DialogResult.OK.Equals(returnValue))
             {
