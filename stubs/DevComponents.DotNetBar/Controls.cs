@@ -89,7 +89,11 @@ namespace DevComponents.DotNetBar
 
         public override Size GetPreferredSize(Size proposedSize)
         {
-            var s = TextRenderer.MeasureText(Markup.Plain(Text), Font);
+            // A word-wrapped label keeps the width it is given (or its parent's) and grows in height.
+            var width = proposedSize.Width > 1 && proposedSize.Width < 100000 ? proposedSize.Width : (Parent?.ClientSize.Width ?? 0) - Left;
+            var s = WordWrap && width > Padding.Horizontal
+                ? new Size(width - Padding.Horizontal, TextRenderer.MeasureText(Markup.Plain(Text), Font, new Size(width - Padding.Horizontal, 0), TextFormatFlags.WordBreak).Height)
+                : TextRenderer.MeasureText(Markup.Plain(Text), Font);
             if (Image != null)
                 s = ImagePosition == eImagePosition.Top ? new Size(Math.Max(s.Width, Image.Width), s.Height + Image.Height + ImageTextSpacing)
                     : new Size(s.Width + Image.Width + ImageTextSpacing, Math.Max(s.Height, Image.Height));
