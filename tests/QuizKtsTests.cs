@@ -16,6 +16,7 @@ using GalvoMex.QuizKTS.Enums;
 using Xunit;
 using frmResult = GalvoMex.QuizBid.Controls.frmResult;
 using frmTestOption = GalvoMex.QuizKTS.frmTestOption;
+using frmReviewOption = GalvoMex.QuizKTS.frmReviewOption;
 using Settings = GalvoMex.QuizKTS.Properties.Settings;
 using TestArticle = GalvoMex.QuizKTS.Models.TestArticle;
 using ucQuiz = GalvoMex.QuizKTS.Controls.ucQuiz;
@@ -38,7 +39,13 @@ namespace GalvoMex.Tests
             quiz = Get<ucQuiz>("ucQuiz1");
         }
 
-        public void Dispose() => form.Dispose();
+        // The update checks subscribe the form to AutoUpdater's static event: a later test's feed must not reach it.
+        public void Dispose()
+        {
+            form.Dispose();
+            foreach (var handler in new[] { "AutoUpdaterOnCheckForUpdateEvent", "AutoUpdaterOnCheckForUpdateEvent2" })
+                AutoUpdater.CheckForUpdateEvent -= (CheckForUpdateEventHandler)typeof(frmSatHach).GetMethod(handler, Any).CreateDelegate(typeof(CheckForUpdateEventHandler), form);
+        }
 
         T Get<T>(string field) => (T)typeof(frmSatHach).GetField(field, Any).GetValue(form);
 

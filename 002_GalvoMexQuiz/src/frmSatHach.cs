@@ -15,12 +15,17 @@ using GalvoMex.Common;
 using GalvoMex.Models;
 using GalvoMex.Quiz.Controls;
 using GalvoMex.Quiz.Controls.QuizEventArgs;
+using GalvoMex.QuizKTS.Controls.QuizEventArgs;
 using GalvoMex.Quiz.Enums;
 using GalvoMex.Quiz.Helper;
 using GalvoMex.Quiz.Helper.String;
 using GalvoMex.Quiz.Models;
 using GalvoMex.Quiz.Properties;
 using GalvoMex.Quiz.ImportData;
+using Message = GalvoMex.Quiz.Helper.String.Message;
+using frmResult = GalvoMex.QuizBid.Controls.frmResult;
+using frmFontSize = GalvoMex.QuizKTS.frmFontSize;
+using Settings = GalvoMex.QuizKTS.Properties.Settings;
 
 namespace GalvoMex.Quiz
 {

@@ -1,4 +1,6 @@
 using System;
+using GalvoMex.Quiz.Models;
+using GalvoMex.QuizKTS.Controls.QuizEventArgs;
 
 namespace GalvoMex.Quiz.Controls
 {
@@ -8,4 +10,30 @@ namespace GalvoMex.Quiz.Controls
     public delegate void onLicenseRegister(object sender, EventArgs e);
     public delegate void onCheckedChanged(object sender, EventArgs e);
     public delegate void onAnswered(object sender, AnswerEventArgs e);
+    public delegate void onTestArticleChanged(object sender, TestArticleChangedArgs e);
+    public delegate void onCategoryChanged(object sender, CategoryChangedEventArgs e);
+    public delegate void onQuizTabIndexChanged(object sender, QuizTabIndexChangedEventArgs e);
+    public delegate void onRegister(object sender, EventArgs e);
+    public delegate void onActived(object sender, EventArgs e);
+
+    /// <summary>The category item clicked and its category.</summary>
+    public class CategoryClickEventArgs : EventArgs
+    {
+        public CategoryClickEventArgs(CategoryInfo categoryInfo, ucCategoryItem categoryItem)
+        {
+            CategoryInfo = categoryInfo;
+            CategoryItem = categoryItem;
+        }
+
+        public CategoryInfo CategoryInfo { get; }
+        public ucCategoryItem CategoryItem { get; }
+    }
+
+    /// <summary>The category chosen in the quiz, handed on to the host.</summary>
+    public class CategoryChangedEventArgs : CategoryClickEventArgs
+    {
+        public CategoryChangedEventArgs(CategoryInfo categoryInfo, ucCategoryItem categoryItem) : base(categoryInfo, categoryItem) { }
+    }
+
+    public class TestArticleChangedArgs : EventArgs { }
 }

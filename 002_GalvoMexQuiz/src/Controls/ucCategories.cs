@@ -146,7 +146,7 @@ namespace GalvoMex.Quiz.Controls
             }
         }
 
-        public IEnumerable<T> FindAllChildrenByType<T>(Control control)
+        public IEnumerable<T> FindAllChildrenByType<T>(Control control) where T : class
         {
             IEnumerable<Control> controls = control.Controls.Cast<Control>();
             // Direct children come first, then what GetChildrenOfType yields for each child. The

@@ -13,6 +13,7 @@ using GalvoMex.Models;
 using GalvoMex.Quiz.Enums;
 using GalvoMex.Quiz.Models;
 using GalvoMex.Quiz.Properties;
+using GalvoMex.QuizKTS.Controls.QuizEventArgs;
 
 namespace GalvoMex.Quiz.Controls
 {

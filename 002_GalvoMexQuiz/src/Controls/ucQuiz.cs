@@ -8,6 +8,7 @@ using DevComponents.DotNetBar.Controls;
 using DevExpress.Xpo;
 using GalvoMex.Quiz.Models;
 using GalvoMex.Models;
+using GalvoMex.QuizKTS.Controls.QuizEventArgs;
 
 namespace GalvoMex.Quiz.Controls
 {
@@ -215,7 +216,42 @@ namespace GalvoMex.Quiz.Controls
     public TestArticle TestArticle
     {
       get { return article; }
+      // Builds one button per question, of the class the article type asks for (squares in a
+      // test, circles in review), named as the status lookups look them up, and shows the first.
+      set
+      {
+        article = value;
+        ReviewMode = value != null && !IsTestButtonType(value.ArticleType);
+        questionButtonsPanel.SuspendLayout();
+        questionButtonsPanel.Controls.Clear();
+        for (int i = 0; value != null && value.Questions != null && i < value.Questions.Count; i++)
+        {
+          var question = value.Questions[i];
+          Control button = ReviewMode ? (Control)new ButtonCirularQuestion(i, question) : new ButtonQuestionForTest(i, question);
+          button.Name = string.Format(StringResources.ReadString(8312), question.QuestionId);
+          button.Click += OnQuestionSelected;
+          button.Enter += OnQuestionPanelEntered;
+          questionButtonsPanel.Controls.Add(button);
+        }
+        questionButtonsPanel.ResumeLayout();
+        CurQuestionIdx = 0;
+        UpdateSummary();
+        OnTestArticleChanged(new TestArticleChangedArgs());
+      }
     }
+
+    /// <summary>Minutes of a timed article, before a test sets its own.</summary>
+    public static double timeForAnArticle = 12;
+
+    public string BoDeInfo { get; set; }
+
+    public bool IsNewData { get; set; }
+
+    static bool IsAnswered(TestQuestion question) => question.Answered;
+
+    static bool IsCorrectOrPending(TestQuestion question) => question.IsRightAnswer;
+
+    static bool MatchesCorrectness(TestQuestion question) => question.WrongAnswer;
 
     public int QuestionCount
     {

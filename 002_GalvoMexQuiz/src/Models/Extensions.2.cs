@@ -11,7 +11,7 @@ namespace GalvoMex.Quiz.Models
         /// Unknown ids return string.Empty, the same as ids 10, 11, 12 and 18. withoutDesc only
         /// changes the result for ids 6, 13, 15, 20 and 22.
         /// </summary>
-        public static string GetCategoryName(int categoryId, bool withoutDesc = false)
+        public static string GetCategoryName(this int categoryId, bool withoutDesc = false)
         {
             string categoryName = string.Empty;
             switch (categoryId)

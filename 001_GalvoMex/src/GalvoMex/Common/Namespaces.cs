@@ -5,3 +5,4 @@ namespace GalvoMex.Common.QuantriLib { }
 namespace GalvoMex.Models.Extensions { }
 namespace GalvoMex.Quiz.Factory { }
 namespace GalvoMex.QuizBid.Admin { }
+namespace GalvoMex.Quiz.Controls.QuizEventArgs { }

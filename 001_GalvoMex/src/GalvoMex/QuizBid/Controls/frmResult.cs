@@ -18,6 +18,10 @@ namespace GalvoMex.QuizBid.Controls
             SetArticle(article);
         }
 
+        /// <summary>002's article: its name, finished flag and questions.</summary>
+        public frmResult(GalvoMex.Quiz.Models.TestArticle article, bool onlyShow = false)
+            : this(article == null ? null : new TestArticle { Name = article.Name, Finished = article.Finished, Questions = article.Questions }, onlyShow) { }
+
         private void SetArticle(TestArticle article)
         {
             _article = article;
