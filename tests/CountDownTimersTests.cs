@@ -1,8 +1,7 @@
 using System.Collections.Generic;
-using System.Diagnostics;
-using System.Windows.Forms;
 using GalvoMex.Quiz.Controls;
 using Xunit;
+using static GalvoMex.Tests.TestKit;
 
 namespace GalvoMex.Tests
 {
@@ -19,11 +18,7 @@ namespace GalvoMex.Tests
             timer.onTimerTick += e => ticks.Add(e.TimeLeft);
             timer.onTimerFinished += () => finished++;
             timer.Play();
-            var watch = Stopwatch.StartNew();
-            while (finished == 0 && watch.ElapsedMilliseconds < 10000)
-            {
-                Application.DoEvents();
-            }
+            Until(() => finished > 0);
             Assert.Equal(1, finished);
             Assert.False(timer.Enabled);
             Assert.Equal(new[] { "00:01", "00:00", "00:00" }, ticks);

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
@@ -33,11 +32,7 @@ namespace GalvoMex.Tests
 
         public void Dispose() => form.Dispose();
 
-        void Start() { form.Show(); Application.DoEvents(); }
-
         ButtonItem Item(string name) => Get<ButtonItem>(form, name);
-
-        static License StoredLicense() => new XPCollection<License>(new Session(), null).Single();
 
         static Question Stored(int id) => new Session().GetObjectByKey<Question>(id);
 
@@ -48,7 +43,7 @@ namespace GalvoMex.Tests
         [Fact]
         public void StartMakesATrialLicenceAndWritesTheDataVersion()
         {
-            Start();
+            Start(form);
             var licence = StoredLicense();
             Assert.Equal(1, licence.NumberOfTrials);
             Assert.False(licence.IsActived);
@@ -62,7 +57,7 @@ namespace GalvoMex.Tests
         {
             new License(new Session()) { SoftwareId = "quizBidBRIRAFEN", MachineId = Convert.ToString(new SKGL.Generate().MachineCode),
                 ActiveKey = "AAAAA-BBBBB-CCCCC-DDDDD", IsActived = true, NumberOfTrials = 3 }.Save();
-            Start();
+            Start(form);
             Assert.False(StoredLicense().IsActived);
             Assert.False(quiz.SoftActived);
         }
@@ -70,8 +65,8 @@ namespace GalvoMex.Tests
         [Fact]
         public void ReviewShowsRightAndWrongKeepsAnswersFiltersMarksAndClearsHistory()
         {
-            Start();
-            Item("btnReviews").RaiseClick();
+            Start(form);
+            Click(form, "btnReviews");
             Assert.Equal(2, StoredLicense().NumberOfTrials);
             Assert.True(quiz.ReviewMode);
             var buttons = Get<FlowLayoutPanel>(quiz, "questionButtonsPanel").Controls.OfType<ButtonCirularQuestion>().ToList();
@@ -101,7 +96,7 @@ namespace GalvoMex.Tests
             Assert.False(buttons[0].Visible);
             Assert.True(buttons[1].Visible);
 
-            AnswerDialogs("Yes", "OK");
+            OnDialogs(Press("Yes"), Press("OK"));
             Get<ButtonX>(quiz, "secondaryButton").PerformClick();
             Assert.Equal(0, Stored(first.QuestionId).TotalAnswered);
             Assert.Equal("0/0", buttons[1].Description);
@@ -110,8 +105,8 @@ namespace GalvoMex.Tests
         [Fact]
         public void PracticeColoursAnsweredQuestionsAndJumpsByButton()
         {
-            Start();
-            Item("btnPractice").RaiseClick();
+            Start(form);
+            Click(form, "btnPractice");
             Assert.False(quiz.ReviewMode);
             var buttons = Get<FlowLayoutPanel>(quiz, "questionButtonsPanel").Controls.OfType<ButtonQuestionForTest>().ToList();
             Assert.Equal(16, buttons.Count);
@@ -125,19 +120,17 @@ namespace GalvoMex.Tests
         [Fact]
         public void TimedTestCountsDownSubmitsAndRestartsWhenTheTimeRunsOut()
         {
-            Start();
+            Start(form);
             // The test option dialog cannot be built: its layout is hidden (frmTestOption.Designer.cs:90).
-            Assert.ThrowsAny<ArgumentException>(() => Item("btnTestOption").RaiseClick());
+            Assert.ThrowsAny<ArgumentException>(() => Click(form, "btnTestOption"));
             Call(form, "ReQuizz", 60);
             var clock = Get<LabelItem>(form, "lblClock");
             Assert.True(clock.Visible && Item("btnSubmit").Enabled);
             Assert.Equal(16, quiz.TestArticle.Questions.Count);
             Answer(correct: true).Checked = true;
-            var ticks = Stopwatch.StartNew();
-            while (clock.Text != "00:29" && ticks.ElapsedMilliseconds < 5000) Application.DoEvents();
-            Assert.Equal("00:29", clock.Text);
+            Until(() => clock.Text == "00:29", 5000);
 
-            AnswerDialogs("");
+            OnDialogs(Press(""));
             Click(Get<LabelX>(form, "lblSubmit"));
             Assert.True(quiz.TestArticle.Finished);
             Assert.False(Item("btnSubmit").Enabled);
@@ -145,8 +138,8 @@ namespace GalvoMex.Tests
             Call(form, "ReQuizz", 60);
             var test = quiz.TestArticle;
             Call(Get<CountDownTimers>(form, "_timer"), "Reset", 0, 1);
-            AnswerDialogs("Đóng");
-            while (quiz.TestArticle == test && ticks.ElapsedMilliseconds < 15000) Application.DoEvents();
+            OnDialogs(Press("Đóng"));
+            Until(() => quiz.TestArticle != test, 15000);
             Assert.True(test.Finished);
             Assert.False(quiz.TestArticle.Finished);
             Assert.Equal(4, StoredLicense().NumberOfTrials);
@@ -155,7 +148,7 @@ namespace GalvoMex.Tests
         [Fact]
         public void CategoryChangeReloads25QuestionsUntimed()
         {
-            Start();
+            Start(form);
             Click(Get<PanelEx>(quiz, "backPanel"));
             Assert.Equal(16, quiz.TestArticle.Questions.Count);
             Assert.False(Get<LabelItem>(form, "lblClock").Visible);
@@ -165,14 +158,14 @@ namespace GalvoMex.Tests
         [Fact]
         public void TheCheckGoesBackToTheCurrentModeAndRefreshRepeatsIt()
         {
-            Start();
-            Item("btnPractice").RaiseClick();
-            AnswerDialogs("No");
-            Item("btnQuestionare").RaiseClick();
+            Start(form);
+            Click(form, "btnPractice");
+            OnDialogs(Press("No"));
+            Click(form, "btnQuestionare");
             Assert.True(Item("btnTestOption").Checked);
             Assert.False(Item("btnQuestionare").Checked);
 
-            Item("btnReviews").RaiseClick();
+            Click(form, "btnReviews");
             var article = quiz.TestArticle;
             Call(form, "btnRefresh_Click", form, EventArgs.Empty);
             Assert.NotSame(article, quiz.TestArticle);

@@ -8,17 +8,13 @@ using System.Windows.Forms;
 using AutoUpdaterDotNET;
 using DevComponents.DotNetBar;
 using DevExpress.Xpo;
-using DevExpress.Xpo.DB;
 using GalvoMex.Models;
 using GalvoMex.Quiz.Controls;
 using GalvoMex.QuizKTS;
 using GalvoMex.QuizKTS.Enums;
 using Xunit;
-using frmResult = GalvoMex.QuizBid.Controls.frmResult;
-using frmTestOption = GalvoMex.QuizKTS.frmTestOption;
-using frmReviewOption = GalvoMex.QuizKTS.frmReviewOption;
+using static GalvoMex.Tests.TestKit;
 using Settings = GalvoMex.QuizKTS.Properties.Settings;
-using TestArticle = GalvoMex.QuizKTS.Models.TestArticle;
 using ucQuiz = GalvoMex.QuizKTS.Controls.ucQuiz;
 
 namespace GalvoMex.Tests
@@ -26,43 +22,27 @@ namespace GalvoMex.Tests
     /// <summary>003's jobs, driven from frmSatHach as the program builds it, on a fresh copy of the sample database.</summary>
     public class QuizKtsTests : IDisposable
     {
-        const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
         readonly frmSatHach form;
         readonly ucQuiz quiz;
 
         public QuizKtsTests()
         {
-            var copy = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".mdb");
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "quiz.mdb"), copy);
-            XpoDefault.DataLayer = XpoDefault.GetDataLayer(AccessConnectionProvider.GetConnectionString(copy, "", ""), AutoCreateOption.SchemaAlreadyExists);
+            FreshDatabase();
             form = new frmSatHach();
-            quiz = Get<ucQuiz>("ucQuiz1");
+            quiz = Get<ucQuiz>(form, "ucQuiz1");
         }
 
         // The update checks subscribe the form to AutoUpdater's static event: a later test's feed must not reach it.
         public void Dispose()
         {
             form.Dispose();
-            foreach (var handler in new[] { "AutoUpdaterOnCheckForUpdateEvent", "AutoUpdaterOnCheckForUpdateEvent2" })
-                AutoUpdater.CheckForUpdateEvent -= (CheckForUpdateEventHandler)typeof(frmSatHach).GetMethod(handler, Any).CreateDelegate(typeof(CheckForUpdateEventHandler), form);
+            Unsubscribe(form, "AutoUpdaterOnCheckForUpdateEvent", "AutoUpdaterOnCheckForUpdateEvent2");
         }
-
-        T Get<T>(string field) => (T)typeof(frmSatHach).GetField(field, Any).GetValue(form);
-
-        object Call(string method, params object[] args) => typeof(frmSatHach).GetMethod(method, Any).Invoke(form, args);
-
-        void Start() { form.Show(); Application.DoEvents(); }
 
         static void StartAgain()
         {
-            using (var again = new frmSatHach()) { again.Show(); Application.DoEvents(); }
+            using (var again = new frmSatHach()) Start(again);
         }
-
-        void Click(string item) => Get<ButtonItem>(item).RaiseClick();
-
-        void ClickLabel(string label) => typeof(Control).GetMethod("OnClick", Any).Invoke(Get<Control>(label), new object[] { EventArgs.Empty });
-
-        static License StoredLicense() => new XPCollection<License>(new Session(), null).Single();
 
         // The sample questions of one article (Questions.ArticleRef).
         static int[] ArticleIds(int article) => new Session().ExecuteQuery("SELECT QuestionId, ArticleRef FROM Question ORDER BY QuestionId")
@@ -70,52 +50,25 @@ namespace GalvoMex.Tests
 
         static int[] Ids(IEnumerable<GalvoMex.Quiz.Models.TestQuestion> questions) => questions.Select(q => q.QuestionId).OrderBy(i => i).ToArray();
 
-        static IEnumerable<Control> Descendants(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));
-
-        /// <summary>When a dialog of type T opens: act on it, then click the button with this text (none such: close it).</summary>
-        static void OnDialog<T>(string button, Action<T> act = null) where T : Form
-        {
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                var dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && f.Modal);
-                if (dialog == null) return;
-                timer.Dispose();
-                act?.Invoke(dialog);
-                var click = Descendants(dialog).OfType<Button>().FirstOrDefault(b => b.Visible && b.Text == button);
-                if (click == null) dialog.Close();
-                else click.PerformClick();
-            };
-            timer.Start();
-        }
-
         static void Choose(Form dialog, eTestArticleType type) =>
             Descendants(dialog).OfType<RadioButton>().Single(r => (eTestArticleType)r.Tag == type).Checked = true;
 
         void Review(eTestArticleType type)
         {
-            OnDialog<frmReviewOption>("Đồng ý", d => Choose(d, type));
-            Click("itemReview");
+            OnDialogs(Press("Đồng ý", d => Choose(d, type)));
+            Click(form, "itemReview");
         }
 
         void Test(eTestArticleType type)
         {
-            OnDialog<frmTestOption>("Đồng ý", d => Choose(d, type));
-            Click("itemTestMode");
-        }
-
-        static void Until(Func<bool> done)
-        {
-            var watch = Stopwatch.StartNew();
-            while (!done() && watch.ElapsedMilliseconds < 10000)
-                Application.DoEvents();
-            Assert.True(done());
+            OnDialogs(Press("Đồng ý", d => Choose(d, type)));
+            Click(form, "itemTestMode");
         }
 
         [Fact]
         public void FirstStartMakesATrialLicenceAndGivesItToTheQuiz()
         {
-            Start();
+            Start(form);
             var licence = StoredLicense();
             Assert.Equal("GalvoMex.QuizKTS", licence.SoftwareId);
             Assert.Equal(Convert.ToString(new SKGL.Generate().MachineCode), licence.MachineId);
@@ -124,7 +77,7 @@ namespace GalvoMex.Tests
             Assert.Equal(licence.Oid, quiz.License.Oid);
             Assert.Equal(licence.MachineId, quiz.MachineId);
             Assert.False(quiz.SoftActived);
-            Assert.Equal("Đăng ký", Get<ButtonItem>("itemLicense").Text);
+            Assert.Equal("Đăng ký", Get<ButtonItem>(form, "itemLicense").Text);
         }
 
         [Fact]
@@ -135,18 +88,18 @@ namespace GalvoMex.Tests
                 SoftwareId = "GalvoMex.QuizKTS", MachineId = Convert.ToString(new SKGL.Generate().MachineCode),
                 ActiveKey = "ABCDE-FGHIJ-KLMNO-PQRST", IsActived = true, NumberOfTrials = 4
             }.Save();
-            Start();
+            Start(form);
             var licence = StoredLicense();
             Assert.False(licence.IsActived);
             Assert.Equal(4, licence.NumberOfTrials);
             Assert.False(quiz.SoftActived);
-            Assert.Equal("Đăng ký", Get<ButtonItem>("itemLicense").Text);
+            Assert.Equal("Đăng ký", Get<ButtonItem>(form, "itemLicense").Text);
         }
 
         [Fact]
         public void EachReviewOrTestCountsOneMoreTrial()
         {
-            Start();
+            Start(form);
             Review(eTestArticleType.AllArticle);
             Assert.Equal(2, StoredLicense().NumberOfTrials);
             Test(eTestArticleType.AllArticle);
@@ -157,7 +110,7 @@ namespace GalvoMex.Tests
         [Fact]
         public void StartPatchesTheSampleQuestionsOnceAndStampsTheVersion()
         {
-            Start();
+            Start(form);
             var session = new Session();
             Assert.Equal("1.1.4", session.GetObjectByKey<DbVersion>("GalvoMex.QuizKTS").Version);
             foreach (var id in new[] { 2101, 2102, 2002 })
@@ -174,7 +127,7 @@ namespace GalvoMex.Tests
         public void AFailedPatchLeavesTheVersionUnstampedSoTheNextStartPatches()
         {
             new Session().ExecuteQuery("CREATE TRIGGER refuse BEFORE UPDATE ON Question BEGIN SELECT RAISE(ABORT, 'refused'); END");
-            Start();
+            Start(form);
             Assert.Null(new Session().GetObjectByKey<DbVersion>("GalvoMex.QuizKTS"));
             Assert.Null(new Session().GetObjectByKey<Question>(2101).Photo);
             new Session().ExecuteQuery("DROP TRIGGER refuse");
@@ -186,7 +139,7 @@ namespace GalvoMex.Tests
         [Fact]
         public void ReviewOfAllArticlesLoadsTheFourArticlesAndShowsTheActiveTab()
         {
-            Start();
+            Start(form);
             Review(eTestArticleType.AllArticle);
             var article = quiz.TestArticle;
             Assert.Equal(eTestArticleType.AllArticle, article.ArticleType);
@@ -196,14 +149,14 @@ namespace GalvoMex.Tests
             Assert.Equal(ArticleIds(4), Ids(article.QuestionUngXuNgheNghiep));
             Assert.Equal(new[] { 32, 3, 2, 2 }, new[] { 1, 2, 3, 4 }.Select(a => ArticleIds(a).Length));
             Assert.Same(article.QuestionKinhNghiemNgheNghiep, article.Questions);
-            Assert.False(Get<LabelItem>("barCountdown").Visible);
-            Assert.False(Get<PanelEx>("panelEx1").Visible);
+            Assert.False(Get<LabelItem>(form, "barCountdown").Visible);
+            Assert.False(Get<PanelEx>(form, "panelEx1").Visible);
         }
 
         [Fact]
         public void ReviewOfOneArticleShowsTheLastTab()
         {
-            Start();
+            Start(form);
             Review(eTestArticleType.KienThucPhapLuat);
             Assert.Equal(3, quiz.ActiveTab);
             Assert.Equal(ArticleIds(4), Ids(quiz.TestArticle.Questions));
@@ -213,7 +166,7 @@ namespace GalvoMex.Tests
         [Fact]
         public void ATabShowsItsArticleAndKeepsTheAnswersOfTheTabLeft()
         {
-            Start();
+            Start(form);
             Review(eTestArticleType.AllArticle);
             var answer = Descendants(quiz).OfType<ucAnswer>().First(a => a.Answer.IsCorrect);
             answer.Checked = true;
@@ -231,74 +184,66 @@ namespace GalvoMex.Tests
         [Fact]
         public void TestOfAllArticlesDrawsThirtyTwoOneAndOneQuestions()
         {
-            Start();
+            Start(form);
             Test(eTestArticleType.AllArticle);
             var ids = quiz.TestArticle.Questions.Select(q => q.QuestionId).ToList();
             Assert.Equal(new[] { 30, 2, 1, 1 }, new[] { 1, 2, 3, 4 }.Select(a => ids.Count(ArticleIds(a).Contains)));
             Assert.Equal(34, ids.Distinct().Count());
-            Assert.True(Get<LabelItem>("barCountdown").Visible);
-            Assert.True(Get<PanelEx>("panelEx1").Visible);
+            Assert.True(Get<LabelItem>(form, "barCountdown").Visible);
+            Assert.True(Get<PanelEx>(form, "panelEx1").Visible);
         }
 
         [Fact]
         public void TestOfOneArticleRunsTheFifteenMinuteCountdown()
         {
-            Start();
+            Start(form);
             Test(eTestArticleType.KinhNghiemNgheNghiep);
             Assert.Equal(ArticleIds(4).Length, ArticleIds(4).Concat(Ids(quiz.TestArticle.Questions)).Distinct().Count());
             Assert.Single(quiz.TestArticle.Questions);
-            Until(() => Get<LabelItem>("barCountdown").Text == "14:59");
+            Until(() => Get<LabelItem>(form, "barCountdown").Text == "14:59");
         }
 
         [Fact]
         public void TheEndOfTheCountdownShowsTheResultAndRetryStartsANewTest()
         {
-            Start();
+            Start(form);
             Test(eTestArticleType.KienThucPhapLuat);
             var first = quiz.TestArticle;
-            Get<CountDownTimers>("m_CountDownTimer").Reset(0, 1);
+            Get<CountDownTimers>(form, "m_CountDownTimer").Reset(0, 1);
             // The test is finished before the result shows, so frmResult offers "Xem bài làm" (OK), not "Thi lại".
-            OnDialog<frmResult>("Xem bài làm");
+            OnDialogs(Press("Xem bài làm"));
             Until(() => quiz.TestArticle != first);
             Assert.True(first.Finished);
             Assert.Equal(eTestArticleType.KienThucPhapLuat, quiz.TestArticle.ArticleType);
-            Until(() => Get<LabelItem>("barCountdown").Text == "14:59");
+            Until(() => Get<LabelItem>(form, "barCountdown").Text == "14:59");
         }
 
         [Fact]
-        public void DoneShowsTheResultAndClosingItEndsTheTest()
+        public void DoneShowsTheResultWhereRetryStartsANewTestOfTheSameKindAndClosingEndsTheTest()
         {
-            Start();
+            Start(form);
             Test(eTestArticleType.AllArticle);
+            var first = quiz.TestArticle;
+            OnDialogs(Press("Thi lại"), Press(""));
+            Click(Get<Control>(form, "btnFinish"));
             var article = quiz.TestArticle;
-            OnDialog<frmResult>(null);
-            ClickLabel("btnFinish");
+            Assert.NotSame(first, article);
+            Assert.Equal(34, article.Questions.Count);
+            Click(Get<Control>(form, "btnFinish"));
             Assert.Same(article, quiz.TestArticle);
             Assert.True(article.Finished);
-            Assert.False(Get<ButtonItem>("itemFinish").Enabled);
-        }
-
-        [Fact]
-        public void DoneThenRetryStartsANewTestOfTheSameKind()
-        {
-            Start();
-            Test(eTestArticleType.AllArticle);
-            var article = quiz.TestArticle;
-            OnDialog<frmResult>("Thi lại");
-            ClickLabel("btnFinish");
-            Assert.NotSame(article, quiz.TestArticle);
-            Assert.Equal(34, quiz.TestArticle.Questions.Count);
+            Assert.False(Get<ButtonItem>(form, "itemFinish").Enabled);
         }
 
         [Fact]
         public void RedoShowsTheResultAndRetryStartsANewTest()
         {
-            Start();
+            Start(form);
             Test(eTestArticleType.AllArticle);
             var article = quiz.TestArticle;
             string title = null;
-            OnDialog<frmResult>("Thi lại", d => title = Descendants(d).First(c => c.Name == "lblTitle").Text);
-            ClickLabel("ItemQResult");
+            OnDialogs(Press("Thi lại", d => title = Descendants(d).First(c => c.Name == "lblTitle").Text));
+            Click(Get<Control>(form, "ItemQResult"));
             Assert.Equal("TẤT CẢ CÁC PHẦN", title);
             Assert.NotSame(article, quiz.TestArticle);
         }
@@ -309,17 +254,17 @@ namespace GalvoMex.Tests
             var saved = new[] { Settings.Default.FontSizeQuestionTitle, Settings.Default.FontSizeQuestionAnswer, Settings.Default.FontSizeNote };
             try
             {
-                Start();
-                OnDialog<frmFontSize>("Đồng ý", d => { d.FontSizeQuestionTitle = 16; d.FontSizeQuestionAnswer = 14; d.FontSizeNote = 12; });
-                Call("ItemFontSize_Click", form, EventArgs.Empty);
+                Start(form);
+                OnDialogs(Press("Đồng ý", f => { var d = (frmFontSize)f; d.FontSizeQuestionTitle = 16; d.FontSizeQuestionAnswer = 14; d.FontSizeNote = 12; }));
+                Call(form, "ItemFontSize_Click", form, EventArgs.Empty);
                 Assert.Equal(16, quiz.FontQTitle.Size);
                 Assert.True(quiz.FontQTitle.Bold);
                 Assert.Equal(14, quiz.FontAnswerTitle.Size);
                 var next = new Settings();
                 Assert.Equal(new[] { 16, 14, 12 }, new[] { next.FontSizeQuestionTitle, next.FontSizeQuestionAnswer, next.FontSizeNote });
                 int shown = 0;
-                OnDialog<frmFontSize>("Hủy bỏ", d => shown = d.FontSizeQuestionTitle);
-                Call("ItemFontSize_Click", form, EventArgs.Empty);
+                OnDialogs(Press("Hủy bỏ", d => shown = ((frmFontSize)d).FontSizeQuestionTitle));
+                Call(form, "ItemFontSize_Click", form, EventArgs.Empty);
                 Assert.Equal(16, shown);
             }
             finally
@@ -334,25 +279,23 @@ namespace GalvoMex.Tests
         [Fact]
         public void ExportRunsTheImporterWhichChangesNothing()
         {
-            Start();
+            Start(form);
             var before = ArticleIds(1);
-            Click("itemExportQuestion");
+            Click(form, "itemExportQuestion");
             Assert.Equal(before, ArticleIds(1));
         }
 
         [Fact]
-        public void RegisterOpensTheRegistrationWithTheCardValuesAndCancelKeepsTheTrial()
+        public void RegisterStopsAtTheHiddenLayoutOfTheRegistrationForm()
         {
-            Start();
-            string[] cards = null;
-            OnDialog<frmRegist>(null, d => cards = new[] { d.CardOn, d.CardVendor, d.CardMessage });
-            // Once 002's frmRegist is built, its hidden layout (a font of size 0) stops it as it is created (README).
-            var error = Record.Exception(() => Click("itemLicense"));
-            if (error == null)
-                Assert.Equal(new[] { "0000000000000000", "EXAMPLE BANK", "Good luck!" }, cards);
-            else
-                Assert.IsType<ArgumentException>(error);
-            Assert.Equal(StoredLicense().Oid, quiz.License.Oid);
+            Start(form);
+            var licence = quiz.License;
+            // 002's frmRegist: its hidden layout (a font of size 0) stops it as it is created (README).
+            var stop = Assert.Throws<ArgumentException>(() => Click(form, "itemLicense"));
+            Assert.Contains("frmRegist.InitializeComponent", stop.StackTrace);
+            Assert.Same(licence, quiz.License);
+            Assert.Equal(StoredLicense().Oid, licence.Oid);
+            Assert.False(licence.IsActived);
             Assert.False(quiz.SoftActived);
         }
 
@@ -368,35 +311,35 @@ namespace GalvoMex.Tests
         [Fact]
         public void CheckUpdateReportsTheLatestVersionAndKeepsTheFeedsCardValues()
         {
-            Start();
+            Start(form);
             // Offline the feed cannot be read: the check ends with no arguments and nothing is shown.
             var ended = false;
             CheckForUpdateEventHandler end = a => ended = a == null;
             AutoUpdater.CheckForUpdateEvent += end;
-            Click("itemCheckUpdate");
+            Click(form, "itemCheckUpdate");
             Until(() => ended);
             AutoUpdater.CheckForUpdateEvent -= end;
-            Assert.Equal("0000000000000000", Get<string>("m_CardOn"));
+            Assert.Equal("0000000000000000", Get<string>(form, "m_CardOn"));
             string message = null;
-            OnDialog<Form>("OK", d => message = d.Text);
-            Call("AutoUpdaterOnCheckForUpdateEvent2", Feed(false));
+            OnDialogs(Press("OK", d => message = d.Text));
+            Call(form, "AutoUpdaterOnCheckForUpdateEvent2", Feed(false));
             Assert.Equal("Đã sử dụng phiên bản mới nhất", message);
-            Assert.Equal(new[] { "4111", "BANK", "Hi" }, new[] { Get<string>("m_CardOn"), Get<string>("m_CardVendor"), Get<string>("m_CardMessage") });
+            Assert.Equal(new[] { "4111", "BANK", "Hi" }, new[] { Get<string>(form, "m_CardOn"), Get<string>(form, "m_CardVendor"), Get<string>(form, "m_CardMessage") });
             // An available update opens 002's frmUpdateVersion, whose hidden layout stops it (README).
-            var error = Assert.Throws<TargetInvocationException>(() => Call("AutoUpdaterOnCheckForUpdateEvent2", Feed(true)));
+            var error = Assert.Throws<TargetInvocationException>(() => Call(form, "AutoUpdaterOnCheckForUpdateEvent2", Feed(true)));
             Assert.IsType<ArgumentException>(error.InnerException);
         }
 
         [Fact]
         public void AnOnlineLinkStartsWhatItsTagNames()
         {
-            Start();
+            Start(form);
             var mark = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
             var script = mark + ".sh";
             File.WriteAllText(script, "#!/bin/sh\ntouch " + mark + "\n");
             Process.Start("chmod", "+x " + script).WaitForExit();
-            Get<ButtonItem>("item2").Tag = script;
-            Click("item2");
+            Get<ButtonItem>(form, "item2").Tag = script;
+            Click(form, "item2");
             Until(() => File.Exists(mark));
         }
     }
