@@ -883,6 +883,7 @@ namespace GalvoMex.QuizBid
         {
             // Removing before adding keeps exactly one subscription, however many times the button
             // is clicked, so the handler runs once per check.
+            AutoUpdater.CheckForUpdateEvent -= CheckForUpdate;
             AutoUpdater.CheckForUpdateEvent -= CheckForUpdateManual;
             AutoUpdater.CheckForUpdateEvent += CheckForUpdateManual;
             AutoUpdater.Start("https://updates.quizbid.example/appupdate.xml");
