@@ -182,6 +182,25 @@ namespace GalvoMex.Tests
         }
 
         [Fact]
+        public void APhotoQuestionShowsItsAnswersUnderThePhotoInTheMaximizedWindowAndAClickAnswersIt()
+        {
+            Start(form);
+            form.Size = new System.Drawing.Size(1366, 738);
+            Review(eTestArticleType.AllArticle);
+            quiz.ActiveTab = 1;
+            Application.DoEvents();
+            var question = quiz.TestArticle.Questions[0];
+            Assert.NotNull(question.Photo);
+            var photo = Get<PanelEx>(Descendants(quiz).OfType<ucQuestionAnswer>().Single(), "pnlPhoto");
+            var answers = Descendants(quiz).OfType<ucAnswer>().ToList();
+            Assert.Equal(3, answers.Count);
+            int Top(Control c) => quiz.PointToClient(c.PointToScreen(System.Drawing.Point.Empty)).Y;
+            Assert.All(answers, a => Assert.InRange(Top(a), Top(photo) + photo.Height, quiz.Height - a.Height));
+            answers[0].Checked = true;
+            Assert.True(question.Answered);
+        }
+
+        [Fact]
         public void TestOfAllArticlesDrawsThirtyTwoOneAndOneQuestions()
         {
             Start(form);

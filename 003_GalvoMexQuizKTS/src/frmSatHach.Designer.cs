@@ -101,7 +101,7 @@ namespace GalvoMex.QuizKTS
             this.container.Controls.Add(this.ucQuiz1);
             this.container.Controls.Add(this.panelEx1);
             this.container.DisabledBackColor = System.Drawing.Color.Empty;
-            this.container.Dock = System.Windows.Forms.DockStyle.Top;
+            this.container.Dock = System.Windows.Forms.DockStyle.Fill;
             this.container.Location = new System.Drawing.Point(0, 0);
             this.container.Name = "container";
             this.container.Size = new System.Drawing.Size(1075, 406);

@@ -687,8 +687,8 @@ namespace GalvoMex.Quiz.Controls
             // 
             this.panelEx3.CanvasColor = System.Drawing.SystemColors.Control;
             this.panelEx3.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
-            this.panelEx3.Controls.Add(this.pnlPhoto);
             this.panelEx3.Controls.Add(this.pnlAnswer);
+            this.panelEx3.Controls.Add(this.pnlPhoto);
             this.panelEx3.Controls.Add(this.pnlFrame);
             this.panelEx3.Controls.Add(this.pnlOption);
             this.panelEx3.Controls.Add(this.pnlMark);
