@@ -108,8 +108,16 @@ namespace GalvoMex.Tests
             Start(form);
             Click(form, "btnPractice");
             Assert.False(quiz.ReviewMode);
-            var buttons = Get<FlowLayoutPanel>(quiz, "questionButtonsPanel").Controls.OfType<ButtonQuestionForTest>().ToList();
+            var panel = Get<FlowLayoutPanel>(quiz, "questionButtonsPanel");
+            var buttons = panel.Controls.OfType<ButtonQuestionForTest>().ToList();
             Assert.Equal(16, buttons.Count);
+            // An unanswered square is seen: it is painted in another colour than the panel under it.
+            using (var shown = new System.Drawing.Bitmap(4, 4))
+            using (var g = System.Drawing.Graphics.FromImage(shown))
+            {
+                Call(buttons[1], "OnPaintBackground", new PaintEventArgs(g, new System.Drawing.Rectangle(0, 0, 4, 4)));
+                Assert.NotEqual(panel.BackColor.ToArgb(), shown.GetPixel(2, 2).ToArgb());
+            }
             Answer(correct: false).Checked = true;
             Assert.Equal(System.Drawing.Color.FromArgb(0, 160, 83), buttons[0].Style.BackColor1.Color);
             Assert.Equal(1, Stored(quiz.TestArticle.Questions[0].QuestionId).TotalAnswered);

@@ -57,14 +57,22 @@ namespace DevComponents.DotNetBar
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Invalidate(); }
         protected override void OnClick(EventArgs e) { base.OnClick(e); Markup.Click(this, Text, MarkupLinkClick); }
 
+        // A colour given directly is the panel's BackColor, which the controls on it share; a scheme part's is painted on the panel alone.
+        protected override void OnPaintBackground(PaintEventArgs e)
+        {
+            base.OnPaintBackground(e);
+            if (Style.BackColor1.Color.IsEmpty && !Style.BackColor1.Painted.IsEmpty)
+                using (var b = new SolidBrush(Style.BackColor1.Painted)) e.Graphics.FillRectangle(b, ClientRectangle);
+        }
+
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
             var s = Style;
             if (s.Border != eBorderType.None)
-                using (var p = new Pen(s.BorderColor.Color.IsEmpty ? SystemColors.ControlDark : s.BorderColor.Color, s.BorderWidth))
+                using (var p = new Pen(s.BorderColor.Painted.IsEmpty ? SystemColors.ControlDark : s.BorderColor.Painted, s.BorderWidth))
                     e.Graphics.DrawRectangle(p, 0, 0, Width - 1, Height - 1);
-            Markup.Draw(e.Graphics, Text, Font, s.ForeColor.Color.IsEmpty ? ForeColor : s.ForeColor.Color, DisplayRectangle, s.Alignment, s.LineAlignment, s.WordWrap);
+            Markup.Draw(e.Graphics, Text, Font, s.ForeColor.Painted.IsEmpty ? ForeColor : s.ForeColor.Painted, DisplayRectangle, s.Alignment, s.LineAlignment, s.WordWrap);
         }
     }
 

@@ -8,11 +8,28 @@ namespace DevComponents.DotNetBar
     /// <summary>A colour given either directly or as a part of the colour scheme; the last one set wins.</summary>
     public class StyleColor
     {
-        Color color;
+        Color color, scheme;
         eColorSchemePart part;
         internal Action Changed;
-        public Color Color { get => color; set { color = value; Changed?.Invoke(); } }
-        public eColorSchemePart ColorSchemePart { get => part; set { part = value; Color = Color.Empty; } }
+        public Color Color { get => color; set { color = value; scheme = Color.Empty; Changed?.Invoke(); } }
+        public eColorSchemePart ColorSchemePart { get => part; set { part = value; Color = Color.Empty; scheme = SchemeColor(value); } }
+
+        /// <summary>The colour painted: the one given, else the plain system colour of the part's role.</summary>
+        internal Color Painted => color.IsEmpty ? scheme : color;
+
+        static Color SchemeColor(eColorSchemePart part)
+        {
+            switch (part)
+            {
+                case eColorSchemePart.BarDockedText: case eColorSchemePart.ItemText: case eColorSchemePart.PanelText: return SystemColors.ControlText;
+                case eColorSchemePart.ItemTextSelected: return SystemColors.HighlightText;
+                case eColorSchemePart.ItemSelectedBackground: return SystemColors.Highlight;
+                case eColorSchemePart.ItemHotBackground: return SystemColors.ControlLight;
+                case eColorSchemePart.BarBackground: case eColorSchemePart.BarBackground2:
+                case eColorSchemePart.PanelBackground: case eColorSchemePart.PanelBackground2: return SystemColors.Control;
+                default: return SystemColors.ControlDark; // the borders and a pressed item
+            }
+        }
     }
 
     public class ItemStyle
