@@ -20,6 +20,9 @@ namespace GalvoMex.Tests
     /// <summary>A fresh copy of the built sample database per test, private members, clicks, waits and modal dialogs answered by button text.</summary>
     static class TestKit
     {
+        // The forms leave xunit's synchronization context in place, whose continuations a WinForms one would never run.
+        static TestKit() => WindowsFormsSynchronizationContext.AutoInstall = false;
+
         public static void FreshDatabase()
         {
             var copy = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".mdb");
