@@ -20,7 +20,7 @@ namespace GalvoMex.Tests
     /// <summary>A fresh copy of the built sample database per test, private members, clicks, waits and modal dialogs answered by button text.</summary>
     static class TestKit
     {
-        // The forms leave xunit's synchronization context in place, whose continuations a WinForms one would never run.
+        // The forms keep xunit's synchronization context: a WinForms one installed by the first form would never run xunit's continuations.
         static TestKit() => WindowsFormsSynchronizationContext.AutoInstall = false;
 
         public static void FreshDatabase()

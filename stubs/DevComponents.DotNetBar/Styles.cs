@@ -12,7 +12,7 @@ namespace DevComponents.DotNetBar
         eColorSchemePart part;
         internal Action Changed;
         public Color Color { get => color; set { color = value; scheme = Color.Empty; Changed?.Invoke(); } }
-        public eColorSchemePart ColorSchemePart { get => part; set { part = value; Color = Color.Empty; scheme = SchemeColor(value); } }
+        public eColorSchemePart ColorSchemePart { get => part; set { part = value; color = Color.Empty; scheme = SchemeColor(value); Changed?.Invoke(); } }
 
         /// <summary>The colour painted: the one given, else the plain system colour of the part's role.</summary>
         internal Color Painted => color.IsEmpty ? scheme : color;
