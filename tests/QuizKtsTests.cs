@@ -204,12 +204,14 @@ namespace GalvoMex.Tests
         public void TestOfAllArticlesDrawsThirtyTwoOneAndOneQuestions()
         {
             Start(form);
+            form.Size = new System.Drawing.Size(1366, 738);
             Test(eTestArticleType.AllArticle);
             var ids = quiz.TestArticle.Questions.Select(q => q.QuestionId).ToList();
             Assert.Equal(new[] { 30, 2, 1, 1 }, new[] { 1, 2, 3, 4 }.Select(a => ids.Count(ArticleIds(a).Contains)));
             Assert.Equal(34, ids.Distinct().Count());
             Assert.True(Get<LabelItem>(form, "barCountdown").Visible);
             Assert.True(Get<PanelEx>(form, "panelEx1").Visible);
+            Assert.False(Get<PanelEx>(form, "panelEx1").Bounds.IntersectsWith(quiz.Bounds));
         }
 
         [Fact]

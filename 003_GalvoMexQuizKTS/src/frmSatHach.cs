@@ -92,7 +92,7 @@ namespace GalvoMex.QuizKTS
                 }
 #if !DEBUG
                 AutoUpdater.CheckForUpdateEvent += AutoUpdaterOnCheckForUpdateEvent;
-                AutoUpdater.Start(@"http://updates.example/kts/update.xml");                
+                AutoUpdater.Start(@"https://updates.example/kts/update.xml");                
 #endif
                 this.DbUpdateIfNeed();
                 this.LoadFontSizes();
@@ -271,6 +271,7 @@ namespace GalvoMex.QuizKTS
             frmResult frmResult = new frmResult(ucQuiz1.TestArticle, false);
 
             DialogResult dlgResult = frmResult.ShowDialog(this);
+            frmResult.Dispose();
             if (dlgResult == DialogResult.Retry || dlgResult == DialogResult.OK)
             {
                 if (ucQuiz1.TestArticle != null)
@@ -458,6 +459,7 @@ FROM [Questions] AS q
             frmResult frmResult = new frmResult(ucQuiz1.TestArticle, false);
 
             DialogResult dlgResult = frmResult.ShowDialog(this);
+            frmResult.Dispose();
             if (dlgResult == DialogResult.Cancel)
             {
                 this.m_CountDownTimer.Pause();
@@ -479,6 +481,7 @@ FROM [Questions] AS q
         {
             frmResult frmResult = new frmResult(ucQuiz1.TestArticle, false);
             DialogResult dlgResult = frmResult.ShowDialog(this);
+            frmResult.Dispose();
             if (dlgResult == DialogResult.Retry || dlgResult == DialogResult.OK)
             {
                 if (ucQuiz1.TestArticle != null)
@@ -645,7 +648,7 @@ FROM [Questions] AS q
             AutoUpdater.CheckForUpdateEvent -= AutoUpdaterOnCheckForUpdateEvent;
             AutoUpdater.CheckForUpdateEvent -= AutoUpdaterOnCheckForUpdateEvent2;
             AutoUpdater.CheckForUpdateEvent += AutoUpdaterOnCheckForUpdateEvent2;
-            AutoUpdater.Start(@"http://updates.example/kts/update.xml");
+            AutoUpdater.Start(@"https://updates.example/kts/update.xml");
         }
         private void AutoUpdaterOnCheckForUpdateEvent2(UpdateInfoEventArgs args)
         {
