@@ -53,12 +53,13 @@ namespace GalvoMex.Tests
             Assert.Equal((1, 0), (Pages(byUser), Pages(by360)));
 
             Click(form, "btnPractice");
-            var seen = OnDialogs(Press("No"), Press("Yes"));
+            var seen = OnDialogs(Press("No"), Press("No"), Press("Yes"));
+            Click(form, "btnQuestionareByUser");
             Click(form, "btnQuestionare");
-            Assert.True(Get<Control>(form, "ucQuiz").Visible && !by360.Visible);
+            Assert.True(Get<Control>(form, "ucQuiz").Visible && !by360.Visible && !byUser.Visible);
             Click(form, "btnQuestionare");
             Assert.Contains("Bạn có muốn kết thúc bài làm đang mở?", seen[0]);
-            Assert.Equal(2, seen.Count);
+            Assert.Equal(3, seen.Count);
             Assert.True(by360.Visible && Pages(by360) == 1 && Pages(byUser) == 0);
         }
 

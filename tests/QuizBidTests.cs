@@ -90,6 +90,8 @@ namespace GalvoMex.Tests
             Assert.Equal(0, quiz.CurQuestionIdx);
             Assert.True(Answer(correct: true).Checked);
             Assert.True(buttons[0].Selected && !buttons[1].Selected);
+            Click(buttons[1]);
+            Assert.True(Answer(correct: false).Checked);
 
             Get<CheckBoxX>(quiz, "showPerfectCheck").Checked = false;
             Assert.Equal(16, Get<FlowLayoutPanel>(quiz, "questionButtonsPanel").Controls.Count);

@@ -23,8 +23,8 @@ namespace App
 			{
 				Application.EnableVisualStyles();
 				Application.SetCompatibleTextRenderingDefault(false);
-				Thread.CurrentThread.CurrentCulture = new CultureInfo("fa-IR");
-				Thread.CurrentThread.CurrentUICulture = new CultureInfo("fa-IR");
+				Thread.CurrentThread.CurrentCulture = new CultureInfo("vi-VN");
+				Thread.CurrentThread.CurrentUICulture = new CultureInfo("vi-VN");
 				// [STAThread] has made it STA already; Mono refuses to set the state of a running thread.
 				if (Thread.CurrentThread.GetApartmentState() != ApartmentState.STA)
 					Thread.CurrentThread.SetApartmentState(ApartmentState.STA);

@@ -486,15 +486,14 @@ namespace GalvoMex.QuizBid
             btnResults.Enabled = false;
             btnSubmit.Enabled = false;
             lblClock.Visible = true;
-            // This runs while btnSubmit is still disabled, so lblSubmit takes its gray image and
-            // "&Kết thúc" text here. The button is enabled only afterwards.
-            SetDocument(true);
             ReportIdle();
             // The clock is reset and started before the questions are loaded.
             _timer.Reset(0, 30);
             _timer.Play();
             btnResults.Enabled = true;
             btnSubmit.Enabled = true;
+            // Styled once btnSubmit is enabled, so lblSubmit takes its white image and "Kết thúc" text.
+            SetDocument(true);
             // GetRandomQuestion returns null after showing the error message if loading fails, so
             // TestArticle can be set to null here.
             ucQuiz.TestArticle = GetRandomQuestion();
@@ -801,7 +800,7 @@ namespace GalvoMex.QuizBid
                     }
                     else
                     {
-                        db = new DbVersion
+                        db = new DbVersion(session)
                         {
                             SoftwareId = "quizBidBRIRAFEN",
                             Version = "4.0"

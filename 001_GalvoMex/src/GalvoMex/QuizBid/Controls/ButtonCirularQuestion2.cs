@@ -251,7 +251,7 @@ namespace GalvoMex.QuizBid.Controls
                     {
                         using (Pen forcus = new Pen(Selected ? FocusColor : MouseOverColor, ForcusBorderWith))
                         {
-                            g.DrawArc(forcus, new Rectangle(rec.X - ForcusBorderWith, rec.Y - ForcusBorderWith, rec.Width + 2 * ForcusBorderWith, rec.Height + 2 * ForcusBorderWith), fill_angle - 90, 0.5f);
+                            g.DrawArc(forcus, new Rectangle(rec.X - ForcusBorderWith, rec.Y - ForcusBorderWith, rec.Width + 2 * ForcusBorderWith, rec.Height + 2 * ForcusBorderWith), fill_angle - 90, 360);
                         }
                     }
                 }

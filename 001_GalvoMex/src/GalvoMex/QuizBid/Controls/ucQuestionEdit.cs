@@ -92,7 +92,8 @@ namespace GalvoMex.QuizBid.Controls
                 DialogResult result = dlg.ShowDialog();
                 if (result != DialogResult.OK)
                     return;
-                imageBox1.Image = Image.FromFile(dlg.FileName);
+                using (Image image = Image.FromFile(dlg.FileName))
+                    imageBox1.Image = new Bitmap(image);
             }
             catch (Exception ex)
             {

@@ -138,6 +138,7 @@ namespace GalvoMex.QuizBid.Controls
     {
       // The panel holds a single note, so the old one is removed before the new one is added.
       this.navigationPanel.Controls.Clear();
+      this.quizNote?.Dispose();
 
       if (reviewMode)
       {

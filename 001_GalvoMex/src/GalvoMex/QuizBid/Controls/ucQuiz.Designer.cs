@@ -215,7 +215,7 @@ namespace GalvoMex.QuizBid.Controls
 			this.previousArrowLabel.Click += new System.EventHandler(this.GoToPreviousQuestion);
 			this.previousArrowLabel.MouseDown += new System.Windows.Forms.MouseEventHandler(this.HighlightPreviousArrow);
 			this.previousArrowLabel.MouseLeave += new System.EventHandler(this.ResetPreviousArrowImage);
-			this.previousArrowLabel.MouseMove += new System.Windows.Forms.MouseEventHandler(this.ResetPreviousArrowOnLeave);
+			this.previousArrowLabel.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ResetPreviousArrowOnLeave);
 			// 
 			// mainPanel
 			// 

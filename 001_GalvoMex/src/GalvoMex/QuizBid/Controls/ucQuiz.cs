@@ -511,11 +511,11 @@ namespace GalvoMex.QuizBid.Controls
                             // Questions never answered are never touched, in either mode.
                             if (btn.TestQuestion.TotalAnswered > 0)
                             {
-                                // With ClearAll false, a question is kept only when every answer
-                                // was correct; 3 answered with 3 correct is kept, while 3 answered
-                                // with 2 correct is cleared.
+                                // With ClearAll false, a question is cleared only when more than 20
+                                // percent of its answers were correct (every fully correct one among
+                                // them); 5 answered with 1 correct is kept.
                                 if (!ClearAll)
-                                    if (btn.TestQuestion.TotalAnswered == btn.TestQuestion.TotalCorrectAnswered)
+                                    if (btn.TestQuestion.PercentCorrect <= 20)
                                         continue; // یعنی این سئوال رارها نکن
                                 Question q = btn.TestQuestion.ClearHistory(dataSession);
                                 btn.Refresh();

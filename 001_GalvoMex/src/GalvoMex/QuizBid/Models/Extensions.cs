@@ -85,7 +85,7 @@ namespace GalvoMex.QuizBid.Models
                     categoryName = withoutDesc ? "Онлайн игры" : "Онлайн игры/постоянные спонсируемые обновления";
                     break;
                 case (int)(TestCategoryEnum.Culture):
-                    categoryName = "Rock";
+                    categoryName = "Культура";
                     break;
                 case (int)(TestCategoryEnum.Sports_Other):
                     categoryName = withoutDesc ? "Виды спорта" : "Другие виды спорта";

@@ -184,6 +184,8 @@ namespace GalvoMex.QuizBid.Models
 
         private void ResetCurrentAnswer()
         {
+            if (Answers == null)
+                return;
             foreach (var answer in Answers)
             {
                 answer.IsAnswer = false;
