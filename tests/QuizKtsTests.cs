@@ -270,7 +270,7 @@ namespace GalvoMex.Tests
         }
 
         [Fact]
-        public void FontSizesChosenAreSavedAndSetTheQuestionAndAnswerFonts()
+        public void FontSizesChosenAreSavedAndSetTheQuestionAnswerAndNoteFonts()
         {
             var saved = new[] { Settings.Default.FontSizeQuestionTitle, Settings.Default.FontSizeQuestionAnswer, Settings.Default.FontSizeNote };
             try
@@ -281,6 +281,7 @@ namespace GalvoMex.Tests
                 Assert.Equal(16, quiz.FontQTitle.Size);
                 Assert.True(quiz.FontQTitle.Bold);
                 Assert.Equal(14, quiz.FontAnswerTitle.Size);
+                Assert.Equal(12, quiz.FontNote.Size);
                 var next = new Settings();
                 Assert.Equal(new[] { 16, 14, 12 }, new[] { next.FontSizeQuestionTitle, next.FontSizeQuestionAnswer, next.FontSizeNote });
                 int shown = 0;

@@ -433,7 +433,7 @@ namespace GalvoMex.Quiz
 
         private void TestFinished()
         {
-            pbItemFinish.Enabled = true;
+            pbItemFinish.Enabled = false;
             ucQuiz1.SetFinished();
             frmResult frmResult = new frmResult(ucQuiz1.TestArticle, true);
             DialogResult result = frmResult.ShowDialog(this);
@@ -587,12 +587,12 @@ namespace GalvoMex.Quiz
             TestArticle testArticle = null;
             try
             {
-                // The limits stay 0 unless typeTest is Test. Each count is min(available, max):
-                // for a Test, at most 20 + 20 + 10 = 50 questions.
+                // The limits stay 0 unless typeTest is Test or Quiz. Each count is min(available, max):
+                // for a Test, at most 20 + 20 + 10 = 50 questions; a Quiz takes no technique ones.
                 int maxCommonLaw = 0;
                 int maxTechniqueLaw = 0;
                 int maxTechnique = 0;
-                if (Enums.eTestArticleType.Test.Equals(typeTest))
+                if (Enums.eTestArticleType.Test.Equals(typeTest) || Enums.eTestArticleType.Quiz.Equals(typeTest))
                 {
                     maxCommonLaw = 20;
                     maxTechniqueLaw = 20;
@@ -643,7 +643,7 @@ namespace GalvoMex.Quiz
             {
                 countdowntimer1.Pause();
                 countdowntimer1.Reset(1800, 1);
-                pbItemFinish.Enabled = true;
+                pbItemFinish.Enabled = false;
                 btnShowMemo.Image = ImageResources.FinishGray20;
                 btnShowMemo.Text = "Kết thúc thi";
                 ucQuiz1.SetFinished();
@@ -884,7 +884,7 @@ namespace GalvoMex.Quiz
                     }
                     else
                     {
-                        db = new DbVersion {
+                        db = new DbVersion(session) {
                             SoftwareId = "GalvoMex.Quiz",
                             Version = "4.0"
                         };
@@ -947,6 +947,9 @@ namespace GalvoMex.Quiz
             // Font Settings
             ucQuiz1.FontQTitle = new Font(defaultFamily, fontSizeQuestionTitle, FontStyle.Bold);
             ucQuiz1.FontAnswerTitle = new Font(defaultFamily, fontSizeQuestionAnswer);
+            ucQuiz1.FontCategoryTitle = new Font(defaultFamily, fontSizeCategory, FontStyle.Bold);
+            ucQuiz1.FontCategoryItemTitle = new Font(defaultFamily, fontSizeCategoryItem);
+            ucQuiz1.FontNote = new Font(defaultFamily, fontSizeNote, FontStyle.Italic);
         }
 
         protected override void Dispose(bool disposing)

@@ -603,7 +603,7 @@ namespace GalvoMex.Quiz
         /// </summary>
         private void FinishTheTestArticle()
         {
-            btnFinish.Enabled = true;
+            btnFinish.Enabled = false;
 
             ucQuiz.SetFinished();
 
@@ -1046,7 +1046,7 @@ namespace GalvoMex.Quiz
                     }
                     else
                     {
-                        v = new DbVersion() { SoftwareId = "sat_hach", Version = "12.16.01.01"};
+                        v = new DbVersion(session) { SoftwareId = "sat_hach", Version = "12.16.01.01"};
                     }
                     v.Save();
 

@@ -840,6 +840,7 @@ FROM [Questions] AS q
 
             this.ucQuiz1.FontQTitle = new System.Drawing.Font(defaultFName, size5, System.Drawing.FontStyle.Bold);
             this.ucQuiz1.FontAnswerTitle = new System.Drawing.Font(defaultFName, size4);
+            this.ucQuiz1.FontNote = new System.Drawing.Font(defaultFName, size3, System.Drawing.FontStyle.Bold);
         }
         private void itemReview_CheckedChanged(object sender, EventArgs e)
         {

@@ -17,6 +17,8 @@ namespace GalvoMex.Quiz.Controls
         /// Stays null until SelectedItem is assigned.
         /// </summary>
         private ucCategoryItem SelectedCategory;
+        // Set while ExpandAll opens every heading, so the shared ExpandedChanging handler closes none.
+        private bool expandingAll;
 
         public ucCategories()
         {
@@ -153,7 +155,7 @@ namespace GalvoMex.Quiz.Controls
         /// </summary>
         private void expandableSplitter_ExpandedChanging(object sender, ExpandedChangeEventArgs e)
         {
-            if (e.NewExpandedValue)
+            if (e.NewExpandedValue && !expandingAll)
             {
                 // A sender that is not an ExpandablePanel leaves all headings unchanged.
                 ExpandablePanel exp = sender as ExpandablePanel;
@@ -200,11 +202,13 @@ namespace GalvoMex.Quiz.Controls
         /// </summary>
         public void ExpandAll()
         {
+            expandingAll = true;
             expandableSplitterTop.Expanded = true;
             expandableSplitterListen.Expanded = true;
             expandableSplitterOpinion.Expanded = true;
             expandableSplitterOthers.Expanded = true;
             expandableSplitterEducation.Expanded = true;
+            expandingAll = false;
         }
 
         [Category("Category Events"), Description("Event thực thi khi category click.")]

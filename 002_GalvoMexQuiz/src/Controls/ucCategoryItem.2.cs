@@ -84,12 +84,12 @@ namespace GalvoMex.Quiz.Controls
         }
 
         /// <summary>
-        /// Any key pressed while the tile has focus raises the click event, not only Enter or
-        /// Space.
+        /// Enter or Space pressed while the tile has focus raises the click event.
         /// </summary>
         private void ucCategoryItem_KeyDown(object sender, KeyEventArgs e)
         {
-            this.OnCategoryItemClick(new CategoryClickEventArgs(CategoryInfo, this));
+            if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Space)
+                this.OnCategoryItemClick(new CategoryClickEventArgs(CategoryInfo, this));
         }
 
         private void panelCategoryItem_Click(object sender, EventArgs e)

@@ -173,12 +173,12 @@ namespace GalvoMex.Quiz.Controls
 
         private void OnLostFocus(object sender, EventArgs e)
         {
-            panelItem.SetMouseOver(true);
+            panelItem.SetMouseOver(false);
         }
 
         private void OnGotFocus(object sender, EventArgs e)
         {
-            panelItem.SetMouseOver(false);
+            panelItem.SetMouseOver(true);
         }
 
         private void label_MouseEnter(object sender, EventArgs e)

@@ -139,7 +139,7 @@ namespace GalvoMex.Quiz.Controls
                     else
                     {
                         viewPhoto.Image = null;
-                        pnlPhoto.Visible = (_Question.Photo != null) == true;
+                        pnlPhoto.Visible = false;
                     }
                     //Enabled
                     base.Enabled = (this.CanTest == true ? _Question.Answered == false : false) == true;

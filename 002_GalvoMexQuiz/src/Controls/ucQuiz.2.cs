@@ -345,6 +345,7 @@ namespace GalvoMex.Quiz.Controls
             // The panel is cleared first so that only one note control is ever docked. The review
             // note and the test note are interchangeable behind noteControl.
             bottomPanel.Controls.Clear();
+            noteControl?.Dispose();
             if (review)
                 noteControl = new ucQuizReviewNote();
             else

@@ -213,7 +213,7 @@ namespace GalvoMex.Quiz.Controls
             this.prevArrowLabel.Click += GoToPreviousQuestion;
             this.prevArrowLabel.MouseDown += PrevArrowEnter;
             this.prevArrowLabel.MouseLeave += PrevArrowReset;
-            this.prevArrowLabel.MouseMove += PrevArrowLeave;
+            this.prevArrowLabel.MouseUp += PrevArrowLeave;
             // contentPanel
             this.contentPanel.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
             this.contentPanel.Controls.Add(this.tabContentPanel);

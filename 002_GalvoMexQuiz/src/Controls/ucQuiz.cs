@@ -414,7 +414,7 @@ namespace GalvoMex.Quiz.Controls
     {
       // The focus is cleared from the previous question's button before the new question is
       // marked, so only one button shows focus at a time.
-      SetQuestionFocus(e.OldQuestion, true);
+      SetQuestionFocus(e.OldQuestion, false);
       SetQuestionStatus(e.Question);
       SetQuestionFocus(e.Question, ResourceData.ReadInt32(14372) != 0);
     }
