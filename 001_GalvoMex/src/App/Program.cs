@@ -45,11 +45,11 @@ namespace App
 			}
 			catch (UnableToOpenDatabaseException)
 			{
-				DialogResult result = MessageBoxEx.Show("Unable to open the database.");
+				MessageBoxEx.Show("Unable to open the database.");
 			}
 			catch (Exception ex)
 			{
-				DialogResult result = MessageBoxEx.Show(ex.Message);
+				MessageBoxEx.Show(ex.Message);
 			}
 		}
 
@@ -75,10 +75,10 @@ namespace App
 			}
 			void OnStartupNextInstance(object sender, Microsoft.VisualBasic.ApplicationServices.StartupNextInstanceEventArgs e)
 			{
-				string[] arg = ((System.Collections.ObjectModel.ReadOnlyCollection<String>)e.CommandLine).ToArray();
+				string[] arg = e.CommandLine.ToArray();
 				// Invoke runs ProcessParameters on the thread that owns the main form, passing the
 				// form and the new launch's arguments.
-				object tmp = MainForm.Invoke(new frmSatHach.ProcessParametersDelegate(((frmSatHach)MainForm).ProcessParameters), MainForm, arg);
+				MainForm.Invoke(new frmSatHach.ProcessParametersDelegate(((frmSatHach)MainForm).ProcessParameters), MainForm, arg);
 			}
 		}
 	}

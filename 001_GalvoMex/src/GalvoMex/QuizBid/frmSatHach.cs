@@ -211,7 +211,7 @@ namespace GalvoMex.QuizBid
             }
             catch (Exception exc)
             {
-                var rs = MessageBoxEx.Show(exc.Message);
+                MessageBoxEx.Show(exc.Message);
             }
             finally
             {
@@ -547,7 +547,7 @@ namespace GalvoMex.QuizBid
             }
             catch (Exception exc)
             {
-                var rs = MessageBoxEx.Show(exc.Message);
+                MessageBoxEx.Show(exc.Message);
             }
 
             return retVal;
@@ -608,7 +608,7 @@ namespace GalvoMex.QuizBid
         private void ShowContactMessage()
         {
             string message = "Vui lòng liên hệ nhà cung cấp để được hỗ trợ.";
-            DialogResult rs = MessageBoxEx.Show(this, message, "Liên hệ", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
+            MessageBoxEx.Show(this, message, "Liên hệ", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
         }
 
         private void btnSubmit_Click(object sender, EventArgs e)
@@ -777,7 +777,7 @@ namespace GalvoMex.QuizBid
                 }
                 else
                 {
-                    DialogResult rs = MessageBoxEx.Show("Phiên bản hiện tại đang được cập nhật nới nhất!", "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBoxEx.Show("Phiên bản hiện tại đang được cập nhật nới nhất!", "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
         }
@@ -850,7 +850,7 @@ namespace GalvoMex.QuizBid
             }
             catch (Exception exc)
             {
-                var rs = MessageBoxEx.Show(exc.Message);
+                MessageBoxEx.Show(exc.Message);
             }
             finally
             {

@@ -269,9 +269,8 @@ namespace GalvoMex.QuizBid.Controls
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                var mess = ex.Message;
             }
         }
 

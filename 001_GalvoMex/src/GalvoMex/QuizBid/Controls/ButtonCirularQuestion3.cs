@@ -141,59 +141,58 @@ namespace GalvoMex.QuizBid.Controls
         [Category("CustomLayout")]
         public bool MouseOver { get { return this._mouseOver; } set { this._mouseOver = value; this.Refresh(); } }
 
-        protected override void OnMouseEnter(System.EventArgs value)
+        protected override void OnMouseEnter(System.EventArgs e)
         {
-            base.OnMouseEnter(value);
+            base.OnMouseEnter(e);
             // Setting MouseOver repaints, so hovering redraws the highlight.
             this.MouseOver = true;
         }
 
-        protected override void OnMouseLeave(System.EventArgs value)
+        protected override void OnMouseLeave(System.EventArgs e)
         {
-            base.OnMouseLeave(value);
+            base.OnMouseLeave(e);
             this.MouseOver = false;
         }
 
-        protected override void OnPaint(System.Windows.Forms.PaintEventArgs value)
+        protected override void OnPaint(System.Windows.Forms.PaintEventArgs e)
         {
             try
             {
-                base.OnPaint(value);
+                base.OnPaint(e);
 
                 // Insets the circle by CirclePadding on every side: at 32x32 with padding 8 the
                 // circle is 8,8,16,16. The padding must stay below half of Width and Height or the
                 // circle has no area.
-                DrawProcessB(value.Graphics, new Rectangle(CirclePadding, CirclePadding, Width - (CirclePadding * 2), Height - (CirclePadding * 2)), 360);
+                DrawCircle(e.Graphics, new Rectangle(CirclePadding, CirclePadding, Width - (CirclePadding * 2), Height - (CirclePadding * 2)), 360);
             }
             catch (Exception)
             {
             }
         }
 
-        private void DrawProcessB(Graphics value, Rectangle for_draw, float startAngle)
+        private void DrawCircle(Graphics g, Rectangle rect, float startAngle)
         {
             try
             {
                 // Both branches give 360, so f = 360 and v = 0. The progress arc covers the whole
                 // ring and the second arc sweeps nothing.
-                float const_val = Enabled ? Convert.ToSingle(360) : 360;
-                float f = const_val;
+                float f = Enabled ? 360F : 360;
                 float v = 360F - f;
-                using (Pen BluePen = new Pen(this.ProgressColor, this.ProgressThin))
+                using (Pen progressPen = new Pen(this.ProgressColor, this.ProgressThin))
                 {
-                    using (Pen GrayPen = new Pen(this.Enabled ? this.CircleColor : this.DisableColor, this.ProgressThin))
+                    using (Pen circlePen = new Pen(this.Enabled ? this.CircleColor : this.DisableColor, this.ProgressThin))
                     {
-                        using (Brush cB = new SolidBrush(this.Enabled ? this.CorrectColor : this.DisableColor))
+                        using (Brush fillBrush = new SolidBrush(this.Enabled ? this.CorrectColor : this.DisableColor))
                         {
                             // The fill is drawn first so the rings drawn next sit on top of it.
-                            value.FillEllipse(cB, for_draw);
+                            g.FillEllipse(fillBrush, rect);
 
                         }
                         // Smoothing applies only to the arcs drawn after this line. The fill above
                         // is drawn with whatever mode the Graphics already had.
-                        value.SmoothingMode = SmoothingMode.AntiAlias;
-                        value.DrawArc(BluePen, for_draw, 0F, f);
-                        value.DrawArc(GrayPen, for_draw, f - 0.5F, v);
+                        g.SmoothingMode = SmoothingMode.AntiAlias;
+                        g.DrawArc(progressPen, rect, 0F, f);
+                        g.DrawArc(circlePen, rect, f - 0.5F, v);
                         if (this.Selected || this.MouseOver)
                         {
                             using (Pen focusPen = new Pen(this.Selected ? this.FocusColor : this.MouseOverColor, this.ForcusBorderWith))
@@ -202,7 +201,7 @@ namespace GalvoMex.QuizBid.Controls
                                 // ForcusBorderWith on each side (16x16 at 8,8 with width 2 gives
                                 // 20x20 at 6,6). It sweeps 2 degrees from 359, a short mark at the
                                 // three o'clock position.
-                                value.DrawArc(focusPen, new Rectangle(for_draw.X - this.ForcusBorderWith, for_draw.Y - this.ForcusBorderWith, for_draw.Width + (2 * this.ForcusBorderWith), for_draw.Height + (2 * this.ForcusBorderWith)), f - 1, 2);
+                                g.DrawArc(focusPen, new Rectangle(rect.X - this.ForcusBorderWith, rect.Y - this.ForcusBorderWith, rect.Width + (2 * this.ForcusBorderWith), rect.Height + (2 * this.ForcusBorderWith)), f - 1, 2);
                             }
                         }
                     }
@@ -213,21 +212,20 @@ namespace GalvoMex.QuizBid.Controls
 
                     using (Brush txt = new SolidBrush(ForeColor))
                     {
-                        SizeF strsize = value.MeasureString(this.Text, this.Font);
+                        SizeF strsize = g.MeasureString(this.Text, this.Font);
                         // This centres the text on the circle, not on the control. Integer halving
                         // of the width drops odd pixels: a width of 16 and text 20 wide gives 8 +
                         // 8 - 10 = 6.
-                        int cx = Convert.ToInt32(for_draw.Left + (for_draw.Width / 2) - (strsize.Width / 2F));
+                        int cx = Convert.ToInt32(rect.Left + (rect.Width / 2) - (strsize.Width / 2F));
                         // TextPading shifts the text only vertically, after centring.
-                        int cy = Convert.ToInt32(for_draw.Top + (for_draw.Height / 2) - (strsize.Height / 2F)) + this.TextPading;
+                        int cy = Convert.ToInt32(rect.Top + (rect.Height / 2) - (strsize.Height / 2F)) + this.TextPading;
                         Point cen = new Point(cx, cy);
-                        value.DrawString(this.Text, this.Font, txt, cen);
+                        g.DrawString(this.Text, this.Font, txt, cen);
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string e = ex.Message;
             }
         }
 

@@ -37,7 +37,7 @@ namespace GalvoMex.QuizBid.Controls
                     lblScore.Text = string.Format("你答對了 {0}題，共{1}題", correct, _article.Questions.Count);
                     // Decimal division keeps the fraction, so the 80% line is exact: 31 of 39 is
                     // 79.49% and fails, while 4 of 5 passes.
-                    var ispass = ((decimal)correct / (decimal)_article.Questions.Count) * 100 >= 80;
+                    var ispass = ((decimal)correct / _article.Questions.Count) * 100 >= 80;
                     lblPass.Text = ispass ? "恭喜您通過了測試!" : "對不起您沒有通過測試!";
                 }
             }

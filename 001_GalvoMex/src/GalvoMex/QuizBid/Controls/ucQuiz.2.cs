@@ -60,7 +60,7 @@ namespace GalvoMex.QuizBid.Controls
 
     private void FocusQuestionsPanel(object sender, EventArgs e)
     {
-      var gotFocus = this.questionButtonsPanel.Focus();
+      this.questionButtonsPanel.Focus();
     }
 
     private void SelectQuestionByTab(object sender, EventArgs e)

@@ -450,7 +450,7 @@ namespace GalvoMex.QuizBid.Controls
             catch (Exception ex)
             {
                 // Any error during the refresh is shown to the user rather than propagated.
-                DialogResult dr = DevComponents.DotNetBar.MessageBoxEx.Show(ex.Message);
+                DevComponents.DotNetBar.MessageBoxEx.Show(ex.Message);
             }
             finally
             {
@@ -467,7 +467,7 @@ namespace GalvoMex.QuizBid.Controls
             if (dr.Equals(DialogResult.Yes))
             {
                 if (ClearQuestionHistory())
-                    dr = DevComponents.DotNetBar.MessageBoxEx.Show("عملیات با موفقیت به پایان رسیده است");
+                    DevComponents.DotNetBar.MessageBoxEx.Show("عملیات با موفقیت به پایان رسیده است");
             }
         }
         /// <summary>
@@ -480,7 +480,7 @@ namespace GalvoMex.QuizBid.Controls
             if (dr.Equals(DialogResult.Yes))
             {
                 if (ClearQuestionHistory(false))
-                    dr = DevComponents.DotNetBar.MessageBoxEx.Show("عملیات با موفقیت به پایان رسیده است");
+                    DevComponents.DotNetBar.MessageBoxEx.Show("عملیات با موفقیت به پایان رسیده است");
             }
         }
 
@@ -517,7 +517,7 @@ namespace GalvoMex.QuizBid.Controls
                                 if (!ClearAll)
                                     if (btn.TestQuestion.PercentCorrect <= 20)
                                         continue; // یعنی این سئوال رارها نکن
-                                Question q = btn.TestQuestion.ClearHistory(dataSession);
+                                btn.TestQuestion.ClearHistory(dataSession);
                                 btn.Refresh();
                             }
                         }
@@ -533,7 +533,7 @@ namespace GalvoMex.QuizBid.Controls
             {
                 dataSession.RollbackTransaction();
                 result = false;//نتیجه شکست است
-                DialogResult dr = DevComponents.DotNetBar.MessageBoxEx.Show(ex.Message);
+                DevComponents.DotNetBar.MessageBoxEx.Show(ex.Message);
 
             }
             finally

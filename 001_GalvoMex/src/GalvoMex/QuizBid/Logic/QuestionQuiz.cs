@@ -44,7 +44,7 @@ namespace GalvoMex.QuizBid.Logic
                         {
                             QuestionId = Convert.ToInt32(row.Values[0]),
                             QuestionOrgId = Convert.ToString(row.Values[1]),
-                            Status = (eQuestionStatus)Enum.Parse(typeof(eQuestionStatus), eQuestionStatus.None.ToString()),
+                            Status = eQuestionStatus.None,
                             CorrectAnswer = Convert.ToString(row.Values[7]),
                             Category = Convert.ToInt32(row.Values[12]),
                             TotalAnswered = Convert.ToInt32(row.Values[13]),
@@ -78,7 +78,7 @@ namespace GalvoMex.QuizBid.Logic
                         {
                             QuestionId = Convert.ToInt32(row.Values[2]),
                             QuestionOrgId = Convert.ToString(row.Values[3]),
-                            Status = (eQuestionStatus)Enum.Parse(typeof(eQuestionStatus), eQuestionStatus.None.ToString()),
+                            Status = eQuestionStatus.None,
                             CorrectAnswer = Convert.ToString(row.Values[8]),
                             Category = Convert.ToInt32(row.Values[13]),
                             TotalAnswered = Convert.ToInt32(row.Values[14]),

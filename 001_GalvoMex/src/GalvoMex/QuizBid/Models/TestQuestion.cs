@@ -25,7 +25,7 @@ namespace GalvoMex.QuizBid.Models
             QuestionOrgId = question.QuestionOrgId;
             Content = question.Content;
             // New questions start at None, so Answered is false.
-            Status = (eQuestionStatus)Enum.Parse(typeof(eQuestionStatus), eQuestionStatus.None.ToString());
+            Status = eQuestionStatus.None;
             CorrectAnswer = question.CorrectAnswer;
             Answers = question.Answers?.Select(x => new TestAnswer(x)).ToList();
             Category = question.Category;
@@ -164,7 +164,7 @@ namespace GalvoMex.QuizBid.Models
         {
             ResetCurrentAnswer();
 
-            Status = (eQuestionStatus)Enum.Parse(typeof(eQuestionStatus), eQuestionStatus.None.ToString());
+            Status = eQuestionStatus.None;
             TotalAnswered = 0;
             TotalCorrectAnswered = 0;
 
