@@ -150,7 +150,7 @@ namespace GalvoMex.Tests
             foreach (var link in new[] { "btnLink1", "btnLink2" })
             {
                 var e = Assert.Throws<Win32Exception>(() => Click(form, link));
-                Assert.Contains("frmSatHach.itemContainer1_Click", e.StackTrace);
+                Assert.Contains("frmSatHach.btnLink_Click", e.StackTrace);
                 Assert.Contains("Process.StartWithShellExecuteEx", e.StackTrace);
             }
         }

@@ -99,7 +99,7 @@ namespace GalvoMex.Tests
             Assert.True(buttons[1].Visible);
 
             OnDialogs(Press("Yes"), Press("OK"));
-            Get<ButtonX>(quiz, "secondaryButton").PerformClick();
+            Get<ButtonX>(quiz, "clearHistoryButton").PerformClick();
             Assert.Equal(0, Stored(first.QuestionId).TotalAnswered);
             Assert.Equal("0/0", buttons[1].Description);
         }
@@ -159,7 +159,7 @@ namespace GalvoMex.Tests
         public void CategoryChangeReloads25QuestionsUntimed()
         {
             Start(form);
-            Click(Get<PanelEx>(quiz, "backPanel"));
+            Click(Get<PanelEx>(quiz, "categoryPanel0"));
             Assert.Equal(16, quiz.TestArticle.Questions.Count);
             Assert.False(Get<LabelItem>(form, "lblClock").Visible);
             Assert.Equal(2, StoredLicense().NumberOfTrials);

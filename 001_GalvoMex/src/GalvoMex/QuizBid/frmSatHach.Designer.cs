@@ -401,7 +401,7 @@ namespace GalvoMex.QuizBid
             this.btnLink1.Name = "btnLink1";
             this.btnLink1.Tag = "https://quizbid.example/";
             this.btnLink1.Text = "Trang chủ";
-            this.btnLink1.Click += new System.EventHandler(this.itemContainer1_Click);
+            this.btnLink1.Click += new System.EventHandler(this.btnLink_Click);
             // 
             // btnLink2
             // 
@@ -411,7 +411,7 @@ namespace GalvoMex.QuizBid
             this.btnLink2.Name = "btnLink2";
             this.btnLink2.Tag = "https://quizbid.example/lien-he";
             this.btnLink2.Text = "Liên hệ";
-            this.btnLink2.Click += new System.EventHandler(this.itemContainer1_Click);
+            this.btnLink2.Click += new System.EventHandler(this.btnLink_Click);
             // 
             // panelEx5
             // 

@@ -68,7 +68,7 @@ namespace GalvoMex.QuizBid
                     ucQuiz.MachineId = machineId;
                     ucQuiz.License = license;
                 }
-                CreateLogs();
+                SaveDbVersion();
                 AutoUpdater.CheckForUpdateEvent += CheckForUpdate;
                 AutoUpdater.Start(Constants.UpdateURL);
             }
@@ -786,7 +786,7 @@ namespace GalvoMex.QuizBid
         /// Sets the DbVersion row for this software id to "4.0", creating the row if it is missing.
         /// Any exception rolls the transaction back and is not reported.
         /// </summary>
-        private void CreateLogs()
+        private void SaveDbVersion()
         {
             using (Session session = new Session())
             {
@@ -862,7 +862,7 @@ namespace GalvoMex.QuizBid
         /// Opens the sender's Tag with Process.Start. The designer gives the two link buttons URL
         /// tags, so the default handler for the URL opens it.
         /// </summary>
-        private void itemContainer1_Click(object sender, EventArgs e)
+        private void btnLink_Click(object sender, EventArgs e)
         {
             Process.Start(Convert.ToString((sender as ButtonItem).Tag));
         }

@@ -99,7 +99,7 @@ namespace GalvoMex.QuizBid.Controls
             this.Name = "frmResult";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Kết quả";
-            this.Load += new System.EventHandler(this.frmManual_Load);
+            this.Load += new System.EventHandler(this.frmResult_Load);
             this.ResumeLayout(false);
         }
     }

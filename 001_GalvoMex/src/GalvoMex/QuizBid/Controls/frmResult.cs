@@ -43,7 +43,7 @@ namespace GalvoMex.QuizBid.Controls
             }
         }
 
-        private void frmManual_Load(object sender, EventArgs e)
+        private void frmResult_Load(object sender, EventArgs e)
         {
             // Retest is offered only for an unfinished article when not in show-only mode.
             // Show-only mode hides every button.

@@ -63,7 +63,7 @@ namespace GalvoMex.QuizBid.Controls
       this.questionButtonsPanel.Focus();
     }
 
-    private void SelectQuestionByTab(object sender, EventArgs e)
+    private void SelectQuestionByTag(object sender, EventArgs e)
     {
       Control ctr = sender as Control;
       if (ctr != null)
@@ -137,7 +137,7 @@ namespace GalvoMex.QuizBid.Controls
     private void RebuildNote(bool reviewMode = true)
     {
       // The panel holds a single note, so the old one is removed before the new one is added.
-      this.navigationPanel.Controls.Clear();
+      this.notePanel.Controls.Clear();
       this.quizNote?.Dispose();
 
       if (reviewMode)
@@ -149,7 +149,7 @@ namespace GalvoMex.QuizBid.Controls
         this.quizNote = new ucQuizTestNote();
       }
       this.quizNote.Dock = DockStyle.Left;
-      this.navigationPanel.Controls.Add(this.quizNote);
+      this.notePanel.Controls.Add(this.quizNote);
     }
 
     [System.ComponentModel.Description("Event thực thi thay đổi TestArticle.")]

@@ -13,12 +13,12 @@ namespace GalvoMex.QuizBid.Controls
 		private void InitializeComponent()
 		{
 			System.ComponentModel.ComponentResourceManager componentResourceManager = new System.ComponentModel.ComponentResourceManager(typeof(ucQuiz));
-			this.spareTopPanel = new DevComponents.DotNetBar.PanelEx();
+			this.questionPanel = new DevComponents.DotNetBar.PanelEx();
 			this.questionAnswer = new ucQuestionAnswer();
 			this.layoutPanel = new DevComponents.DotNetBar.PanelEx();
-			this.filterLabel = new DevComponents.DotNetBar.LabelX();
+			this.noteLabel = new DevComponents.DotNetBar.LabelX();
 			this.headerPanel = new DevComponents.DotNetBar.PanelEx();
-			this.titleLabel = new LabelX();
+			this.questionCounterLabel = new LabelX();
 			this.nextArrowLabel = new LabelX();
 			this.previousArrowLabel = new LabelX();
 			this.mainPanel = new DevComponents.DotNetBar.PanelEx();
@@ -26,11 +26,11 @@ namespace GalvoMex.QuizBid.Controls
 			this.questionButtonsPanel = new System.Windows.Forms.FlowLayoutPanel();
 			this.reviewOptionsPanel = new DevComponents.DotNetBar.PanelEx();
 			this.filterPanel = new DevComponents.DotNetBar.PanelEx();
-			this.hideAnsweredCheck = new CheckBoxX();
+			this.showAllAnswersCheck = new CheckBoxX();
 			this.showAnswerDCheck = new CheckBoxX();
 			this.showAnswerCCheck = new CheckBoxX();
 			this.showAnswerBCheck = new CheckBoxX();
-			this.showSingleAnswerCheck = new CheckBoxX();
+			this.showAnswerACheck = new CheckBoxX();
 			this.answerLabel = new LabelX();
 			this.answerPanel = new DevComponents.DotNetBar.PanelEx();
 			this.showOtherCheck = new CheckBoxX();
@@ -38,19 +38,19 @@ namespace GalvoMex.QuizBid.Controls
 			this.showPerfectCheck = new CheckBoxX();
 			this.checkLabel = new LabelX();
 			this.reviewPanel = new DevComponents.DotNetBar.PanelEx();
-			this.primaryButton = new ButtonX();
-			this.secondaryButton = new ButtonX();
+			this.resetHistoryButton = new ButtonX();
+			this.clearHistoryButton = new ButtonX();
 			this.statusLabel = new LabelX();
-			this.navigationPanel = new DevComponents.DotNetBar.PanelEx();
+			this.notePanel = new DevComponents.DotNetBar.PanelEx();
 			this.footerPanel = new DevComponents.DotNetBar.PanelEx();
 			this.rightPanel = new DevComponents.DotNetBar.PanelEx();
 			this.splitter = new DevComponents.DotNetBar.ExpandableSplitter();
 			this.sidePanel = new DevComponents.DotNetBar.PanelEx();
-			this.hostPanel = new DevComponents.DotNetBar.PanelEx();
-			this.toolbarPanel = new DevComponents.DotNetBar.PanelEx();
-			this.scorePanel = new DevComponents.DotNetBar.PanelEx();
-			this.backPanel = new DevComponents.DotNetBar.PanelEx();
-			this.spareTopPanel.SuspendLayout();
+			this.categoryPanel3 = new DevComponents.DotNetBar.PanelEx();
+			this.categoryPanel2 = new DevComponents.DotNetBar.PanelEx();
+			this.categoryPanel1 = new DevComponents.DotNetBar.PanelEx();
+			this.categoryPanel0 = new DevComponents.DotNetBar.PanelEx();
+			this.questionPanel.SuspendLayout();
 			this.layoutPanel.SuspendLayout();
 			this.headerPanel.SuspendLayout();
 			this.mainPanel.SuspendLayout();
@@ -63,21 +63,21 @@ namespace GalvoMex.QuizBid.Controls
 			this.sidePanel.SuspendLayout();
 			this.SuspendLayout();
 			// 
-			// spareTopPanel
+			// questionPanel
 			// 
-			this.spareTopPanel.ColorSchemeStyle = ((DevComponents.DotNetBar.eDotNetBarStyle)((((DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled | DevComponents.DotNetBar.eDotNetBarStyle.Windows7) | DevComponents.DotNetBar.eDotNetBarStyle.OfficeMobile2014) | DevComponents.DotNetBar.eDotNetBarStyle.VS2012)));
-			this.spareTopPanel.Controls.Add(this.questionAnswer);
-			this.spareTopPanel.Controls.Add(this.layoutPanel);
-			this.spareTopPanel.Controls.Add(this.headerPanel);
-			this.spareTopPanel.DisabledBackColor = System.Drawing.Color.Empty;
-			this.spareTopPanel.Dock = System.Windows.Forms.DockStyle.Left;
-			this.spareTopPanel.Location = new System.Drawing.Point(0, 0);
-			this.spareTopPanel.Name = "pnlLeftTools";
-			this.spareTopPanel.Padding = new System.Windows.Forms.Padding(5, 3, 5, 3);
-			this.spareTopPanel.Size = new System.Drawing.Size(300, 622);
-			this.spareTopPanel.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
-			this.spareTopPanel.Style.BorderSide = ((DevComponents.DotNetBar.eBorderSide)((DevComponents.DotNetBar.eBorderSide.Right | DevComponents.DotNetBar.eBorderSide.Bottom)));
-			this.spareTopPanel.TabIndex = 38;
+			this.questionPanel.ColorSchemeStyle = ((DevComponents.DotNetBar.eDotNetBarStyle)((((DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled | DevComponents.DotNetBar.eDotNetBarStyle.Windows7) | DevComponents.DotNetBar.eDotNetBarStyle.OfficeMobile2014) | DevComponents.DotNetBar.eDotNetBarStyle.VS2012)));
+			this.questionPanel.Controls.Add(this.questionAnswer);
+			this.questionPanel.Controls.Add(this.layoutPanel);
+			this.questionPanel.Controls.Add(this.headerPanel);
+			this.questionPanel.DisabledBackColor = System.Drawing.Color.Empty;
+			this.questionPanel.Dock = System.Windows.Forms.DockStyle.Left;
+			this.questionPanel.Location = new System.Drawing.Point(0, 0);
+			this.questionPanel.Name = "pnlLeftTools";
+			this.questionPanel.Padding = new System.Windows.Forms.Padding(5, 3, 5, 3);
+			this.questionPanel.Size = new System.Drawing.Size(300, 622);
+			this.questionPanel.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
+			this.questionPanel.Style.BorderSide = ((DevComponents.DotNetBar.eBorderSide)((DevComponents.DotNetBar.eBorderSide.Right | DevComponents.DotNetBar.eBorderSide.Bottom)));
+			this.questionPanel.TabIndex = 38;
 			// 
 			// questionAnswer
 			// 
@@ -102,7 +102,7 @@ namespace GalvoMex.QuizBid.Controls
 			this.layoutPanel.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
 			this.layoutPanel.CanvasColor = System.Drawing.SystemColors.Control;
 			this.layoutPanel.ColorSchemeStyle = ((DevComponents.DotNetBar.eDotNetBarStyle)((((DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled | DevComponents.DotNetBar.eDotNetBarStyle.Windows7) | DevComponents.DotNetBar.eDotNetBarStyle.OfficeMobile2014) | DevComponents.DotNetBar.eDotNetBarStyle.VS2012)));
-			this.layoutPanel.Controls.Add(this.filterLabel);
+			this.layoutPanel.Controls.Add(this.noteLabel);
 			this.layoutPanel.DisabledBackColor = System.Drawing.Color.Empty;
 			this.layoutPanel.Dock = System.Windows.Forms.DockStyle.Top;
 			this.layoutPanel.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
@@ -120,27 +120,27 @@ namespace GalvoMex.QuizBid.Controls
 			this.layoutPanel.Style.WordWrap = true;
 			this.layoutPanel.TabIndex = 33;
 			// 
-			// filterLabel
+			// noteLabel
 			// 
-			this.filterLabel.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-			this.filterLabel.Dock = System.Windows.Forms.DockStyle.Top;
-			this.filterLabel.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-			this.filterLabel.Location = new System.Drawing.Point(0, 0);
-			this.filterLabel.Name = "lblNote";
-			this.filterLabel.PaddingBottom = 5;
-			this.filterLabel.PaddingLeft = 7;
-			this.filterLabel.PaddingRight = 5;
-			this.filterLabel.PaddingTop = 5;
-			this.filterLabel.Size = new System.Drawing.Size(300, 27);
-			this.filterLabel.TabIndex = 33;
-			this.filterLabel.Text = "提醒：<b> 您可以扫描试题二维码查看试题解析!</b>";
-			this.filterLabel.MarkupLinkClick += new DevComponents.DotNetBar.MarkupLinkClickEventHandler(this.HandleMarkupLinkClickIgnored);
+			this.noteLabel.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+			this.noteLabel.Dock = System.Windows.Forms.DockStyle.Top;
+			this.noteLabel.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+			this.noteLabel.Location = new System.Drawing.Point(0, 0);
+			this.noteLabel.Name = "lblNote";
+			this.noteLabel.PaddingBottom = 5;
+			this.noteLabel.PaddingLeft = 7;
+			this.noteLabel.PaddingRight = 5;
+			this.noteLabel.PaddingTop = 5;
+			this.noteLabel.Size = new System.Drawing.Size(300, 27);
+			this.noteLabel.TabIndex = 33;
+			this.noteLabel.Text = "提醒：<b> 您可以扫描试题二维码查看试题解析!</b>";
+			this.noteLabel.MarkupLinkClick += new DevComponents.DotNetBar.MarkupLinkClickEventHandler(this.HandleMarkupLinkClickIgnored);
 			// 
 			// headerPanel
 			// 
 			this.headerPanel.CanvasColor = System.Drawing.SystemColors.Control;
 			this.headerPanel.ColorSchemeStyle = ((DevComponents.DotNetBar.eDotNetBarStyle)((((DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled | DevComponents.DotNetBar.eDotNetBarStyle.Windows7) | DevComponents.DotNetBar.eDotNetBarStyle.OfficeMobile2014) | DevComponents.DotNetBar.eDotNetBarStyle.VS2012)));
-			this.headerPanel.Controls.Add(this.titleLabel);
+			this.headerPanel.Controls.Add(this.questionCounterLabel);
 			this.headerPanel.Controls.Add(this.nextArrowLabel);
 			this.headerPanel.Controls.Add(this.previousArrowLabel);
 			this.headerPanel.DisabledBackColor = System.Drawing.Color.Empty;
@@ -161,21 +161,21 @@ namespace GalvoMex.QuizBid.Controls
 			this.headerPanel.Style.GradientAngle = 90;
 			this.headerPanel.TabIndex = 34;
 			// 
-			// titleLabel
+			// questionCounterLabel
 			// 
-			this.titleLabel.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-			this.titleLabel.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.titleLabel.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-			this.titleLabel.ForeColor = System.Drawing.Color.White;
-			this.titleLabel.ImageTextSpacing = 0;
-			this.titleLabel.Location = new System.Drawing.Point(24, 0);
-			this.titleLabel.Name = "QuestionCounter";
-			this.titleLabel.PaddingLeft = 5;
-			this.titleLabel.PaddingRight = 5;
-			this.titleLabel.Size = new System.Drawing.Size(25, 27);
-			this.titleLabel.TabIndex = 35;
-			this.titleLabel.Text = "1";
-			this.titleLabel.TextAlignment = System.Drawing.StringAlignment.Center;
+			this.questionCounterLabel.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+			this.questionCounterLabel.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.questionCounterLabel.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+			this.questionCounterLabel.ForeColor = System.Drawing.Color.White;
+			this.questionCounterLabel.ImageTextSpacing = 0;
+			this.questionCounterLabel.Location = new System.Drawing.Point(24, 0);
+			this.questionCounterLabel.Name = "QuestionCounter";
+			this.questionCounterLabel.PaddingLeft = 5;
+			this.questionCounterLabel.PaddingRight = 5;
+			this.questionCounterLabel.Size = new System.Drawing.Size(25, 27);
+			this.questionCounterLabel.TabIndex = 35;
+			this.questionCounterLabel.Text = "1";
+			this.questionCounterLabel.TextAlignment = System.Drawing.StringAlignment.Center;
 			// 
 			// nextArrowLabel
 			// 
@@ -196,7 +196,7 @@ namespace GalvoMex.QuizBid.Controls
 			this.nextArrowLabel.Click += new System.EventHandler(this.GoToNextQuestion);
 			this.nextArrowLabel.MouseDown += new System.Windows.Forms.MouseEventHandler(this.HighlightNextArrow);
 			this.nextArrowLabel.MouseLeave += new System.EventHandler(this.ResetNextArrowImage);
-			this.nextArrowLabel.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ResetNextArrowOnLeave);
+			this.nextArrowLabel.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ResetNextArrowOnMouseUp);
 			// 
 			// previousArrowLabel
 			// 
@@ -215,7 +215,7 @@ namespace GalvoMex.QuizBid.Controls
 			this.previousArrowLabel.Click += new System.EventHandler(this.GoToPreviousQuestion);
 			this.previousArrowLabel.MouseDown += new System.Windows.Forms.MouseEventHandler(this.HighlightPreviousArrow);
 			this.previousArrowLabel.MouseLeave += new System.EventHandler(this.ResetPreviousArrowImage);
-			this.previousArrowLabel.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ResetPreviousArrowOnLeave);
+			this.previousArrowLabel.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ResetPreviousArrowOnMouseUp);
 			// 
 			// mainPanel
 			// 
@@ -223,7 +223,7 @@ namespace GalvoMex.QuizBid.Controls
 			this.mainPanel.Controls.Add(this.leftPanel);
 			this.mainPanel.Controls.Add(this.reviewOptionsPanel);
 			this.mainPanel.Controls.Add(this.reviewPanel);
-			this.mainPanel.Controls.Add(this.navigationPanel);
+			this.mainPanel.Controls.Add(this.notePanel);
 			this.mainPanel.Controls.Add(this.footerPanel);
 			this.mainPanel.DisabledBackColor = System.Drawing.Color.Empty;
 			this.mainPanel.Dock = System.Windows.Forms.DockStyle.Left;
@@ -292,11 +292,11 @@ namespace GalvoMex.QuizBid.Controls
 			this.filterPanel.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
 			this.filterPanel.CanvasColor = System.Drawing.SystemColors.Control;
 			this.filterPanel.ColorSchemeStyle = ((DevComponents.DotNetBar.eDotNetBarStyle)((((DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled | DevComponents.DotNetBar.eDotNetBarStyle.Windows7) | DevComponents.DotNetBar.eDotNetBarStyle.OfficeMobile2014) | DevComponents.DotNetBar.eDotNetBarStyle.VS2012)));
-			this.filterPanel.Controls.Add(this.hideAnsweredCheck);
+			this.filterPanel.Controls.Add(this.showAllAnswersCheck);
 			this.filterPanel.Controls.Add(this.showAnswerDCheck);
 			this.filterPanel.Controls.Add(this.showAnswerCCheck);
 			this.filterPanel.Controls.Add(this.showAnswerBCheck);
-			this.filterPanel.Controls.Add(this.showSingleAnswerCheck);
+			this.filterPanel.Controls.Add(this.showAnswerACheck);
 			this.filterPanel.Controls.Add(this.answerLabel);
 			this.filterPanel.DisabledBackColor = System.Drawing.Color.Empty;
 			this.filterPanel.Dock = System.Windows.Forms.DockStyle.Top;
@@ -314,26 +314,26 @@ namespace GalvoMex.QuizBid.Controls
 			this.filterPanel.Style.GradientAngle = 90;
 			this.filterPanel.TabIndex = 41;
 			// 
-			// hideAnsweredCheck
+			// showAllAnswersCheck
 			// 
-			this.hideAnsweredCheck.AutoSize = true;
-			this.hideAnsweredCheck.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-			this.hideAnsweredCheck.CheckBoxImageChecked = ((System.Drawing.Image)(componentResourceManager.GetObject("cbMarkLater.CheckBoxImageChecked")));
-			this.hideAnsweredCheck.CheckBoxImageUnChecked = ((System.Drawing.Image)(componentResourceManager.GetObject("cbMarkLater.CheckBoxImageUnChecked")));
-			this.hideAnsweredCheck.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.RadioButton;
-			this.hideAnsweredCheck.Checked = true;
-			this.hideAnsweredCheck.CheckState = System.Windows.Forms.CheckState.Checked;
-			this.hideAnsweredCheck.CheckValue = "1";
-			this.hideAnsweredCheck.Dock = System.Windows.Forms.DockStyle.Left;
-			this.hideAnsweredCheck.FocusCuesEnabled = false;
-			this.hideAnsweredCheck.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-			this.hideAnsweredCheck.Location = new System.Drawing.Point(75, 3);
-			this.hideAnsweredCheck.Name = "cbMarkLater";
-			this.hideAnsweredCheck.Size = new System.Drawing.Size(62, 16);
-			this.hideAnsweredCheck.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
-			this.hideAnsweredCheck.TabIndex = 4;
-			this.hideAnsweredCheck.Text = "留后确认";
-			this.hideAnsweredCheck.CheckedChanged += new System.EventHandler(this.RefreshQuestionList);
+			this.showAllAnswersCheck.AutoSize = true;
+			this.showAllAnswersCheck.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+			this.showAllAnswersCheck.CheckBoxImageChecked = ((System.Drawing.Image)(componentResourceManager.GetObject("cbMarkLater.CheckBoxImageChecked")));
+			this.showAllAnswersCheck.CheckBoxImageUnChecked = ((System.Drawing.Image)(componentResourceManager.GetObject("cbMarkLater.CheckBoxImageUnChecked")));
+			this.showAllAnswersCheck.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.RadioButton;
+			this.showAllAnswersCheck.Checked = true;
+			this.showAllAnswersCheck.CheckState = System.Windows.Forms.CheckState.Checked;
+			this.showAllAnswersCheck.CheckValue = "1";
+			this.showAllAnswersCheck.Dock = System.Windows.Forms.DockStyle.Left;
+			this.showAllAnswersCheck.FocusCuesEnabled = false;
+			this.showAllAnswersCheck.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+			this.showAllAnswersCheck.Location = new System.Drawing.Point(75, 3);
+			this.showAllAnswersCheck.Name = "cbMarkLater";
+			this.showAllAnswersCheck.Size = new System.Drawing.Size(62, 16);
+			this.showAllAnswersCheck.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+			this.showAllAnswersCheck.TabIndex = 4;
+			this.showAllAnswersCheck.Text = "留后确认";
+			this.showAllAnswersCheck.CheckedChanged += new System.EventHandler(this.RefreshQuestionList);
 			// 
 			// showAnswerDCheck
 			// 
@@ -392,23 +392,23 @@ namespace GalvoMex.QuizBid.Controls
 			this.showAnswerBCheck.Text = "生";
 			this.showAnswerBCheck.CheckedChanged += new System.EventHandler(this.RefreshQuestionList);
 			// 
-			// showSingleAnswerCheck
+			// showAnswerACheck
 			// 
-			this.showSingleAnswerCheck.AutoSize = true;
-			this.showSingleAnswerCheck.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-			this.showSingleAnswerCheck.CheckBoxImageChecked = ((System.Drawing.Image)(componentResourceManager.GetObject("cbMarkLevel_4.CheckBoxImageChecked")));
-			this.showSingleAnswerCheck.CheckBoxImageUnChecked = ((System.Drawing.Image)(componentResourceManager.GetObject("cbMarkLevel_4.CheckBoxImageUnChecked")));
-			this.showSingleAnswerCheck.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.RadioButton;
-			this.showSingleAnswerCheck.Dock = System.Windows.Forms.DockStyle.Left;
-			this.showSingleAnswerCheck.FocusCuesEnabled = false;
-			this.showSingleAnswerCheck.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-			this.showSingleAnswerCheck.Location = new System.Drawing.Point(257, 3);
-			this.showSingleAnswerCheck.MinimumSize = new System.Drawing.Size(46, 16);
-			this.showSingleAnswerCheck.Name = "cbMarkLevel_4";
-			this.showSingleAnswerCheck.Size = new System.Drawing.Size(30, 16);
-			this.showSingleAnswerCheck.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
-			this.showSingleAnswerCheck.TabIndex = 8;
-			this.showSingleAnswerCheck.Text = "熟";
+			this.showAnswerACheck.AutoSize = true;
+			this.showAnswerACheck.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+			this.showAnswerACheck.CheckBoxImageChecked = ((System.Drawing.Image)(componentResourceManager.GetObject("cbMarkLevel_4.CheckBoxImageChecked")));
+			this.showAnswerACheck.CheckBoxImageUnChecked = ((System.Drawing.Image)(componentResourceManager.GetObject("cbMarkLevel_4.CheckBoxImageUnChecked")));
+			this.showAnswerACheck.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.RadioButton;
+			this.showAnswerACheck.Dock = System.Windows.Forms.DockStyle.Left;
+			this.showAnswerACheck.FocusCuesEnabled = false;
+			this.showAnswerACheck.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+			this.showAnswerACheck.Location = new System.Drawing.Point(257, 3);
+			this.showAnswerACheck.MinimumSize = new System.Drawing.Size(46, 16);
+			this.showAnswerACheck.Name = "cbMarkLevel_4";
+			this.showAnswerACheck.Size = new System.Drawing.Size(30, 16);
+			this.showAnswerACheck.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+			this.showAnswerACheck.TabIndex = 8;
+			this.showAnswerACheck.Text = "熟";
 			// 
 			// answerLabel
 			// 
@@ -519,8 +519,8 @@ namespace GalvoMex.QuizBid.Controls
 			// 
 			this.reviewPanel.CanvasColor = System.Drawing.SystemColors.Control;
 			this.reviewPanel.ColorSchemeStyle = ((DevComponents.DotNetBar.eDotNetBarStyle)((((DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled | DevComponents.DotNetBar.eDotNetBarStyle.Windows7) | DevComponents.DotNetBar.eDotNetBarStyle.OfficeMobile2014) | DevComponents.DotNetBar.eDotNetBarStyle.VS2012)));
-			this.reviewPanel.Controls.Add(this.primaryButton);
-			this.reviewPanel.Controls.Add(this.secondaryButton);
+			this.reviewPanel.Controls.Add(this.resetHistoryButton);
+			this.reviewPanel.Controls.Add(this.clearHistoryButton);
 			this.reviewPanel.Controls.Add(this.statusLabel);
 			this.reviewPanel.DisabledBackColor = System.Drawing.Color.Empty;
 			this.reviewPanel.Dock = System.Windows.Forms.DockStyle.Top;
@@ -537,35 +537,35 @@ namespace GalvoMex.QuizBid.Controls
 			this.reviewPanel.Style.GradientAngle = 90;
 			this.reviewPanel.TabIndex = 37;
 			// 
-			// primaryButton
+			// resetHistoryButton
 			// 
-			this.primaryButton.AccessibleRole = System.Windows.Forms.AccessibleRole.Link;
-			this.primaryButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.primaryButton.ColorTable = DevComponents.DotNetBar.eButtonColor.BlueOrb;
-			this.primaryButton.Enabled = true;
-			this.primaryButton.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-			this.primaryButton.Location = new System.Drawing.Point(141, 7);
-			this.primaryButton.Name = "btnFinish";
-			this.primaryButton.Size = new System.Drawing.Size(83, 23);
-			this.primaryButton.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
-			this.primaryButton.TabIndex = 30;
-			this.primaryButton.Text = "考试完成";
-			this.primaryButton.Click += new System.EventHandler(this.ConfirmResetHistory);
+			this.resetHistoryButton.AccessibleRole = System.Windows.Forms.AccessibleRole.Link;
+			this.resetHistoryButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+			this.resetHistoryButton.ColorTable = DevComponents.DotNetBar.eButtonColor.BlueOrb;
+			this.resetHistoryButton.Enabled = true;
+			this.resetHistoryButton.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+			this.resetHistoryButton.Location = new System.Drawing.Point(141, 7);
+			this.resetHistoryButton.Name = "btnFinish";
+			this.resetHistoryButton.Size = new System.Drawing.Size(83, 23);
+			this.resetHistoryButton.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+			this.resetHistoryButton.TabIndex = 30;
+			this.resetHistoryButton.Text = "考试完成";
+			this.resetHistoryButton.Click += new System.EventHandler(this.ConfirmResetHistory);
 			// 
-			// secondaryButton
+			// clearHistoryButton
 			// 
-			this.secondaryButton.AccessibleRole = System.Windows.Forms.AccessibleRole.Link;
-			this.secondaryButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.secondaryButton.ColorTable = DevComponents.DotNetBar.eButtonColor.BlueOrb;
-			this.secondaryButton.Enabled = true;
-			this.secondaryButton.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-			this.secondaryButton.Location = new System.Drawing.Point(230, 7);
-			this.secondaryButton.Name = "btnPrint";
-			this.secondaryButton.Size = new System.Drawing.Size(83, 23);
-			this.secondaryButton.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
-			this.secondaryButton.TabIndex = 29;
-			this.secondaryButton.Text = "打印试卷";
-			this.secondaryButton.Click += new System.EventHandler(this.ConfirmClearHistory);
+			this.clearHistoryButton.AccessibleRole = System.Windows.Forms.AccessibleRole.Link;
+			this.clearHistoryButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+			this.clearHistoryButton.ColorTable = DevComponents.DotNetBar.eButtonColor.BlueOrb;
+			this.clearHistoryButton.Enabled = true;
+			this.clearHistoryButton.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+			this.clearHistoryButton.Location = new System.Drawing.Point(230, 7);
+			this.clearHistoryButton.Name = "btnPrint";
+			this.clearHistoryButton.Size = new System.Drawing.Size(83, 23);
+			this.clearHistoryButton.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+			this.clearHistoryButton.TabIndex = 29;
+			this.clearHistoryButton.Text = "打印试卷";
+			this.clearHistoryButton.Click += new System.EventHandler(this.ConfirmClearHistory);
 			// 
 			// statusLabel
 			// 
@@ -579,23 +579,23 @@ namespace GalvoMex.QuizBid.Controls
 			this.statusLabel.Text = "59:59";
 			this.statusLabel.WordWrap = true;
 			// 
-			// navigationPanel
+			// notePanel
 			// 
-			this.navigationPanel.CanvasColor = System.Drawing.SystemColors.Control;
-			this.navigationPanel.ColorSchemeStyle = ((DevComponents.DotNetBar.eDotNetBarStyle)((((DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled | DevComponents.DotNetBar.eDotNetBarStyle.Windows7) | DevComponents.DotNetBar.eDotNetBarStyle.OfficeMobile2014) | DevComponents.DotNetBar.eDotNetBarStyle.VS2012)));
-			this.navigationPanel.DisabledBackColor = System.Drawing.Color.Empty;
-			this.navigationPanel.Dock = System.Windows.Forms.DockStyle.Top;
-			this.navigationPanel.Location = new System.Drawing.Point(0, 95);
-			this.navigationPanel.Name = "navigationPanel";
-			this.navigationPanel.Size = new System.Drawing.Size(320, 33);
-			this.navigationPanel.Style.Alignment = System.Drawing.StringAlignment.Center;
-			this.navigationPanel.Style.BackColor1.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
-			this.navigationPanel.Style.BorderColor.Color = System.Drawing.Color.FromArgb(((int)(((byte)(200)))), ((int)(((byte)(200)))), ((int)(((byte)(200)))));
-			this.navigationPanel.Style.BorderDashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
-			this.navigationPanel.Style.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-			this.navigationPanel.Style.ForeColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelText;
-			this.navigationPanel.Style.GradientAngle = 90;
-			this.navigationPanel.TabIndex = 36;
+			this.notePanel.CanvasColor = System.Drawing.SystemColors.Control;
+			this.notePanel.ColorSchemeStyle = ((DevComponents.DotNetBar.eDotNetBarStyle)((((DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled | DevComponents.DotNetBar.eDotNetBarStyle.Windows7) | DevComponents.DotNetBar.eDotNetBarStyle.OfficeMobile2014) | DevComponents.DotNetBar.eDotNetBarStyle.VS2012)));
+			this.notePanel.DisabledBackColor = System.Drawing.Color.Empty;
+			this.notePanel.Dock = System.Windows.Forms.DockStyle.Top;
+			this.notePanel.Location = new System.Drawing.Point(0, 95);
+			this.notePanel.Name = "notePanel";
+			this.notePanel.Size = new System.Drawing.Size(320, 33);
+			this.notePanel.Style.Alignment = System.Drawing.StringAlignment.Center;
+			this.notePanel.Style.BackColor1.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
+			this.notePanel.Style.BorderColor.Color = System.Drawing.Color.FromArgb(((int)(((byte)(200)))), ((int)(((byte)(200)))), ((int)(((byte)(200)))));
+			this.notePanel.Style.BorderDashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
+			this.notePanel.Style.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+			this.notePanel.Style.ForeColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelText;
+			this.notePanel.Style.GradientAngle = 90;
+			this.notePanel.TabIndex = 36;
 			// 
 			// footerPanel
 			// 
@@ -623,7 +623,7 @@ namespace GalvoMex.QuizBid.Controls
 			// rightPanel
 			// 
 			this.rightPanel.ColorSchemeStyle = ((DevComponents.DotNetBar.eDotNetBarStyle)((((DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled | DevComponents.DotNetBar.eDotNetBarStyle.Windows7) | DevComponents.DotNetBar.eDotNetBarStyle.OfficeMobile2014) | DevComponents.DotNetBar.eDotNetBarStyle.VS2012)));
-			this.rightPanel.Controls.Add(this.spareTopPanel);
+			this.rightPanel.Controls.Add(this.questionPanel);
 			this.rightPanel.Controls.Add(this.splitter);
 			this.rightPanel.Controls.Add(this.mainPanel);
 			this.rightPanel.Controls.Add(this.sidePanel);
@@ -675,10 +675,10 @@ namespace GalvoMex.QuizBid.Controls
 			// 
 			this.sidePanel.CanvasColor = System.Drawing.SystemColors.Control;
 			this.sidePanel.ColorSchemeStyle = ((DevComponents.DotNetBar.eDotNetBarStyle)((((DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled | DevComponents.DotNetBar.eDotNetBarStyle.Windows7) | DevComponents.DotNetBar.eDotNetBarStyle.OfficeMobile2014) | DevComponents.DotNetBar.eDotNetBarStyle.VS2012)));
-			this.sidePanel.Controls.Add(this.hostPanel);
-			this.sidePanel.Controls.Add(this.toolbarPanel);
-			this.sidePanel.Controls.Add(this.scorePanel);
-			this.sidePanel.Controls.Add(this.backPanel);
+			this.sidePanel.Controls.Add(this.categoryPanel3);
+			this.sidePanel.Controls.Add(this.categoryPanel2);
+			this.sidePanel.Controls.Add(this.categoryPanel1);
+			this.sidePanel.Controls.Add(this.categoryPanel0);
 			this.sidePanel.DisabledBackColor = System.Drawing.Color.Empty;
 			this.sidePanel.Dock = System.Windows.Forms.DockStyle.Right;
 			this.sidePanel.Location = new System.Drawing.Point(532, 0);
@@ -694,129 +694,129 @@ namespace GalvoMex.QuizBid.Controls
 			this.sidePanel.TabIndex = 32;
 			this.sidePanel.Visible = false;
 			// 
-			// hostPanel
+			// categoryPanel3
 			// 
-			this.hostPanel.CanvasColor = System.Drawing.SystemColors.Control;
-			this.hostPanel.ColorSchemeStyle = ((DevComponents.DotNetBar.eDotNetBarStyle)((((DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled | DevComponents.DotNetBar.eDotNetBarStyle.Windows7) | DevComponents.DotNetBar.eDotNetBarStyle.OfficeMobile2014) | DevComponents.DotNetBar.eDotNetBarStyle.VS2012)));
-			this.hostPanel.DisabledBackColor = System.Drawing.Color.Empty;
-			this.hostPanel.Dock = System.Windows.Forms.DockStyle.Top;
-			this.hostPanel.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-			this.hostPanel.Location = new System.Drawing.Point(5, 125);
-			this.hostPanel.Name = "hostPanel";
-			this.hostPanel.Size = new System.Drawing.Size(298, 40);
-			this.hostPanel.Style.Alignment = System.Drawing.StringAlignment.Center;
-			this.hostPanel.Style.BackColor1.Color = System.Drawing.Color.DimGray;
-			this.hostPanel.Style.BackColor2.Color = System.Drawing.Color.DimGray;
-			this.hostPanel.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
-			this.hostPanel.Style.BorderColor.Color = System.Drawing.Color.White;
-			this.hostPanel.Style.BorderDashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
-			this.hostPanel.Style.CornerDiameter = 4;
-			this.hostPanel.Style.CornerType = DevComponents.DotNetBar.eCornerType.Rounded;
-			this.hostPanel.Style.ForeColor.Color = System.Drawing.Color.White;
-			this.hostPanel.Style.GradientAngle = 90;
-			this.hostPanel.StyleMouseDown.Alignment = System.Drawing.StringAlignment.Center;
-			this.hostPanel.StyleMouseDown.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(80)))), ((int)(((byte)(80)))), ((int)(((byte)(80)))));
-			this.hostPanel.StyleMouseDown.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(80)))), ((int)(((byte)(80)))), ((int)(((byte)(80)))));
-			this.hostPanel.StyleMouseOver.Alignment = System.Drawing.StringAlignment.Center;
-			this.hostPanel.StyleMouseOver.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
-			this.hostPanel.StyleMouseOver.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
-			this.hostPanel.TabIndex = 3;
-			this.hostPanel.Tag = "3";
-			this.hostPanel.Text = "";
-			this.hostPanel.Click += new System.EventHandler(this.OnCategoryPanelClick);
+			this.categoryPanel3.CanvasColor = System.Drawing.SystemColors.Control;
+			this.categoryPanel3.ColorSchemeStyle = ((DevComponents.DotNetBar.eDotNetBarStyle)((((DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled | DevComponents.DotNetBar.eDotNetBarStyle.Windows7) | DevComponents.DotNetBar.eDotNetBarStyle.OfficeMobile2014) | DevComponents.DotNetBar.eDotNetBarStyle.VS2012)));
+			this.categoryPanel3.DisabledBackColor = System.Drawing.Color.Empty;
+			this.categoryPanel3.Dock = System.Windows.Forms.DockStyle.Top;
+			this.categoryPanel3.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+			this.categoryPanel3.Location = new System.Drawing.Point(5, 125);
+			this.categoryPanel3.Name = "categoryPanel3";
+			this.categoryPanel3.Size = new System.Drawing.Size(298, 40);
+			this.categoryPanel3.Style.Alignment = System.Drawing.StringAlignment.Center;
+			this.categoryPanel3.Style.BackColor1.Color = System.Drawing.Color.DimGray;
+			this.categoryPanel3.Style.BackColor2.Color = System.Drawing.Color.DimGray;
+			this.categoryPanel3.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
+			this.categoryPanel3.Style.BorderColor.Color = System.Drawing.Color.White;
+			this.categoryPanel3.Style.BorderDashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
+			this.categoryPanel3.Style.CornerDiameter = 4;
+			this.categoryPanel3.Style.CornerType = DevComponents.DotNetBar.eCornerType.Rounded;
+			this.categoryPanel3.Style.ForeColor.Color = System.Drawing.Color.White;
+			this.categoryPanel3.Style.GradientAngle = 90;
+			this.categoryPanel3.StyleMouseDown.Alignment = System.Drawing.StringAlignment.Center;
+			this.categoryPanel3.StyleMouseDown.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(80)))), ((int)(((byte)(80)))), ((int)(((byte)(80)))));
+			this.categoryPanel3.StyleMouseDown.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(80)))), ((int)(((byte)(80)))), ((int)(((byte)(80)))));
+			this.categoryPanel3.StyleMouseOver.Alignment = System.Drawing.StringAlignment.Center;
+			this.categoryPanel3.StyleMouseOver.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
+			this.categoryPanel3.StyleMouseOver.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
+			this.categoryPanel3.TabIndex = 3;
+			this.categoryPanel3.Tag = "3";
+			this.categoryPanel3.Text = "";
+			this.categoryPanel3.Click += new System.EventHandler(this.OnCategoryPanelClick);
 			// 
-			// toolbarPanel
+			// categoryPanel2
 			// 
-			this.toolbarPanel.CanvasColor = System.Drawing.SystemColors.Control;
-			this.toolbarPanel.ColorSchemeStyle = ((DevComponents.DotNetBar.eDotNetBarStyle)((((DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled | DevComponents.DotNetBar.eDotNetBarStyle.Windows7) | DevComponents.DotNetBar.eDotNetBarStyle.OfficeMobile2014) | DevComponents.DotNetBar.eDotNetBarStyle.VS2012)));
-			this.toolbarPanel.DisabledBackColor = System.Drawing.Color.Empty;
-			this.toolbarPanel.Dock = System.Windows.Forms.DockStyle.Top;
-			this.toolbarPanel.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-			this.toolbarPanel.Location = new System.Drawing.Point(5, 85);
-			this.toolbarPanel.Name = "toolbarPanel";
-			this.toolbarPanel.Size = new System.Drawing.Size(298, 40);
-			this.toolbarPanel.Style.Alignment = System.Drawing.StringAlignment.Center;
-			this.toolbarPanel.Style.BackColor1.Color = System.Drawing.Color.DimGray;
-			this.toolbarPanel.Style.BackColor2.Color = System.Drawing.Color.DimGray;
-			this.toolbarPanel.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
-			this.toolbarPanel.Style.BorderColor.Color = System.Drawing.Color.White;
-			this.toolbarPanel.Style.BorderDashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
-			this.toolbarPanel.Style.CornerDiameter = 4;
-			this.toolbarPanel.Style.CornerType = DevComponents.DotNetBar.eCornerType.Rounded;
-			this.toolbarPanel.Style.ForeColor.Color = System.Drawing.Color.White;
-			this.toolbarPanel.Style.GradientAngle = 90;
-			this.toolbarPanel.StyleMouseDown.Alignment = System.Drawing.StringAlignment.Center;
-			this.toolbarPanel.StyleMouseDown.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(80)))), ((int)(((byte)(80)))), ((int)(((byte)(80)))));
-			this.toolbarPanel.StyleMouseDown.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(80)))), ((int)(((byte)(80)))), ((int)(((byte)(80)))));
-			this.toolbarPanel.StyleMouseOver.Alignment = System.Drawing.StringAlignment.Center;
-			this.toolbarPanel.StyleMouseOver.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
-			this.toolbarPanel.StyleMouseOver.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
-			this.toolbarPanel.TabIndex = 2;
-			this.toolbarPanel.Tag = "2";
-			this.toolbarPanel.Text = "";
-			this.toolbarPanel.Click += new System.EventHandler(this.OnCategoryPanelClick);
+			this.categoryPanel2.CanvasColor = System.Drawing.SystemColors.Control;
+			this.categoryPanel2.ColorSchemeStyle = ((DevComponents.DotNetBar.eDotNetBarStyle)((((DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled | DevComponents.DotNetBar.eDotNetBarStyle.Windows7) | DevComponents.DotNetBar.eDotNetBarStyle.OfficeMobile2014) | DevComponents.DotNetBar.eDotNetBarStyle.VS2012)));
+			this.categoryPanel2.DisabledBackColor = System.Drawing.Color.Empty;
+			this.categoryPanel2.Dock = System.Windows.Forms.DockStyle.Top;
+			this.categoryPanel2.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+			this.categoryPanel2.Location = new System.Drawing.Point(5, 85);
+			this.categoryPanel2.Name = "categoryPanel2";
+			this.categoryPanel2.Size = new System.Drawing.Size(298, 40);
+			this.categoryPanel2.Style.Alignment = System.Drawing.StringAlignment.Center;
+			this.categoryPanel2.Style.BackColor1.Color = System.Drawing.Color.DimGray;
+			this.categoryPanel2.Style.BackColor2.Color = System.Drawing.Color.DimGray;
+			this.categoryPanel2.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
+			this.categoryPanel2.Style.BorderColor.Color = System.Drawing.Color.White;
+			this.categoryPanel2.Style.BorderDashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
+			this.categoryPanel2.Style.CornerDiameter = 4;
+			this.categoryPanel2.Style.CornerType = DevComponents.DotNetBar.eCornerType.Rounded;
+			this.categoryPanel2.Style.ForeColor.Color = System.Drawing.Color.White;
+			this.categoryPanel2.Style.GradientAngle = 90;
+			this.categoryPanel2.StyleMouseDown.Alignment = System.Drawing.StringAlignment.Center;
+			this.categoryPanel2.StyleMouseDown.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(80)))), ((int)(((byte)(80)))), ((int)(((byte)(80)))));
+			this.categoryPanel2.StyleMouseDown.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(80)))), ((int)(((byte)(80)))), ((int)(((byte)(80)))));
+			this.categoryPanel2.StyleMouseOver.Alignment = System.Drawing.StringAlignment.Center;
+			this.categoryPanel2.StyleMouseOver.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
+			this.categoryPanel2.StyleMouseOver.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
+			this.categoryPanel2.TabIndex = 2;
+			this.categoryPanel2.Tag = "2";
+			this.categoryPanel2.Text = "";
+			this.categoryPanel2.Click += new System.EventHandler(this.OnCategoryPanelClick);
 			// 
-			// scorePanel
+			// categoryPanel1
 			// 
-			this.scorePanel.CanvasColor = System.Drawing.SystemColors.Control;
-			this.scorePanel.ColorSchemeStyle = ((DevComponents.DotNetBar.eDotNetBarStyle)((((DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled | DevComponents.DotNetBar.eDotNetBarStyle.Windows7) | DevComponents.DotNetBar.eDotNetBarStyle.OfficeMobile2014) | DevComponents.DotNetBar.eDotNetBarStyle.VS2012)));
-			this.scorePanel.DisabledBackColor = System.Drawing.Color.Empty;
-			this.scorePanel.Dock = System.Windows.Forms.DockStyle.Top;
-			this.scorePanel.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-			this.scorePanel.Location = new System.Drawing.Point(5, 45);
-			this.scorePanel.Name = "scorePanel";
-			this.scorePanel.Size = new System.Drawing.Size(298, 40);
-			this.scorePanel.Style.Alignment = System.Drawing.StringAlignment.Center;
-			this.scorePanel.Style.BackColor1.Color = System.Drawing.Color.DimGray;
-			this.scorePanel.Style.BackColor2.Color = System.Drawing.Color.DimGray;
-			this.scorePanel.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
-			this.scorePanel.Style.BorderColor.Color = System.Drawing.Color.White;
-			this.scorePanel.Style.BorderDashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
-			this.scorePanel.Style.CornerDiameter = 4;
-			this.scorePanel.Style.CornerType = DevComponents.DotNetBar.eCornerType.Rounded;
-			this.scorePanel.Style.ForeColor.Color = System.Drawing.Color.White;
-			this.scorePanel.Style.GradientAngle = 90;
-			this.scorePanel.StyleMouseDown.Alignment = System.Drawing.StringAlignment.Center;
-			this.scorePanel.StyleMouseDown.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(80)))), ((int)(((byte)(80)))), ((int)(((byte)(80)))));
-			this.scorePanel.StyleMouseDown.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(80)))), ((int)(((byte)(80)))), ((int)(((byte)(80)))));
-			this.scorePanel.StyleMouseOver.Alignment = System.Drawing.StringAlignment.Center;
-			this.scorePanel.StyleMouseOver.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
-			this.scorePanel.StyleMouseOver.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
-			this.scorePanel.TabIndex = 1;
-			this.scorePanel.Tag = "1";
-			this.scorePanel.Text = "";
-			this.scorePanel.Click += new System.EventHandler(this.OnCategoryPanelClick);
+			this.categoryPanel1.CanvasColor = System.Drawing.SystemColors.Control;
+			this.categoryPanel1.ColorSchemeStyle = ((DevComponents.DotNetBar.eDotNetBarStyle)((((DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled | DevComponents.DotNetBar.eDotNetBarStyle.Windows7) | DevComponents.DotNetBar.eDotNetBarStyle.OfficeMobile2014) | DevComponents.DotNetBar.eDotNetBarStyle.VS2012)));
+			this.categoryPanel1.DisabledBackColor = System.Drawing.Color.Empty;
+			this.categoryPanel1.Dock = System.Windows.Forms.DockStyle.Top;
+			this.categoryPanel1.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+			this.categoryPanel1.Location = new System.Drawing.Point(5, 45);
+			this.categoryPanel1.Name = "categoryPanel1";
+			this.categoryPanel1.Size = new System.Drawing.Size(298, 40);
+			this.categoryPanel1.Style.Alignment = System.Drawing.StringAlignment.Center;
+			this.categoryPanel1.Style.BackColor1.Color = System.Drawing.Color.DimGray;
+			this.categoryPanel1.Style.BackColor2.Color = System.Drawing.Color.DimGray;
+			this.categoryPanel1.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
+			this.categoryPanel1.Style.BorderColor.Color = System.Drawing.Color.White;
+			this.categoryPanel1.Style.BorderDashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
+			this.categoryPanel1.Style.CornerDiameter = 4;
+			this.categoryPanel1.Style.CornerType = DevComponents.DotNetBar.eCornerType.Rounded;
+			this.categoryPanel1.Style.ForeColor.Color = System.Drawing.Color.White;
+			this.categoryPanel1.Style.GradientAngle = 90;
+			this.categoryPanel1.StyleMouseDown.Alignment = System.Drawing.StringAlignment.Center;
+			this.categoryPanel1.StyleMouseDown.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(80)))), ((int)(((byte)(80)))), ((int)(((byte)(80)))));
+			this.categoryPanel1.StyleMouseDown.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(80)))), ((int)(((byte)(80)))), ((int)(((byte)(80)))));
+			this.categoryPanel1.StyleMouseOver.Alignment = System.Drawing.StringAlignment.Center;
+			this.categoryPanel1.StyleMouseOver.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
+			this.categoryPanel1.StyleMouseOver.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
+			this.categoryPanel1.TabIndex = 1;
+			this.categoryPanel1.Tag = "1";
+			this.categoryPanel1.Text = "";
+			this.categoryPanel1.Click += new System.EventHandler(this.OnCategoryPanelClick);
 			// 
-			// backPanel
+			// categoryPanel0
 			// 
-			this.backPanel.CanvasColor = System.Drawing.SystemColors.Control;
-			this.backPanel.ColorSchemeStyle = ((DevComponents.DotNetBar.eDotNetBarStyle)((((DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled | DevComponents.DotNetBar.eDotNetBarStyle.Windows7) | DevComponents.DotNetBar.eDotNetBarStyle.OfficeMobile2014) | DevComponents.DotNetBar.eDotNetBarStyle.VS2012)));
-			this.backPanel.DisabledBackColor = System.Drawing.Color.Empty;
-			this.backPanel.Dock = System.Windows.Forms.DockStyle.Top;
-			this.backPanel.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-			this.backPanel.Location = new System.Drawing.Point(5, 5);
-			this.backPanel.Name = "backPanel";
-			this.backPanel.Size = new System.Drawing.Size(298, 40);
-			this.backPanel.Style.Alignment = System.Drawing.StringAlignment.Center;
-			this.backPanel.Style.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(49)))), ((int)(((byte)(45)))));
-			this.backPanel.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(120)))), ((int)(((byte)(105)))));
-			this.backPanel.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
-			this.backPanel.Style.BorderColor.Color = System.Drawing.Color.White;
-			this.backPanel.Style.BorderDashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
-			this.backPanel.Style.CornerDiameter = 4;
-			this.backPanel.Style.CornerType = DevComponents.DotNetBar.eCornerType.Rounded;
-			this.backPanel.Style.ForeColor.Color = System.Drawing.Color.White;
-			this.backPanel.Style.GradientAngle = 90;
-			this.backPanel.StyleMouseDown.Alignment = System.Drawing.StringAlignment.Center;
-			this.backPanel.StyleMouseDown.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(80)))), ((int)(((byte)(80)))), ((int)(((byte)(80)))));
-			this.backPanel.StyleMouseDown.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(80)))), ((int)(((byte)(80)))), ((int)(((byte)(80)))));
-			this.backPanel.StyleMouseOver.Alignment = System.Drawing.StringAlignment.Center;
-			this.backPanel.StyleMouseOver.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
-			this.backPanel.StyleMouseOver.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
-			this.backPanel.TabIndex = 0;
-			this.backPanel.Tag = "0";
-			this.backPanel.Text = "";
-			this.backPanel.Click += new System.EventHandler(this.OnCategoryPanelClick);
+			this.categoryPanel0.CanvasColor = System.Drawing.SystemColors.Control;
+			this.categoryPanel0.ColorSchemeStyle = ((DevComponents.DotNetBar.eDotNetBarStyle)((((DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled | DevComponents.DotNetBar.eDotNetBarStyle.Windows7) | DevComponents.DotNetBar.eDotNetBarStyle.OfficeMobile2014) | DevComponents.DotNetBar.eDotNetBarStyle.VS2012)));
+			this.categoryPanel0.DisabledBackColor = System.Drawing.Color.Empty;
+			this.categoryPanel0.Dock = System.Windows.Forms.DockStyle.Top;
+			this.categoryPanel0.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+			this.categoryPanel0.Location = new System.Drawing.Point(5, 5);
+			this.categoryPanel0.Name = "categoryPanel0";
+			this.categoryPanel0.Size = new System.Drawing.Size(298, 40);
+			this.categoryPanel0.Style.Alignment = System.Drawing.StringAlignment.Center;
+			this.categoryPanel0.Style.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(49)))), ((int)(((byte)(45)))));
+			this.categoryPanel0.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(120)))), ((int)(((byte)(105)))));
+			this.categoryPanel0.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
+			this.categoryPanel0.Style.BorderColor.Color = System.Drawing.Color.White;
+			this.categoryPanel0.Style.BorderDashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
+			this.categoryPanel0.Style.CornerDiameter = 4;
+			this.categoryPanel0.Style.CornerType = DevComponents.DotNetBar.eCornerType.Rounded;
+			this.categoryPanel0.Style.ForeColor.Color = System.Drawing.Color.White;
+			this.categoryPanel0.Style.GradientAngle = 90;
+			this.categoryPanel0.StyleMouseDown.Alignment = System.Drawing.StringAlignment.Center;
+			this.categoryPanel0.StyleMouseDown.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(80)))), ((int)(((byte)(80)))), ((int)(((byte)(80)))));
+			this.categoryPanel0.StyleMouseDown.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(80)))), ((int)(((byte)(80)))), ((int)(((byte)(80)))));
+			this.categoryPanel0.StyleMouseOver.Alignment = System.Drawing.StringAlignment.Center;
+			this.categoryPanel0.StyleMouseOver.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
+			this.categoryPanel0.StyleMouseOver.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
+			this.categoryPanel0.TabIndex = 0;
+			this.categoryPanel0.Tag = "0";
+			this.categoryPanel0.Text = "";
+			this.categoryPanel0.Click += new System.EventHandler(this.OnCategoryPanelClick);
 			// 
 			// ucQuiz
 			// 
@@ -827,7 +827,7 @@ namespace GalvoMex.QuizBid.Controls
 			this.Name = "ucQuiz";
 			this.Size = new System.Drawing.Size(840, 622);
 			this.Resize += new System.EventHandler(this.ResumeLayoutSafely);
-			this.spareTopPanel.ResumeLayout(false);
+			this.questionPanel.ResumeLayout(false);
 			this.layoutPanel.ResumeLayout(false);
 			this.headerPanel.ResumeLayout(false);
 			this.mainPanel.ResumeLayout(false);

@@ -36,43 +36,43 @@ namespace GalvoMex.QuizBid.Controls
         onActived activatedRequested;
 
         System.ComponentModel.IContainer components;
-        PanelEx spareTopPanel;
+        PanelEx questionPanel;
         FlowLayoutPanel questionButtonsPanel;
         PanelEx mainPanel;
         PanelEx footerPanel;
         PanelEx headerPanel;
         LabelX nextArrowLabel;
         LabelX previousArrowLabel;
-        PanelEx navigationPanel;
+        PanelEx notePanel;
         ucQuestionAnswer questionAnswer;
         PanelEx leftPanel;
         PanelEx rightPanel;
         ExpandableSplitter splitter;
-        LabelX titleLabel;
+        LabelX questionCounterLabel;
         PanelEx reviewPanel;
         LabelX statusLabel;
-        ButtonX primaryButton;
-        ButtonX secondaryButton;
+        ButtonX resetHistoryButton;
+        ButtonX clearHistoryButton;
         PanelEx reviewOptionsPanel;
         DevComponents.DotNetBar.Controls.CheckBoxX showPerfectCheck;
         DevComponents.DotNetBar.Controls.CheckBoxX showPartialCheck;
         DevComponents.DotNetBar.Controls.CheckBoxX showOtherCheck;
         PanelEx layoutPanel;
-        LabelX filterLabel;
+        LabelX noteLabel;
         PanelEx filterPanel;
         LabelX answerLabel;
         PanelEx answerPanel;
         DevComponents.DotNetBar.Controls.CheckBoxX showAnswerDCheck;
         DevComponents.DotNetBar.Controls.CheckBoxX showAnswerCCheck;
         DevComponents.DotNetBar.Controls.CheckBoxX showAnswerBCheck;
-        DevComponents.DotNetBar.Controls.CheckBoxX hideAnsweredCheck;
+        DevComponents.DotNetBar.Controls.CheckBoxX showAllAnswersCheck;
         LabelX checkLabel;
-        DevComponents.DotNetBar.Controls.CheckBoxX showSingleAnswerCheck;
+        DevComponents.DotNetBar.Controls.CheckBoxX showAnswerACheck;
         PanelEx sidePanel;
-        PanelEx hostPanel;
-        PanelEx toolbarPanel;
-        PanelEx scorePanel;
-        PanelEx backPanel;
+        PanelEx categoryPanel3;
+        PanelEx categoryPanel2;
+        PanelEx categoryPanel1;
+        PanelEx categoryPanel0;
 
 
         /// <summary>
@@ -166,7 +166,7 @@ namespace GalvoMex.QuizBid.Controls
                     var question = value.Questions[i];
                     Control button = ReviewMode ? (Control)new ButtonCirularQuestion(i, question) : new ButtonQuestionForTest(i, question);
                     button.Name = string.Format("d4w98d4wsd_{0}", question.QuestionId);
-                    button.Click += SelectQuestionByTab;
+                    button.Click += SelectQuestionByTag;
                     button.Enter += FocusQuestionsPanel;
                     questionButtonsPanel.Controls.Add(button);
                 }
@@ -306,7 +306,7 @@ namespace GalvoMex.QuizBid.Controls
             if (HasQuestion)
                 this.previousArrowLabel.Image = ImageResources.ArrowLeftGray;
         }
-        void ResetPreviousArrowOnLeave(object sender, MouseEventArgs e)
+        void ResetPreviousArrowOnMouseUp(object sender, MouseEventArgs e)
         {
             this.previousArrowLabel.Image = ImageResources.ArrowLeftWhite;
         }
@@ -319,7 +319,7 @@ namespace GalvoMex.QuizBid.Controls
             if (HasQuestion)
                 this.nextArrowLabel.Image = ImageResources.ArrowRightGray;
         }
-        void ResetNextArrowOnLeave(object sender, MouseEventArgs e)
+        void ResetNextArrowOnMouseUp(object sender, MouseEventArgs e)
         {
             this.nextArrowLabel.Image = ImageResources.ArrowRightWhite;
         }
@@ -416,17 +416,17 @@ namespace GalvoMex.QuizBid.Controls
                             #region نمایش 4 گزینه بر اساس فیلتر
                             if (btn.Visible == true)
                             {
-                                // The correct-option filter applies only when hideAnsweredCheck is
+                                // The correct-option filter applies only when showAllAnswersCheck is
                                 // unchecked; a null or unlisted CorrectAnswer keeps the visibility
                                 // set by the score bucket.
-                                if (!hideAnsweredCheck.Checked)
+                                if (!showAllAnswersCheck.Checked)
                                 {
                                     if (btn.TestQuestion != null)
                                         if (btn.TestQuestion.CorrectAnswer != null)
                                             switch (btn.TestQuestion.CorrectAnswer)
                                             {
                                                 case @"a":
-                                                    btn.Visible = this.showSingleAnswerCheck.Checked;
+                                                    btn.Visible = this.showAnswerACheck.Checked;
                                                     break;
                                                 case @"b":
                                                     btn.Visible = this.showAnswerBCheck.Checked;
