@@ -469,13 +469,13 @@ namespace GalvoMex.QuizBid
             SetDocument(false);
             ReportIdle();
             var questions = _questionQuiz.GetTestQuestion(noQuestion);
-            var articles = new TestArticle
+            var article = new TestArticle
             {
                 ReviewMode = _functionType == eFunctionType.Reviews,
                 Name = "Đề thi tốt nghiệp Luật sư 360",
                 Questions = questions
             };
-            ucQuiz.TestArticle = articles;
+            ucQuiz.TestArticle = article;
             bar1.ResumeLayout();
             bar1.Refresh();
         }

@@ -40,7 +40,7 @@ namespace GalvoMex.QuizBid.Controls
 
     private void UpdateSummary()
     {
-      var result = 0;
+      var notAnsweredCount = 0;
       var testcount = this.QuestionCount;
       var rightAnswerCount = 0;
 
@@ -49,13 +49,12 @@ namespace GalvoMex.QuizBid.Controls
       {
         // A question counts as unanswered when it has neither RightAnswer nor RightAnswerId. The
         // first argument is then the answered count: 10 questions with 3 unanswered gives 7.
-        result = this.TestArticle.Questions.Count(questions => questions.RightAnswer == null && questions.RightAnswerId == null);
-        testcount = this.QuestionCount;
-        rightAnswerCount = this.TestArticle.Questions.Count(questions => questions.IsRightAnswer == true);
-        wrongAnswerCount = this.TestArticle.Questions.Count(questions => questions.WrongAnswer == true);
+        notAnsweredCount = this.TestArticle.Questions.Count(question => question.RightAnswer == null && question.RightAnswerId == null);
+        rightAnswerCount = this.TestArticle.Questions.Count(question => question.IsRightAnswer == true);
+        wrongAnswerCount = this.TestArticle.Questions.Count(question => question.WrongAnswer == true);
       }
 
-      this.quizNote.SetSumary(testcount - result, testcount, rightAnswerCount, wrongAnswerCount, result);
+      this.quizNote.SetSumary(testcount - notAnsweredCount, testcount, rightAnswerCount, wrongAnswerCount, notAnsweredCount);
     }
 
     private void FocusQuestionsPanel(object sender, EventArgs e)
@@ -79,7 +78,7 @@ namespace GalvoMex.QuizBid.Controls
       {
 
         // The key must match the name given to each question button, built from QuestionId.
-        string buttonKeyName = string.Format("d4w98d4wsd_{0}", testQuestion.QuestionId);
+        string buttonKeyName = string.Format("btnQuestion_{0}", testQuestion.QuestionId);
 
         // Review mode shows ButtonCirularQuestion and test mode shows ButtonQuestionForTest. A
         // lookup for the other type finds nothing and is skipped.
@@ -106,7 +105,7 @@ namespace GalvoMex.QuizBid.Controls
     {
       if (testQuestion != null)
       {
-        string buttonKeyName = string.Format("d4w98d4wsd_{0}", testQuestion.QuestionId);
+        string buttonKeyName = string.Format("btnQuestion_{0}", testQuestion.QuestionId);
 
         if (this.ReviewMode)
         {

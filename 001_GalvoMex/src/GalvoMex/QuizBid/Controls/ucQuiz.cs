@@ -165,7 +165,7 @@ namespace GalvoMex.QuizBid.Controls
                 {
                     var question = value.Questions[i];
                     Control button = ReviewMode ? (Control)new ButtonCirularQuestion(i, question) : new ButtonQuestionForTest(i, question);
-                    button.Name = string.Format("d4w98d4wsd_{0}", question.QuestionId);
+                    button.Name = string.Format("btnQuestion_{0}", question.QuestionId);
                     button.Click += SelectQuestionByTag;
                     button.Enter += FocusQuestionsPanel;
                     questionButtonsPanel.Controls.Add(button);
