@@ -455,10 +455,10 @@ namespace GalvoMex.QuizBid
 
         /// <summary>
         /// Untimed loading. The clock is paused, reset and hidden, and the submit and results
-        /// controls are disabled. noQuestion is passed on: 60 from the toolbar and 25 on a category
+        /// controls are disabled. questionCount is passed on: 60 from the toolbar and 25 on a category
         /// change.
         /// </summary>
-        private void DoFunction(int noQuestion)
+        private void DoFunction(int questionCount)
         {
             bar1.SuspendLayout();
             _timer.Pause();
@@ -468,7 +468,7 @@ namespace GalvoMex.QuizBid
             lblClock.Visible = false;
             SetDocument(false);
             ReportIdle();
-            var questions = _questionQuiz.GetTestQuestion(noQuestion);
+            var questions = _questionQuiz.GetTestQuestion(questionCount);
             var article = new TestArticle
             {
                 ReviewMode = _functionType == eFunctionType.Reviews,
@@ -480,7 +480,7 @@ namespace GalvoMex.QuizBid
             bar1.Refresh();
         }
 
-        private void ReQuizz(int noQuestion)
+        private void ReQuizz(int questionCount)
         {
             bar1.SuspendLayout();
             btnResults.Enabled = false;

@@ -487,8 +487,8 @@ namespace GalvoMex.QuizBid.Controls
         /// <summary>
         /// پاک کردن تاریخچه پاسخ گویی
         /// </summary>
-        /// <param name="ClearAll">همه سئوالات پاک شوند؟</param>
-        bool ClearQuestionHistory(bool ClearAll = true)
+        /// <param name="clearAll">همه سئوالات پاک شوند؟</param>
+        bool ClearQuestionHistory(bool clearAll = true)
         {
             // The result becomes true only after the commit and the redisplay succeed, and callers
             // show their success message only then.
@@ -511,10 +511,10 @@ namespace GalvoMex.QuizBid.Controls
                             // Questions never answered are never touched, in either mode.
                             if (btn.TestQuestion.TotalAnswered > 0)
                             {
-                                // With ClearAll false, a question is cleared only when more than 20
+                                // With clearAll false, a question is cleared only when more than 20
                                 // percent of its answers were correct (every fully correct one among
                                 // them); 5 answered with 1 correct is kept.
-                                if (!ClearAll)
+                                if (!clearAll)
                                     if (btn.TestQuestion.PercentCorrect <= 20)
                                         continue; // یعنی این سئوال رارها نکن
                                 btn.TestQuestion.ClearHistory(dataSession);
