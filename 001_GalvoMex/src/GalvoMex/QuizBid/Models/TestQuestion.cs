@@ -11,7 +11,7 @@ namespace GalvoMex.QuizBid.Models
 {
     public class TestQuestion
     {
-        private Question lQuestion;
+        private Question storedQuestion;
 
         /// <summary>
         /// Keeps the stored Question so SaveCount and ClearHistory can write the counters back.
@@ -19,7 +19,7 @@ namespace GalvoMex.QuizBid.Models
         /// </summary>
         internal TestQuestion(Question question)
         {
-            lQuestion = question;
+            storedQuestion = question;
 
             QuestionId = question.QuestionId;
             QuestionOrgId = question.QuestionOrgId;
@@ -142,17 +142,17 @@ namespace GalvoMex.QuizBid.Models
         /// </summary>
         public void SaveCount()
         {
-            if (lQuestion != null)
+            if (storedQuestion != null)
             {
-                lQuestion.TotalAnswered += 1;
+                storedQuestion.TotalAnswered += 1;
                 if (IsCorrect())
-                    lQuestion.TotalCorrectAnswered += 1;
+                    storedQuestion.TotalCorrectAnswered += 1;
 
-                lQuestion.Save();
+                storedQuestion.Save();
 
                 // Copies the saved totals back so PercentCorrect reflects this attempt.
-                TotalAnswered = lQuestion.TotalAnswered;
-                TotalCorrectAnswered = lQuestion.TotalCorrectAnswered;
+                TotalAnswered = storedQuestion.TotalAnswered;
+                TotalCorrectAnswered = storedQuestion.TotalCorrectAnswered;
             }
         }
 
@@ -168,18 +168,18 @@ namespace GalvoMex.QuizBid.Models
             TotalAnswered = 0;
             TotalCorrectAnswered = 0;
 
-            if (lQuestion == null)
-                lQuestion = session.GetObjectByKey<Question>(QuestionId);
+            if (storedQuestion == null)
+                storedQuestion = session.GetObjectByKey<Question>(QuestionId);
 
-            if (lQuestion != null)
+            if (storedQuestion != null)
             {
-                lQuestion.TotalAnswered = 0;
-                lQuestion.TotalCorrectAnswered = 0;
+                storedQuestion.TotalAnswered = 0;
+                storedQuestion.TotalCorrectAnswered = 0;
 
-                lQuestion.Save();
+                storedQuestion.Save();
             }
 
-            return lQuestion;
+            return storedQuestion;
         }
 
         private void ResetCurrentAnswer()
