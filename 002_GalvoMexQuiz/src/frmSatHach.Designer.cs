@@ -17,13 +17,13 @@ namespace GalvoMex.Quiz
         private DevComponents.DotNetBar.StyleManager styleManager1;
         private GalvoMex.Quiz.Controls.ucQuiz ucQuiz;
         private DevComponents.DotNetBar.LabelItem lblVisionMode;
-        private DevComponents.DotNetBar.CheckBoxItem btnVisionMode;
+        private DevComponents.DotNetBar.CheckBoxItem itemReview;
         private DevComponents.DotNetBar.LabelItem lblReviewMode;
-        private DevComponents.DotNetBar.CheckBoxItem btnReviewMode;
+        private DevComponents.DotNetBar.CheckBoxItem itemTestMode;
         private DevComponents.DotNetBar.LabelItem lblSpace;
         private DevComponents.DotNetBar.ButtonItem btnFinish;
         private DevComponents.DotNetBar.PanelEx pnlFinish;
-        private DevComponents.DotNetBar.LabelX tabFinish;
+        private DevComponents.DotNetBar.LabelX lblFinish;
         private DevComponents.DotNetBar.LabelX lblResult;
         private DevComponents.DotNetBar.ButtonItem btnUpdateDb;
         private DevComponents.DotNetBar.ItemPanel helpPanel;
@@ -44,7 +44,7 @@ namespace GalvoMex.Quiz
             this.mainPanel = new DevComponents.DotNetBar.PanelEx();
             this.pnlFinish = new DevComponents.DotNetBar.PanelEx();
             this.lblResult = new DevComponents.DotNetBar.LabelX();
-            this.tabFinish = new DevComponents.DotNetBar.LabelX();
+            this.lblFinish = new DevComponents.DotNetBar.LabelX();
             this.ucQuiz = new GalvoMex.Quiz.Controls.ucQuiz();
             this.controlContainerItem2 = new DevComponents.DotNetBar.ControlContainerItem();
             this.styleManager1 = new DevComponents.DotNetBar.StyleManager(this.components);
@@ -58,9 +58,9 @@ namespace GalvoMex.Quiz
             this.pbLogo = new System.Windows.Forms.PictureBox();
             this.mainAppBar = new DevComponents.DotNetBar.Bar();
             this.lblVisionMode = new DevComponents.DotNetBar.LabelItem();
-            this.btnVisionMode = new DevComponents.DotNetBar.CheckBoxItem();
+            this.itemReview = new DevComponents.DotNetBar.CheckBoxItem();
             this.lblReviewMode = new DevComponents.DotNetBar.LabelItem();
-            this.btnReviewMode = new DevComponents.DotNetBar.CheckBoxItem();
+            this.itemTestMode = new DevComponents.DotNetBar.CheckBoxItem();
             this.btnCheckUpdate = new DevComponents.DotNetBar.ButtonItem();
             this.btnUpdateDb = new DevComponents.DotNetBar.ButtonItem();
             this.lblTimer = new DevComponents.DotNetBar.LabelItem();
@@ -100,7 +100,7 @@ namespace GalvoMex.Quiz
             this.pnlFinish.CanvasColor = System.Drawing.SystemColors.Control;
             this.pnlFinish.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
             this.pnlFinish.Controls.Add(this.lblResult);
-            this.pnlFinish.Controls.Add(this.tabFinish);
+            this.pnlFinish.Controls.Add(this.lblFinish);
             this.pnlFinish.DisabledBackColor = System.Drawing.Color.Empty;
             this.pnlFinish.Location = new System.Drawing.Point(740, 630);
             this.pnlFinish.Name = "pnlFinish";
@@ -136,22 +136,22 @@ namespace GalvoMex.Quiz
             this.lblResult.MouseLeave += new System.EventHandler(this.lblResult_MouseLeave);
             this.lblResult.MouseUp += new System.Windows.Forms.MouseEventHandler(this.lblResult_MouseUp);
             // 
-            // tabFinish
+            // lblFinish
             // 
-            this.tabFinish.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.tabFinish.Dock = System.Windows.Forms.DockStyle.Right;
-            this.tabFinish.ForeColor = System.Drawing.Color.Black;
-            this.tabFinish.Image = MarkerImages.FinishWhite20;
-            this.tabFinish.Location = new System.Drawing.Point(156, 2);
-            this.tabFinish.Name = "tabFinish";
-            this.tabFinish.Size = new System.Drawing.Size(150, 36);
-            this.tabFinish.TabIndex = 1;
-            this.tabFinish.Text = "Kết thúc bài thi";
-            this.tabFinish.Click += new System.EventHandler(this.tabFinish_Click);
-            this.tabFinish.MouseDown += new System.Windows.Forms.MouseEventHandler(this.tabFinish_MouseDown);
-            this.tabFinish.MouseEnter += new System.EventHandler(this.tabFinish_MouseEnter);
-            this.tabFinish.MouseLeave += new System.EventHandler(this.tabFinish_MouseLeave);
-            this.tabFinish.MouseUp += new System.Windows.Forms.MouseEventHandler(this.tabFinish_MouseUp);
+            this.lblFinish.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.lblFinish.Dock = System.Windows.Forms.DockStyle.Right;
+            this.lblFinish.ForeColor = System.Drawing.Color.Black;
+            this.lblFinish.Image = MarkerImages.FinishWhite20;
+            this.lblFinish.Location = new System.Drawing.Point(156, 2);
+            this.lblFinish.Name = "lblFinish";
+            this.lblFinish.Size = new System.Drawing.Size(150, 36);
+            this.lblFinish.TabIndex = 1;
+            this.lblFinish.Text = "Kết thúc bài thi";
+            this.lblFinish.Click += new System.EventHandler(this.tabFinish_Click);
+            this.lblFinish.MouseDown += new System.Windows.Forms.MouseEventHandler(this.tabFinish_MouseDown);
+            this.lblFinish.MouseEnter += new System.EventHandler(this.tabFinish_MouseEnter);
+            this.lblFinish.MouseLeave += new System.EventHandler(this.tabFinish_MouseLeave);
+            this.lblFinish.MouseUp += new System.Windows.Forms.MouseEventHandler(this.tabFinish_MouseUp);
             // 
             // ucQuiz
             // 
@@ -332,9 +332,9 @@ namespace GalvoMex.Quiz
             this.mainAppBar.IsMaximized = false;
             this.mainAppBar.Items.AddRange(new DevComponents.DotNetBar.BaseItem[] {
             this.lblVisionMode,
-            this.btnVisionMode,
+            this.itemReview,
             this.lblReviewMode,
-            this.btnReviewMode,
+            this.itemTestMode,
             this.btnCheckUpdate,
             this.btnUpdateDb,
             this.lblTimer,
@@ -357,15 +357,15 @@ namespace GalvoMex.Quiz
             this.lblVisionMode.Name = "lblVisionMode";
             this.lblVisionMode.PaddingLeft = 10;
             // 
-            // btnVisionMode
+            // itemReview
             // 
-            this.btnVisionMode.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
-            this.btnVisionMode.Checked = true;
-            this.btnVisionMode.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.btnVisionMode.Name = "btnVisionMode";
-            this.btnVisionMode.Text = "Ôn tập";
-            this.btnVisionMode.TextColor = System.Drawing.Color.White;
-            this.btnVisionMode.CheckedChanged += new DevComponents.DotNetBar.CheckBoxChangeEventHandler(this.btnVisionMode_CheckedChanged);
+            this.itemReview.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.itemReview.Checked = true;
+            this.itemReview.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.itemReview.Name = "itemReview";
+            this.itemReview.Text = "Ôn tập";
+            this.itemReview.TextColor = System.Drawing.Color.White;
+            this.itemReview.CheckedChanged += new DevComponents.DotNetBar.CheckBoxChangeEventHandler(this.itemReview_CheckedChanged);
             // 
             // lblReviewMode
             // 
@@ -373,13 +373,13 @@ namespace GalvoMex.Quiz
             this.lblReviewMode.Name = "lblReviewMode";
             this.lblReviewMode.PaddingLeft = 10;
             // 
-            // btnReviewMode
+            // itemTestMode
             // 
-            this.btnReviewMode.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
-            this.btnReviewMode.Name = "btnReviewMode";
-            this.btnReviewMode.Text = "Thi thử";
-            this.btnReviewMode.TextColor = System.Drawing.Color.White;
-            this.btnReviewMode.CheckedChanged += new DevComponents.DotNetBar.CheckBoxChangeEventHandler(this.btnReviewMode_CheckedChanged);
+            this.itemTestMode.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
+            this.itemTestMode.Name = "itemTestMode";
+            this.itemTestMode.Text = "Thi thử";
+            this.itemTestMode.TextColor = System.Drawing.Color.White;
+            this.itemTestMode.CheckedChanged += new DevComponents.DotNetBar.CheckBoxChangeEventHandler(this.itemTestMode_CheckedChanged);
             // 
             // btnCheckUpdate
             // 

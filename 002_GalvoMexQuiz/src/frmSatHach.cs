@@ -48,7 +48,7 @@ namespace GalvoMex.Quiz
             InitializeComponent();
 
             cdtTime = new CountDownTimers((int) ucQuiz.timeForAnArticle);
-            cdtTime.onTimerTick += _tmrWorkingsOnTick;
+            cdtTime.onTimerTick += CdtTimeOnOnTimerTick;
             cdtTime.onTimerFinished += CdtTimeOnOnTimerFinished;
         }
 
@@ -57,7 +57,7 @@ namespace GalvoMex.Quiz
             FinishTheTestArticle();
         }
 
-        void _tmrWorkingsOnTick(TimerEventArgs e)
+        void CdtTimeOnOnTimerTick(TimerEventArgs e)
         {
             lblTimer.Text = e.TimeLeft;
         }
@@ -134,7 +134,7 @@ namespace GalvoMex.Quiz
                 AutoUpdater.CheckForUpdateEvent += AutoUpdaterOnCheckForUpdateEvent;
                 AutoUpdater.Start("https://update.example/sathach/AutoUpdater.xml");
 
-                Foo();
+                DbUpdateIfNeed();
                 LoadDataWithFontSize();
             }
             catch (UnableToOpenDatabaseException)
@@ -234,7 +234,7 @@ namespace GalvoMex.Quiz
             if (ucQuiz.TestArticle != null)
                 eTest = ucQuiz.TestArticle.ArticleType;
 
-            if (btnVisionMode.Checked)
+            if (itemReview.Checked)
             {
                 frmReviewOption frmOpt = new frmReviewOption(strCategory, eTest);
                 DialogResult resOpt = frmOpt.ShowDialog(this);
@@ -245,7 +245,7 @@ namespace GalvoMex.Quiz
                     try
                     {
                         ucQuiz.CategoryItemSelected = e.CategoryItem;
-                        LoadData(frmOpt.TestArticleType, e.CategoryInfo);
+                        LoadReviewData(frmOpt.TestArticleType, e.CategoryInfo);
                     }
                     catch (Exception exc)
                     {
@@ -280,7 +280,7 @@ namespace GalvoMex.Quiz
                     try
                     {
                         ucQuiz.CategoryItemSelected = e.CategoryItem;
-                        LoadData2(frmOpt.TestArticleType, e.CategoryInfo);
+                        LoadTestData(frmOpt.TestArticleType, e.CategoryInfo);
                     }
                     catch (Exception exc)
                     {
@@ -295,11 +295,11 @@ namespace GalvoMex.Quiz
         }
 
         /// <summary>
-        /// The argument becomes the LIMIT, so this returns the first iqc rows by Question_Id, and 0
+        /// The argument becomes the LIMIT, so this returns the first questionCount rows by Question_Id, and 0
         /// gives an empty list. On failure the message is shown and the list filled so far is
         /// returned, never null.
         /// </summary>
-        IList<TestQuestion> GetQuestionsFromDatabase(int iqc)
+        IList<TestQuestion> GetQuestionsFromDatabase(int questionCount)
         {
             IList<TestQuestion> questions = new List<TestQuestion>();
 
@@ -309,7 +309,7 @@ namespace GalvoMex.Quiz
                 {
                     string query =
                         "SELECT ID, Question_Id, Category_Id, Content, Explanation FROM QUESTION WHERE IdSoftware = 'sat_hach' " +
-                        string.Format("ORDER BY Question_Id LIMIT {0}", iqc);
+                        string.Format("ORDER BY Question_Id LIMIT {0}", questionCount);
 
                     DevExpress.Xpo.DB.SelectedData data = session.ExecuteQuery(query);
                     if (data.ResultSet != null && data.ResultSet.Any())
@@ -343,12 +343,12 @@ namespace GalvoMex.Quiz
         /// Review mode: the countdown is paused and hidden, the finish panel is hidden, and all
         /// three question lists are loaded in full rather than drawn at random.
         /// </summary>
-        private void LoadData(eTestArticleType eType, CategoryInfo item)
+        private void LoadReviewData(eTestArticleType eType, CategoryInfo item)
         {
             this.mainAppBar.SuspendLayout();
             cdtTime.Pause();
             cdtTime.Reset(8, 21);
-            btnReviewMode.Checked = false;
+            itemTestMode.Checked = false;
 
             btnTestMode.Enabled = false;
             btnFinish.Enabled = false;
@@ -477,9 +477,9 @@ namespace GalvoMex.Quiz
             }
         }
 
-        private void btnVisionMode_CheckedChanged(object sender, CheckBoxChangeEventArgs e)
+        private void itemReview_CheckedChanged(object sender, CheckBoxChangeEventArgs e)
         {
-            if (btnVisionMode.Checked)
+            if (itemReview.Checked)
             {
                 if (!ucQuiz.ReviewMode)
                 {
@@ -493,7 +493,7 @@ namespace GalvoMex.Quiz
                             Cursor.Current = Cursors.WaitCursor;
                             try
                             {
-                                LoadData(frmOpt.TestArticleType, ucQuiz.CategoryItemSelected.CategoryInfo);
+                                LoadReviewData(frmOpt.TestArticleType, ucQuiz.CategoryItemSelected.CategoryInfo);
                             }
                             catch (Exception exc)
                             {
@@ -505,18 +505,18 @@ namespace GalvoMex.Quiz
                             }
                         }
                         else
-                            btnReviewMode.Checked = true;
+                            itemTestMode.Checked = true;
                     }
                 }
             }
         }
 
-        private void btnReviewMode_CheckedChanged(object sender, CheckBoxChangeEventArgs e)
+        private void itemTestMode_CheckedChanged(object sender, CheckBoxChangeEventArgs e)
         {
-            // Keeps the two mode checkboxes opposite. Setting btnVisionMode here raises its own
+            // Keeps the two mode checkboxes opposite. Setting itemReview here raises its own
             // CheckedChanged handler.
-            btnVisionMode.Checked = e.NewChecked.Checked ? false : true;
-            if (btnReviewMode.Checked)
+            itemReview.Checked = e.NewChecked.Checked ? false : true;
+            if (itemTestMode.Checked)
             {
                 if (ucQuiz.ReviewMode)
                 {
@@ -535,7 +535,7 @@ namespace GalvoMex.Quiz
                                 {
                                     showInfoIsNoScoringTechnique();
                                     // Refusing the test switches back to review mode.
-                                    btnVisionMode.Checked = true;
+                                    itemReview.Checked = true;
                                     return;
                                 }
                             }
@@ -544,7 +544,7 @@ namespace GalvoMex.Quiz
                             this.Cursor = Cursors.WaitCursor;
                             try
                             {
-                                LoadData2(frmOpt.TestArticleType, ucQuiz.CategoryItemSelected.CategoryInfo);
+                                LoadTestData(frmOpt.TestArticleType, ucQuiz.CategoryItemSelected.CategoryInfo);
                             }
                             catch (Exception exc)
                             {
@@ -556,14 +556,14 @@ namespace GalvoMex.Quiz
                             }
                         }
                         else
-                            btnVisionMode.Checked = true;
+                            itemReview.Checked = true;
                     }
                 }
             }
         }
 
         /// <summary>
-        /// Every LoadData and LoadData2 call counts one use while the license is not activated. The
+        /// Every LoadReviewData and LoadTestData call counts one use while the license is not activated. The
         /// record is reloaded by Oid in a fresh session so the increment starts from the stored
         /// count, and it is saved before ucQuiz gets it.
         /// </summary>
@@ -613,7 +613,7 @@ namespace GalvoMex.Quiz
             if (result == DialogResult.Retry || result == DialogResult.OK)
             {
                 if (ucQuiz.TestArticle != null)
-                    LoadData2(ucQuiz.TestArticle.ArticleType, ucQuiz.TestArticle.CategoryInfo);
+                    LoadTestData(ucQuiz.TestArticle.ArticleType, ucQuiz.TestArticle.CategoryInfo);
             }
         }
 
@@ -622,7 +622,7 @@ namespace GalvoMex.Quiz
         /// and TestHaveNoAnswer each reset and start the timer with their own values. Any other
         /// type leaves the timer as it was.
         /// </summary>
-        private void LoadData2(eTestArticleType eType, CategoryInfo item)
+        private void LoadTestData(eTestArticleType eType, CategoryInfo item)
         {
             this.mainAppBar.SuspendLayout();
             btnTestMode.Enabled = false;
@@ -729,13 +729,13 @@ namespace GalvoMex.Quiz
                 pnlFinish.Visible = true;
                 if (btnFinish.Enabled)
                 {
-                    tabFinish.Image = MarkerImages.FinishWhite20;
-                    tabFinish.Text = "Kết thúc bài thi";
+                    lblFinish.Image = MarkerImages.FinishWhite20;
+                    lblFinish.Text = "Kết thúc bài thi";
                 }
                 else
                 {
-                    tabFinish.Image = MarkerImages.FinishGray20;
-                    tabFinish.Text = "Kết thúc";
+                    lblFinish.Image = MarkerImages.FinishGray20;
+                    lblFinish.Text = "Kết thúc";
                 }
             }
             else
@@ -767,8 +767,8 @@ namespace GalvoMex.Quiz
         {
             if (btnFinish.Enabled)
             {
-                tabFinish.Image = MarkerImages.FinishGray20;
-                tabFinish.Text = "Kết thúc";
+                lblFinish.Image = MarkerImages.FinishGray20;
+                lblFinish.Text = "Kết thúc";
             }
         }
 
@@ -776,8 +776,8 @@ namespace GalvoMex.Quiz
         {
             if (btnFinish.Enabled)
             {
-                tabFinish.Image = MarkerImages.FinishWhite20;
-                tabFinish.Text = "Kết thúc bài thi";
+                lblFinish.Image = MarkerImages.FinishWhite20;
+                lblFinish.Text = "Kết thúc bài thi";
             }
         }
 
@@ -785,8 +785,8 @@ namespace GalvoMex.Quiz
         {
             if (btnFinish.Enabled)
             {
-                tabFinish.Image = MarkerImages.FinishDarkGray20;
-                tabFinish.Text = "Kết thúc bài thi";
+                lblFinish.Image = MarkerImages.FinishDarkGray20;
+                lblFinish.Text = "Kết thúc bài thi";
             }
         }
 
@@ -794,8 +794,8 @@ namespace GalvoMex.Quiz
         {
             if (btnFinish.Enabled)
             {
-                tabFinish.Image = MarkerImages.FinishWhite20;
-                tabFinish.Text = "Kết thúc bài thi";
+                lblFinish.Image = MarkerImages.FinishWhite20;
+                lblFinish.Text = "Kết thúc bài thi";
             }
         }
 
@@ -854,14 +854,14 @@ namespace GalvoMex.Quiz
                 cdtTime.Pause();
                 cdtTime.Reset(0, 0);
                 btnFinish.Enabled = false;
-                tabFinish.Image = MarkerImages.FinishGray20;
-                tabFinish.Text = "Kết thúc";
+                lblFinish.Image = MarkerImages.FinishGray20;
+                lblFinish.Text = "Kết thúc";
                 ucQuiz.SetFinished();
             }
             else if (result == DialogResult.Retry)
             {
                 if (ucQuiz.TestArticle != null)
-                    LoadData2(ucQuiz.TestArticle.ArticleType, ucQuiz.TestArticle.CategoryInfo);
+                    LoadTestData(ucQuiz.TestArticle.ArticleType, ucQuiz.TestArticle.CategoryInfo);
             }
         }
 
@@ -876,7 +876,7 @@ namespace GalvoMex.Quiz
             if (result == DialogResult.Retry || result == DialogResult.OK)
             {
                 if (ucQuiz.TestArticle != null)
-                    LoadData2(ucQuiz.TestArticle.ArticleType, ucQuiz.TestArticle.CategoryInfo);
+                    LoadTestData(ucQuiz.TestArticle.ArticleType, ucQuiz.TestArticle.CategoryInfo);
             }
         }
 
@@ -911,8 +911,8 @@ namespace GalvoMex.Quiz
         private void btnCheckUpdate_Click(object sender, EventArgs e)
         {
             AutoUpdater.CheckForUpdateEvent -= AutoUpdaterOnCheckForUpdateEvent;
-            AutoUpdater.CheckForUpdateEvent -= AutoUpdaterOnCheckForUpdConateEvent;
-            AutoUpdater.CheckForUpdateEvent += AutoUpdaterOnCheckForUpdConateEvent;
+            AutoUpdater.CheckForUpdateEvent -= AutoUpdaterOnManualCheckForUpdateEvent;
+            AutoUpdater.CheckForUpdateEvent += AutoUpdaterOnManualCheckForUpdateEvent;
             AutoUpdater.Start("https://update.example/sathach/AutoUpdater.xml");
         }
 
@@ -949,7 +949,7 @@ namespace GalvoMex.Quiz
             }
         }
 
-        private void AutoUpdaterOnCheckForUpdConateEvent(UpdateInfoEventArgs args)
+        private void AutoUpdaterOnManualCheckForUpdateEvent(UpdateInfoEventArgs args)
         {
             if (args != null)
             {
@@ -986,7 +986,7 @@ namespace GalvoMex.Quiz
         /// All steps run in one transaction. If anything throws, the question edits and the version
         /// stamp are rolled back together, so the whole patch is tried again on the next start.
         /// </summary>
-        private void Foo()
+        private void DbUpdateIfNeed()
         {
             using (Session session = new Session())
             {
@@ -1065,8 +1065,8 @@ namespace GalvoMex.Quiz
         /// </summary>
         private void LoadDataWithFontSize()
         {
-            int minLength = 8;
-            string fontFamy = "Segoe UI";
+            int minFontSize = 8;
+            string fontFamily = "Segoe UI";
 
             int fontSzCate = Settings.Default.FontSizeCategory;
             int fontSzCateItem = Settings.Default.FontSizeCategoryItem;
@@ -1074,14 +1074,14 @@ namespace GalvoMex.Quiz
             int fontSzAnswer = Settings.Default.FontSizeQuestionAnswer;
             int fontSzTitle = Settings.Default.FontSizeQuestionTitle;
 
-            fontSzCate = fontSzCate > minLength ? fontSzCate : minLength;
-            fontSzCateItem = fontSzCateItem > minLength ? fontSzCateItem : minLength;
-            fontSzNote = fontSzNote > minLength ? fontSzNote : minLength;
-            fontSzAnswer = fontSzAnswer > minLength ? fontSzAnswer : minLength;
-            fontSzTitle = fontSzTitle > minLength ? fontSzTitle : minLength;
+            fontSzCate = fontSzCate > minFontSize ? fontSzCate : minFontSize;
+            fontSzCateItem = fontSzCateItem > minFontSize ? fontSzCateItem : minFontSize;
+            fontSzNote = fontSzNote > minFontSize ? fontSzNote : minFontSize;
+            fontSzAnswer = fontSzAnswer > minFontSize ? fontSzAnswer : minFontSize;
+            fontSzTitle = fontSzTitle > minFontSize ? fontSzTitle : minFontSize;
 
-            ucQuiz.FontQTitle = new Font(fontFamy, fontSzTitle, FontStyle.Bold);
-            ucQuiz.FontAnswerTitle = new Font(fontFamy, fontSzAnswer);
+            ucQuiz.FontQTitle = new Font(fontFamily, fontSzTitle, FontStyle.Bold);
+            ucQuiz.FontAnswerTitle = new Font(fontFamily, fontSzAnswer);
         }
 
         /// <summary>

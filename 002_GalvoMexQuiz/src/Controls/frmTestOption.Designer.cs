@@ -242,7 +242,7 @@ namespace GalvoMex.Quiz.Controls
             this.Name = StringResources.ReadString(18314);
             this.StartPosition = (System.Windows.Forms.FormStartPosition)ResourceData.ReadInt32(6940);
             this.Text = StringResources.ReadString(18341);
-            this.Load += new System.EventHandler(this.frmQuickTest_Load);
+            this.Load += new System.EventHandler(this.frmTestOption_Load);
             this.pnlNull.ResumeLayout(ResourceData.ReadInt32(6944) != 0);
             this.pnlNull.PerformLayout();
             this.pnlTable.ResumeLayout(ResourceData.ReadInt32(6948) != 0);

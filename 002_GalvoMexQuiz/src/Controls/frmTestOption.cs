@@ -104,7 +104,7 @@ namespace GalvoMex.Quiz.Controls
                 TestArticleType = eTestArticleType.None;
         }
 
-        private void frmQuickTest_Load(object sender, EventArgs e)
+        private void frmTestOption_Load(object sender, EventArgs e)
         {
         }
     }
