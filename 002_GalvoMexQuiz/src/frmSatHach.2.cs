@@ -200,7 +200,7 @@ namespace GalvoMex.Quiz
                     }
                     catch (Exception ex)
                     {
-                        DialogResult dialogResult = MessageBoxEx.Show(ex.Message);
+                        MessageBoxEx.Show(ex.Message);
                     }
                     finally
                     {
@@ -218,8 +218,7 @@ namespace GalvoMex.Quiz
                     // A category without technique questions cannot be tested on that part
                     if (e.CategoryInfo.Technique.Equals(0))
                     {
-                        Enums.eTestArticleType type = Enums.eTestArticleType.Test;
-                        if (type.Equals(frm.TestArticleType))
+                        if (Enums.eTestArticleType.Test.Equals(frm.TestArticleType))
                         {
                             ShowMsgTechniqueExercise();
                             return;
@@ -234,7 +233,7 @@ namespace GalvoMex.Quiz
                     }
                     catch (Exception ex)
                     {
-                        DialogResult dialogResult = MessageBoxEx.Show(ex.Message);
+                        MessageBoxEx.Show(ex.Message);
                     }
                     finally
                     {
@@ -293,8 +292,7 @@ namespace GalvoMex.Quiz
                 // Category without technique questions: notify on the technique tab
                 if (ucQuiz1.TestArticle.CategoryInfo.Technique.Equals(0))
                 {
-                    Enums.eTestArticleType eTestArticle = Enums.eTestArticleType.Test;
-                    if (eTestArticle.Equals(ucQuiz1.TestArticle.ArticleType))
+                    if (Enums.eTestArticleType.Test.Equals(ucQuiz1.TestArticle.ArticleType))
                     {
                         // The notice appears only when entering the technique tab, and only in
                         // Test mode.
@@ -305,7 +303,7 @@ namespace GalvoMex.Quiz
             }
             catch (Exception ex)
             {
-                DialogResult dialogResult = MessageBoxEx.Show(ex.Message);
+                MessageBoxEx.Show(ex.Message);
             }
             finally
             {
@@ -333,7 +331,7 @@ namespace GalvoMex.Quiz
                             }
                             catch (Exception ex)
                             {
-                                DialogResult dialogResult = MessageBoxEx.Show(ex.Message);
+                                MessageBoxEx.Show(ex.Message);
                             }
                             finally
                             {
@@ -351,7 +349,7 @@ namespace GalvoMex.Quiz
         {
             // The two radio items are kept opposite. Turning test mode on clears review mode, and
             // turning it off sets review mode again.
-            ppShowMemo.Checked = e.NewChecked.Checked ? false : true;
+            ppShowMemo.Checked = !e.NewChecked.Checked;
             if (ppShowTestMode.Checked)
             {
                 if (ucQuiz1.ReviewMode)
@@ -366,8 +364,7 @@ namespace GalvoMex.Quiz
                             // A category without technique questions cannot be tested on that part
                             if (ucQuiz1.CategoryItemSelected.CategoryInfo.Technique.Equals(0))
                             {
-                                Enums.eTestArticleType type = Enums.eTestArticleType.Test;
-                                if (type.Equals(frm.TestArticleType))
+                                if (Enums.eTestArticleType.Test.Equals(frm.TestArticleType))
                                 {
                                     ShowMsgTechniqueExercise();
                                     // Cancelling here returns the bar to test mode. Its handler
@@ -384,7 +381,7 @@ namespace GalvoMex.Quiz
                             }
                             catch (Exception ex)
                             {
-                                DialogResult dialogResult = MessageBoxEx.Show(ex.Message);
+                                MessageBoxEx.Show(ex.Message);
                             }
                             finally
                             {
@@ -485,7 +482,7 @@ namespace GalvoMex.Quiz
             }
             catch (Exception ex)
             {
-                DialogResult dialogResult = MessageBoxEx.Show(ex.Message);
+                MessageBoxEx.Show(ex.Message);
             }
             return questions;
         }
@@ -625,7 +622,7 @@ namespace GalvoMex.Quiz
             }
             catch (Exception ex)
             {
-                DialogResult dialogResult = MessageBoxEx.Show(ex.Message);
+                MessageBoxEx.Show(ex.Message);
             }
             // Returns null when loading fails after the error has been shown. ucQuiz1.TestArticle
             // then becomes null.
@@ -669,7 +666,7 @@ namespace GalvoMex.Quiz
         private void ShowMsgTechniqueExercise()
         {
             string message = "Hạng thi này không có phần câu hỏi kỹ thuật.";
-            DialogResult dialogResult = MessageBoxEx.Show(this, message, "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
+            MessageBoxEx.Show(this, message, "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
         }
 
         private void BebugTimer(bool show = true)
@@ -790,7 +787,7 @@ namespace GalvoMex.Quiz
             DevExpress.Xpo.Session session = new Session();
             try
             {
-                ((IImporter)new Importer(session)).Import();
+                new Importer(session).Import();
             }
             finally
             {
@@ -819,14 +816,14 @@ namespace GalvoMex.Quiz
                         }
                         catch (Exception exception)
                         {
-                            DialogResult dialogResult = MessageBox.Show(exception.Message, exception.GetType().ToString(),
+                            MessageBox.Show(exception.Message, exception.GetType().ToString(),
                                 MessageBoxButtons.AbortRetryIgnore, MessageBoxIcon.Error);
                         }
                     }
                 }
                 else
                 {
-                    DialogResult dialogResult = MessageBoxEx.Show("Bạn đang sử dụng phiên bản mới nhất.", "Kiểm tra phiên bản mới",
+                    MessageBoxEx.Show("Bạn đang sử dụng phiên bản mới nhất.", "Kiểm tra phiên bản mới",
                         MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }

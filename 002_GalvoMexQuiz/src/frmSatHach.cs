@@ -249,7 +249,7 @@ namespace GalvoMex.Quiz
                     }
                     catch (Exception exc)
                     {
-                        DialogResult result = MessageBoxEx.Show(exc.Message);
+                        MessageBoxEx.Show(exc.Message);
                     }
                     finally
                     {
@@ -268,8 +268,7 @@ namespace GalvoMex.Quiz
                     // refused with a notice before anything loads.
                     if (e.CategoryInfo.Technique.Equals(0))
                     {
-                        eTestArticleType articleType = eTestArticleType.TestHaveNoAnswer;
-                        if (articleType.Equals(frmOpt.TestArticleType))
+                        if (eTestArticleType.TestHaveNoAnswer.Equals(frmOpt.TestArticleType))
                         {
                             showInfoIsNoScoringTechnique();
                             return;
@@ -284,7 +283,7 @@ namespace GalvoMex.Quiz
                     }
                     catch (Exception exc)
                     {
-                        DialogResult result = MessageBoxEx.Show(exc.Message);
+                        MessageBoxEx.Show(exc.Message);
                     }
                     finally
                     {
@@ -333,7 +332,7 @@ namespace GalvoMex.Quiz
             }
             catch (Exception exc)
             {
-                DialogResult warn = MessageBoxEx.Show(exc.Message);
+                MessageBoxEx.Show(exc.Message);
             }
 
             return questions;
@@ -368,7 +367,7 @@ namespace GalvoMex.Quiz
             // stays unset, so tab 2 is moved back to tab 0.
             if (eTestArticleType.TestHaveNoAnswer.Equals(eType))
             {
-                if (item.Technique.Equals(0) == false)
+                if (!item.Technique.Equals(0))
                     _testArticle.QuestionTechniques = GetQuestionsFromDatabase(item.Technique);
                 else
                     _testArticle.QuestionTechniques = new List<TestQuestion>();
@@ -379,7 +378,6 @@ namespace GalvoMex.Quiz
                     ucQuiz.ActiveTab = 0;
             }
 
-            IList<TestQuestion> questionsO = new List<TestQuestion>();
             if (ucQuiz.ActiveTab == 0)
                 _testArticle.Questions = _testArticle.QuestionCommonLaws;
             else if (ucQuiz.ActiveTab == 1)
@@ -469,7 +467,7 @@ namespace GalvoMex.Quiz
             }
             catch (Exception exc)
             {
-                DialogResult result = MessageBoxEx.Show(exc.Message);
+                MessageBoxEx.Show(exc.Message);
             }
             finally
             {
@@ -497,7 +495,7 @@ namespace GalvoMex.Quiz
                             }
                             catch (Exception exc)
                             {
-                                DialogResult result = MessageBoxEx.Show(exc.Message);
+                                MessageBoxEx.Show(exc.Message);
                             }
                             finally
                             {
@@ -515,7 +513,7 @@ namespace GalvoMex.Quiz
         {
             // Keeps the two mode checkboxes opposite. Setting itemReview here raises its own
             // CheckedChanged handler.
-            itemReview.Checked = e.NewChecked.Checked ? false : true;
+            itemReview.Checked = !e.NewChecked.Checked;
             if (itemTestMode.Checked)
             {
                 if (ucQuiz.ReviewMode)
@@ -530,8 +528,7 @@ namespace GalvoMex.Quiz
                         {
                             if (ucQuiz.CategoryItemSelected.CategoryInfo.Technique.Equals(0))
                             {
-                                eTestArticleType articleType = eTestArticleType.TestHaveNoAnswer;
-                                if (articleType.Equals(frmOpt.TestArticleType))
+                                if (eTestArticleType.TestHaveNoAnswer.Equals(frmOpt.TestArticleType))
                                 {
                                     showInfoIsNoScoringTechnique();
                                     // Refusing the test switches back to review mode.
@@ -548,7 +545,7 @@ namespace GalvoMex.Quiz
                             }
                             catch (Exception exc)
                             {
-                                DialogResult result = MessageBoxEx.Show(exc.Message);
+                                MessageBoxEx.Show(exc.Message);
                             }
                             finally
                             {
@@ -701,7 +698,7 @@ namespace GalvoMex.Quiz
             }
             catch (Exception exc)
             {
-                DialogResult result = MessageBoxEx.Show(exc.Message);
+                MessageBoxEx.Show(exc.Message);
             }
 
             return _testArticle;
@@ -713,8 +710,7 @@ namespace GalvoMex.Quiz
 
         private void showInfoIsNoScoringTechnique()
         {
-            string theMessage = Message.warningTechNoScore;
-            DialogResult dr = MessageBoxEx.Show(this, theMessage, "Kỹ thuật không tính điểm",
+            MessageBoxEx.Show(this, Message.warningTechNoScore, "Kỹ thuật không tính điểm",
                 MessageBoxButtons.OK,
                 MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
         }
@@ -891,7 +887,7 @@ namespace GalvoMex.Quiz
         /// </summary>
         private void help_Click(object sender, EventArgs e)
         {
-            var process = Process.Start(Convert.ToString((sender as DevComponents.DotNetBar.ButtonItem).Tag));
+            Process.Start(Convert.ToString((sender as DevComponents.DotNetBar.ButtonItem).Tag));
         }
 
         private void btnUpdateDb_Click(object sender, EventArgs e)
@@ -941,7 +937,7 @@ namespace GalvoMex.Quiz
                         }
                         catch (Exception exc)
                         {
-                            var result = MessageBox.Show(exc.Message, exc.GetType().ToString(), MessageBoxButtons.OK,
+                            MessageBox.Show(exc.Message, exc.GetType().ToString(), MessageBoxButtons.OK,
                                 MessageBoxIcon.Error);
                         }
                     }
@@ -970,14 +966,14 @@ namespace GalvoMex.Quiz
                         }
                         catch (Exception exc)
                         {
-                            var result = MessageBox.Show(exc.Message, exc.GetType().ToString(), MessageBoxButtons.OK,
+                            MessageBox.Show(exc.Message, exc.GetType().ToString(), MessageBoxButtons.OK,
                                 MessageBoxIcon.Error);
                         }
                     }
                 }
                 else
                 {
-                    DialogResult result = MessageBoxEx.Show("Bạn đang sử dụng phiên bản cao nhất!", "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBoxEx.Show("Bạn đang sử dụng phiên bản cao nhất!", "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
         }
