@@ -161,20 +161,20 @@ namespace GalvoMex.Quiz.Helper {
         /// The same list instance is passed down and returned at every level, so the results come
         /// in depth-first order.
         /// </summary>
-        private static List<Control> GetAllControls(Control e, List<Control> i) {
+        private static List<Control> GetAllControls(Control container, List<Control> controls) {
             // Loop every child control
-            foreach (Control c in e.Controls) {
+            foreach (Control c in container.Controls) {
                 // Check if that control contains any control.
                 if (c.Controls.Count > 0) {
                     // It contains other controls, so call GetAllControls() again recusively.
-                    i = GetAllControls(c, i);
+                    controls = GetAllControls(c, controls);
                 } else {
                     // Reached the last child, add it to the list.
-                    i.Add(c);
+                    controls.Add(c);
                 }
             }
 
-            return i;
+            return controls;
         }
 
         #endregion

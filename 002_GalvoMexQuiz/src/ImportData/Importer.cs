@@ -9,9 +9,9 @@ namespace GalvoMex.Quiz.ImportData
     public class Importer: IImporter
     {
         private Session _session;
-        public Importer(Session _session)
+        public Importer(Session session)
         {
-            this.CurrentSession = _session;
+            this.CurrentSession = session;
         }
         public Session CurrentSession
         {

@@ -9,16 +9,16 @@ namespace GalvoMex.Quiz.Models
 	public partial class CategoryInfo
 	{
 		/// <summary>
-		/// e picks which of the two licence kinds supplies the table entries, and i is the category
-		/// id, stored unchanged. Only code in the same assembly can create instances.
+		/// isNewData picks which of the two licence kinds supplies the table entries, and categoryId is
+		/// stored unchanged. Only code in the same assembly can create instances.
 		/// </summary>
-		internal CategoryInfo(bool e, int i)
+		internal CategoryInfo(bool isNewData, int categoryId)
 		{
-			CategoryId = i;
+			CategoryId = categoryId;
 			// The name also depends on whether table entry 1488 is non-zero, and that entry is
 			// read again on every construction.
-			CategoryName = Extensions.GetCategoryName(e, i, ConstantLookup.GetValue(1488) != 0);
-			if (!e)
+			CategoryName = Extensions.GetCategoryName(isNewData, categoryId, ConstantLookup.GetValue(1488) != 0);
+			if (!isNewData)
 			{
 				// CommonLaw is shared by every category of this kind. It is set even when the id
 				// matches no case below.
@@ -27,7 +27,7 @@ namespace GalvoMex.Quiz.Models
 				// offset selects one pair of entries. For example, if the base is B, id B+2 takes
 				// the third pair. An id below the base or past offset 23 matches no case, so
 				// TechniqueLaw and Technique keep the int default of zero.
-				switch (i - ConstantLookup.GetValue(1656))
+				switch (categoryId - ConstantLookup.GetValue(1656))
 				{
 				case 0:
 					TechniqueLaw = ConstantLookup.GetValue(1660);
@@ -133,7 +133,7 @@ namespace GalvoMex.Quiz.Models
 				// This uses the same offset scheme as the other kind, but with its own base and
 				// pairs. Offsets 17 through 21 have no case here, so those categories keep zero
 				// for both sets, while offsets 22 and 23 still map to pairs.
-				switch (i - ConstantLookup.GetValue(1496))
+				switch (categoryId - ConstantLookup.GetValue(1496))
 				{
 				case 0:
 					TechniqueLaw = ConstantLookup.GetValue(1500);

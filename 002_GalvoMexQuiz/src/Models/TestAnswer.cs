@@ -9,12 +9,12 @@ namespace GalvoMex.Quiz.Models
         /// <summary>
         /// Copies the option's data but not the choice. IsAnswer starts as false.
         /// </summary>
-        internal TestAnswer(QuestionAnswer question)
+        internal TestAnswer(QuestionAnswer answer)
         {
-            this.Oid = question.Oid;
-            this.Content = question.Content;
-            this.IsCorrect = question.IsCorrect;
-            this.Order = question.Order;
+            this.Oid = answer.Oid;
+            this.Content = answer.Content;
+            this.IsCorrect = answer.IsCorrect;
+            this.Order = answer.Order;
         }
         /// <summary>
         /// Leaves every field at its default until the properties are set.

@@ -31,9 +31,9 @@ namespace GalvoMex.Quiz.Models
         /// Status always starts NotAnswerYet here, whatever was stored; a null answer list stays
         /// null rather than empty.
         /// </summary>
-        internal TestQuestion(GalvoMex.Models.Question _question)
+        internal TestQuestion(GalvoMex.Models.Question question)
         {
-            this.theQuestion = _question;
+            this.theQuestion = question;
             this.QuestionId = theQuestion.QuestionId;
             this.QuestionOrgId = theQuestion.QuestionOrgId;
             this.Content = theQuestion.Content;
