@@ -11,14 +11,13 @@ namespace GalvoMex.Quiz.Controls
         TestQuestion _oldQuestion;
 
         /// <summary>
-        /// Arguments are stored unchecked, so any may be null or out of range; qid is stored as
-        /// QuestionIndex and qname as QuestionName.
+        /// Arguments are stored unchecked, so any may be null or out of range.
         /// </summary>
-        public QuestionChangedEventArgs(TestQuestion question, int qid, string qname, TestQuestion oldQuestion)
+        public QuestionChangedEventArgs(TestQuestion question, int questionIndex, string questionName, TestQuestion oldQuestion)
         {
             Question = question;
-            QuestionIndex = qid;
-            QuestionName = qname;
+            QuestionIndex = questionIndex;
+            QuestionName = questionName;
             // OldQuestion holds the question shown before the change and may equal Question.
             OldQuestion = oldQuestion;
         }

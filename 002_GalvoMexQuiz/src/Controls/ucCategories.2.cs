@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using System.ServiceModel;
 using GalvoMex.Models;
 
 namespace GalvoMex.Quiz.Controls

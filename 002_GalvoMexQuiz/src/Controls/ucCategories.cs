@@ -103,7 +103,7 @@ namespace GalvoMex.Quiz.Controls
 
         private void HandleFocus(object sender, EventArgs e)
         {
-            bool check = this.Focus();
+            this.Focus();
         }
 
         /// <summary>
@@ -151,7 +151,7 @@ namespace GalvoMex.Quiz.Controls
             IEnumerable<Control> controls = control.Controls.Cast<Control>();
             // Direct children come first, then what GetChildrenOfType yields for each child. The
             // query is lazy and re-reads the control tree on every enumeration.
-            return controls.OfType<T>().Concat<T>(controls.SelectMany<Control, T>(new Func<Control, IEnumerable<T>>(this.GetChildrenOfType<T>)));
+            return controls.OfType<T>().Concat(controls.SelectMany(GetChildrenOfType<T>));
         }
 
         protected override void Dispose(bool disposing)

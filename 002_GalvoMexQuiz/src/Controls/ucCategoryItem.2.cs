@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using GalvoMex.Quiz.Models;
 using System.ComponentModel;
 using App.Resources;
+using GalvoMex.Models;
 
 namespace GalvoMex.Quiz.Controls
 {
@@ -14,13 +15,13 @@ namespace GalvoMex.Quiz.Controls
         string _CategoryName;
         int _CategoryId;
 
-        System.Drawing.Image Get_Image(int e)
+        System.Drawing.Image Get_Image(int id)
         {
             System.Drawing.Image _image = ImageResources.marker1;
-            // Icons are picked by the offset of the id from 202050500, so offsets 0-1 give
-            // marker2, 2-12 marker1, 13-17 marker4, 18-21 marker3, 22 marker5 and 23 marker6; any
-            // other id, including zero or negative, keeps marker1.
-            switch (e - 202050500)
+            // Icons are picked by the offset of the id from BasicObjectConst.NewIndex, so offsets 0-1
+            // give marker2, 2-12 marker1, 13-17 marker4, 18-21 marker3, 22 marker5 and 23 marker6;
+            // any other id, including zero or negative, keeps marker1.
+            switch (id - BasicObjectConst.NewIndex)
             {
                 case 0:
                 case 1:
@@ -96,7 +97,7 @@ namespace GalvoMex.Quiz.Controls
         {
             // Focus goes to the panel first so the focus highlight is shown before the owner
             // handles the click.
-            bool s = panelCategoryItem.Focus();
+            panelCategoryItem.Focus();
             this.OnCategoryItemClick(new CategoryClickEventArgs(CategoryInfo, this));
         }
 

@@ -236,7 +236,7 @@ namespace GalvoMex.Quiz.Controls
             if (ctrParent == null)
                 return;
             //Lấy danh sách Control nào là label trong phần answer
-            var ctrList = GetAllLabelFromAnswerPanel().ToList();
+            var ctrList = GetAllLabelFromAnswerPanel();
             //Với mỗi control trong danh sách ta cập nhật font theo biến font
             ctrList.ForEach(c => c.Font = font);
         }
@@ -250,7 +250,7 @@ namespace GalvoMex.Quiz.Controls
             //Lấy danh sách Control trong phần câu trả lời
             var ctr = pnlAnswer.GetAllControls();
             //Lọc ra các control là label
-            return ctr.Where(c => (c as DevComponents.DotNetBar.LabelX) != null).ToList();//only LabeX
+            return ctr.Where(c => c is DevComponents.DotNetBar.LabelX).ToList();//only LabeX
         }
 
         //Kiểm tra câu trả lời trước khi đến answerCtr
@@ -328,7 +328,7 @@ namespace GalvoMex.Quiz.Controls
             viewPhoto.ZoomOut();
         }
 
-        private void linkLabel1_LinkClicked(object sender, DevComponents.DotNetBar.MarkupLinkClickEventArgs e)
+        private void pnlFrame_MarkupLinkClick(object sender, DevComponents.DotNetBar.MarkupLinkClickEventArgs e)
         {
             OnLicenseRegister(new EventArgs());
         }
@@ -733,7 +733,7 @@ namespace GalvoMex.Quiz.Controls
             this.pnlFrame.TabIndex = 5;
             this.pnlFrame.Text = resources.GetString("panelEx3.Text");
             this.pnlFrame.Visible = false;
-            this.pnlFrame.MarkupLinkClick += new DevComponents.DotNetBar.MarkupLinkClickEventHandler(this.linkLabel1_LinkClicked);
+            this.pnlFrame.MarkupLinkClick += new DevComponents.DotNetBar.MarkupLinkClickEventHandler(this.pnlFrame_MarkupLinkClick);
             // 
             // ucQuestionAnswer
             // 

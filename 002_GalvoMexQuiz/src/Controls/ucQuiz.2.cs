@@ -126,7 +126,7 @@ namespace GalvoMex.Quiz.Controls
             {
                 if (ClearAnswerHistory(false))
                 {
-                    var result = MessageBoxEx.Show(Resources.the_history_of_the_test_choice_cleared);
+                    MessageBoxEx.Show(Resources.the_history_of_the_test_choice_cleared);
                 }
             }
         }
@@ -140,7 +140,7 @@ namespace GalvoMex.Quiz.Controls
             {
                 if (ClearAnswerHistory())
                 {
-                    var result = MessageBoxEx.Show(Resources.restart_your_test);
+                    MessageBoxEx.Show(Resources.restart_your_test);
                 }
             }
         }
@@ -179,7 +179,7 @@ namespace GalvoMex.Quiz.Controls
             {
                 dataSession.RollbackTransaction();
                 result = false;
-                var messageBoxResult = MessageBoxEx.Show(ex.Message);
+                MessageBoxEx.Show(ex.Message);
             }
             finally
             {
@@ -247,21 +247,21 @@ namespace GalvoMex.Quiz.Controls
         {
             int answered = 0;
             int total = 0;
-            int correctOrPending = 0;
-            int matchingCorrectness = 0;
+            int correct = 0;
+            int wrong = 0;
             int notAnswered = 0;
             // With no questions, every count stays zero.
             if (QuestionCount > 0)
             {
                 answered = TestArticle.Questions.Count(IsAnswered);
                 total = QuestionCount;
-                correctOrPending = TestArticle.Questions.Count(IsCorrectOrPending);
-                matchingCorrectness = TestArticle.Questions.Count(MatchesCorrectness);
+                correct = TestArticle.Questions.Count(IsCorrectlyAnswered);
+                wrong = TestArticle.Questions.Count(IsWronglyAnswered);
                 // This is derived rather than counted. For example, with 20 questions and 15
                 // answered, notAnswered is 5.
                 notAnswered = total - answered;
             }
-            noteControl.SetSumary(answered, total, correctOrPending, matchingCorrectness, notAnswered);
+            noteControl.SetSumary(answered, total, correct, wrong, notAnswered);
         }
 
         private void OnQuestionPanelEntered(object sender, EventArgs e)

@@ -27,7 +27,7 @@ namespace GalvoMex.Quiz.Controls
             this.questionButtonsPanel = new System.Windows.Forms.FlowLayoutPanel();
             this.reviewNavPanel = new DevComponents.DotNetBar.PanelEx();
             this.answerFilterPanel = new DevComponents.DotNetBar.PanelEx();
-            this.hideAnsweredCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
+            this.showAllAnswersCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.answerFourCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.answerThreeCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.answerTwoCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
@@ -39,8 +39,8 @@ namespace GalvoMex.Quiz.Controls
             this.showAllCheck = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.answerLabel = new DevComponents.DotNetBar.LabelX();
             this.reviewButtonsPanel = new DevComponents.DotNetBar.PanelEx();
-            this.firstButton = new DevComponents.DotNetBar.ButtonX();
-            this.secondButton = new DevComponents.DotNetBar.ButtonX();
+            this.resetAllButton = new DevComponents.DotNetBar.ButtonX();
+            this.clearHistoryButton = new DevComponents.DotNetBar.ButtonX();
             this.statusLabel = new DevComponents.DotNetBar.LabelX();
             this.bottomPanel = new DevComponents.DotNetBar.PanelEx();
             this.headerPanel = new DevComponents.DotNetBar.PanelEx();
@@ -282,7 +282,7 @@ namespace GalvoMex.Quiz.Controls
             this.answerFilterPanel.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.answerFilterPanel.CanvasColor = System.Drawing.SystemColors.Control;
             this.answerFilterPanel.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
-            this.answerFilterPanel.Controls.Add(this.hideAnsweredCheck);
+            this.answerFilterPanel.Controls.Add(this.showAllAnswersCheck);
             this.answerFilterPanel.Controls.Add(this.answerFourCheck);
             this.answerFilterPanel.Controls.Add(this.answerThreeCheck);
             this.answerFilterPanel.Controls.Add(this.answerTwoCheck);
@@ -303,25 +303,25 @@ namespace GalvoMex.Quiz.Controls
             this.answerFilterPanel.Style.ForeColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelText;
             this.answerFilterPanel.Style.GradientAngle = 90;
             this.answerFilterPanel.TabIndex = 1;
-            // hideAnsweredCheck
-            this.hideAnsweredCheck.AutoSize = true;
-            this.hideAnsweredCheck.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.hideAnsweredCheck.CheckBoxImageChecked = ((System.Drawing.Image)(resources.GetObject("CheckBoxX-bb2ce0f9-f69c-48dd-8452-4697861c681d_checkedImage")));
-            this.hideAnsweredCheck.CheckBoxImageUnChecked = ((System.Drawing.Image)(resources.GetObject("CheckBoxX-690a7b2c-aa40-41c9-9b4c-0a2e51cc1a4b_unchecekdImage")));
-            this.hideAnsweredCheck.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.RadioButton;
-            this.hideAnsweredCheck.Checked = true;
-            this.hideAnsweredCheck.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.hideAnsweredCheck.CheckValue = "True";
-            this.hideAnsweredCheck.Dock = System.Windows.Forms.DockStyle.Left;
-            this.hideAnsweredCheck.FocusCuesEnabled = false;
-            this.hideAnsweredCheck.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.hideAnsweredCheck.Location = new System.Drawing.Point(202, 2);
-            this.hideAnsweredCheck.Name = "CheckBoxX1";
-            this.hideAnsweredCheck.Size = new System.Drawing.Size(53, 83);
-            this.hideAnsweredCheck.Style = DevComponents.DotNetBar.eDotNetBarStyle.Metro;
-            this.hideAnsweredCheck.TabIndex = 5;
-            this.hideAnsweredCheck.Text = "Todas";
-            this.hideAnsweredCheck.CheckedChanged += new System.EventHandler(this.RefreshQuestionButtons);
+            // showAllAnswersCheck
+            this.showAllAnswersCheck.AutoSize = true;
+            this.showAllAnswersCheck.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.showAllAnswersCheck.CheckBoxImageChecked = ((System.Drawing.Image)(resources.GetObject("CheckBoxX-bb2ce0f9-f69c-48dd-8452-4697861c681d_checkedImage")));
+            this.showAllAnswersCheck.CheckBoxImageUnChecked = ((System.Drawing.Image)(resources.GetObject("CheckBoxX-690a7b2c-aa40-41c9-9b4c-0a2e51cc1a4b_unchecekdImage")));
+            this.showAllAnswersCheck.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.RadioButton;
+            this.showAllAnswersCheck.Checked = true;
+            this.showAllAnswersCheck.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.showAllAnswersCheck.CheckValue = "True";
+            this.showAllAnswersCheck.Dock = System.Windows.Forms.DockStyle.Left;
+            this.showAllAnswersCheck.FocusCuesEnabled = false;
+            this.showAllAnswersCheck.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.showAllAnswersCheck.Location = new System.Drawing.Point(202, 2);
+            this.showAllAnswersCheck.Name = "CheckBoxX1";
+            this.showAllAnswersCheck.Size = new System.Drawing.Size(53, 83);
+            this.showAllAnswersCheck.Style = DevComponents.DotNetBar.eDotNetBarStyle.Metro;
+            this.showAllAnswersCheck.TabIndex = 5;
+            this.showAllAnswersCheck.Text = "Todas";
+            this.showAllAnswersCheck.CheckedChanged += new System.EventHandler(this.RefreshQuestionButtons);
             // answerFourCheck
             this.answerFourCheck.AutoSize = true;
             this.answerFourCheck.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
@@ -485,8 +485,8 @@ namespace GalvoMex.Quiz.Controls
             // reviewButtonsPanel
             this.reviewButtonsPanel.CanvasColor = System.Drawing.SystemColors.Control;
             this.reviewButtonsPanel.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
-            this.reviewButtonsPanel.Controls.Add(this.firstButton);
-            this.reviewButtonsPanel.Controls.Add(this.secondButton);
+            this.reviewButtonsPanel.Controls.Add(this.resetAllButton);
+            this.reviewButtonsPanel.Controls.Add(this.clearHistoryButton);
             this.reviewButtonsPanel.Controls.Add(this.statusLabel);
             this.reviewButtonsPanel.DisabledBackColor = System.Drawing.Color.Empty;
             this.reviewButtonsPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
@@ -502,32 +502,32 @@ namespace GalvoMex.Quiz.Controls
             this.reviewButtonsPanel.Style.ForeColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelText;
             this.reviewButtonsPanel.Style.GradientAngle = 90;
             this.reviewButtonsPanel.TabIndex = 3;
-            // firstButton
-            this.firstButton.AccessibleRole = System.Windows.Forms.AccessibleRole.ButtonDropDown;
-            this.firstButton.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right))));
-            this.firstButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
-            this.firstButton.Enabled = false;
-            this.firstButton.Font = new System.Drawing.Font("Tahoma", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.firstButton.Location = new System.Drawing.Point(392, 3);
-            this.firstButton.Name = "ButtonX2";
-            this.firstButton.Size = new System.Drawing.Size(157, 22);
-            this.firstButton.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
-            this.firstButton.TabIndex = 2;
-            this.firstButton.Text = "Responder Cuestionario";
-            this.firstButton.Click += new System.EventHandler(this.OnResetAllClicked);
-            // secondButton
-            this.secondButton.AccessibleRole = System.Windows.Forms.AccessibleRole.ButtonDropDown;
-            this.secondButton.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right))));
-            this.secondButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
-            this.secondButton.Enabled = false;
-            this.secondButton.Font = new System.Drawing.Font("Tahoma", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.secondButton.Location = new System.Drawing.Point(237, 4);
-            this.secondButton.Name = "ButtonX1";
-            this.secondButton.Size = new System.Drawing.Size(151, 22);
-            this.secondButton.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
-            this.secondButton.TabIndex = 1;
-            this.secondButton.Text = "Revisar Cuestionario";
-            this.secondButton.Click += new System.EventHandler(this.OnClearHistoryClicked);
+            // resetAllButton
+            this.resetAllButton.AccessibleRole = System.Windows.Forms.AccessibleRole.ButtonDropDown;
+            this.resetAllButton.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right))));
+            this.resetAllButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
+            this.resetAllButton.Enabled = false;
+            this.resetAllButton.Font = new System.Drawing.Font("Tahoma", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.resetAllButton.Location = new System.Drawing.Point(392, 3);
+            this.resetAllButton.Name = "ButtonX2";
+            this.resetAllButton.Size = new System.Drawing.Size(157, 22);
+            this.resetAllButton.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.resetAllButton.TabIndex = 2;
+            this.resetAllButton.Text = "Responder Cuestionario";
+            this.resetAllButton.Click += new System.EventHandler(this.OnResetAllClicked);
+            // clearHistoryButton
+            this.clearHistoryButton.AccessibleRole = System.Windows.Forms.AccessibleRole.ButtonDropDown;
+            this.clearHistoryButton.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right))));
+            this.clearHistoryButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Office2007WithBackground;
+            this.clearHistoryButton.Enabled = false;
+            this.clearHistoryButton.Font = new System.Drawing.Font("Tahoma", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.clearHistoryButton.Location = new System.Drawing.Point(237, 4);
+            this.clearHistoryButton.Name = "ButtonX1";
+            this.clearHistoryButton.Size = new System.Drawing.Size(151, 22);
+            this.clearHistoryButton.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.clearHistoryButton.TabIndex = 1;
+            this.clearHistoryButton.Text = "Revisar Cuestionario";
+            this.clearHistoryButton.Click += new System.EventHandler(this.OnClearHistoryClicked);
             // statusLabel
             this.statusLabel.AutoSize = true;
             this.statusLabel.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
@@ -805,7 +805,7 @@ namespace GalvoMex.Quiz.Controls
         private System.Windows.Forms.FlowLayoutPanel questionButtonsPanel;
         private PanelEx reviewNavPanel;
         private PanelEx answerFilterPanel;
-        private CheckBoxX hideAnsweredCheck;
+        private CheckBoxX showAllAnswersCheck;
         private CheckBoxX answerFourCheck;
         private CheckBoxX answerThreeCheck;
         private CheckBoxX answerTwoCheck;
@@ -817,8 +817,8 @@ namespace GalvoMex.Quiz.Controls
         private CheckBoxX showAllCheck;
         private LabelX answerLabel;
         private PanelEx reviewButtonsPanel;
-        private ButtonX firstButton;
-        private ButtonX secondButton;
+        private ButtonX resetAllButton;
+        private ButtonX clearHistoryButton;
         private LabelX statusLabel;
         private PanelEx bottomPanel;
         private PanelEx headerPanel;

@@ -227,7 +227,7 @@ namespace GalvoMex.Quiz.Controls
         for (int i = 0; value != null && value.Questions != null && i < value.Questions.Count; i++)
         {
           var question = value.Questions[i];
-          Control button = ReviewMode ? (Control)new ButtonCirularQuestion(i, question) : new ButtonQuestionForTest(i, question);
+          Control button = ReviewMode ? new ButtonCirularQuestion(i, question) : new ButtonQuestionForTest(i, question);
           button.Name = string.Format(StringResources.ReadString(8312), question.QuestionId);
           button.Click += OnQuestionSelected;
           button.Enter += OnQuestionPanelEntered;
@@ -249,9 +249,9 @@ namespace GalvoMex.Quiz.Controls
 
     static bool IsAnswered(TestQuestion question) => question.Answered;
 
-    static bool IsCorrectOrPending(TestQuestion question) => question.IsRightAnswer;
+    static bool IsCorrectlyAnswered(TestQuestion question) => question.IsRightAnswer;
 
-    static bool MatchesCorrectness(TestQuestion question) => question.WrongAnswer;
+    static bool IsWronglyAnswered(TestQuestion question) => question.WrongAnswer;
 
     public int QuestionCount
     {
@@ -519,10 +519,10 @@ namespace GalvoMex.Quiz.Controls
               else
                 btn.Visible = showOtherScoreCheck.Checked;
               // The answer-letter filter can only hide a button that the score filter has already
-              // shown. When hideAnsweredCheck is checked, this second filter is skipped entirely.
+              // shown. When showAllAnswersCheck is checked, this second filter is skipped entirely.
               if (btn.Visible)
               {
-                if (!hideAnsweredCheck.Checked)
+                if (!showAllAnswersCheck.Checked)
                   if (btn.TestQuestion != null)
                     if (btn.TestQuestion.CorrectAnswer != null)
                       switch (btn.TestQuestion.CorrectAnswer)
@@ -552,7 +552,7 @@ namespace GalvoMex.Quiz.Controls
       }
       catch (Exception ex)
       {
-        DialogResult res = MessageBoxEx.Show(ex.Message);
+        MessageBoxEx.Show(ex.Message);
       }
       finally
       {

@@ -12,10 +12,10 @@ namespace GalvoMex.QuizKTS.Controls {
         /// Values are stored as given, with no range check on the index and no null check on either
         /// question, so handlers should allow for both.
         /// </summary>
-        public QuestionChangedEventArgs(TestQuestion question, int qid, string qname, TestQuestion oldQuestion) {
+        public QuestionChangedEventArgs(TestQuestion question, int questionIndex, string questionName, TestQuestion oldQuestion) {
             Question = question;
-            QuestionIndex = qid;
-            QuestionName = qname;
+            QuestionIndex = questionIndex;
+            QuestionName = questionName;
             OldQuestion = oldQuestion;
         }
         public int QuestionIndex {

@@ -4,13 +4,13 @@ using GalvoMex.QuizBid.Models;
 namespace GalvoMex.QuizBid.Controls {
     public class QuestionChangedEventArgs : EventArgs {
         /// <summary>
-        /// The qid argument is stored as QuestionIndex; nothing is checked, so null questions or
+        /// The questionIndex argument is stored as QuestionIndex; nothing is checked, so null questions or
         /// names pass through as given.
         /// </summary>
-        public QuestionChangedEventArgs(TestQuestion question, int qid, string qname, TestQuestion oldQuestion) {
+        public QuestionChangedEventArgs(TestQuestion question, int questionIndex, string questionName, TestQuestion oldQuestion) {
             Question = question;
-            QuestionIndex = qid;
-            QuestionName = qname;
+            QuestionIndex = questionIndex;
+            QuestionName = questionName;
             OldQuestion = oldQuestion;
         }
 
