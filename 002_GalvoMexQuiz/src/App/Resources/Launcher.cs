@@ -27,16 +27,14 @@ namespace App.Resources
 			}
 			catch (global::DevExpress.Xpo.DB.Exceptions.UnableToOpenDatabaseException)
 			{
-				global::System.Windows.Forms.DialogResult r;
-				r = global::DevComponents.DotNetBar.MessageBoxEx.Show(StringResources.ReadString(557));
+				global::DevComponents.DotNetBar.MessageBoxEx.Show(StringResources.ReadString(557));
 			}
 			catch (global::System.Exception x)
 			{
-				global::System.Windows.Forms.DialogResult r;
-				r = global::DevComponents.DotNetBar.MessageBoxEx.Show(string.Concat(StringResources.ReadString(5204), x.Message));
+				global::DevComponents.DotNetBar.MessageBoxEx.Show(string.Concat(StringResources.ReadString(5204), x.Message));
 				// The file is opened relative to the executable's folder, not the current working
 				// directory.
-				var p = global::System.Diagnostics.Process.Start(global::System.IO.Path.Combine(global::System.Windows.Forms.Application.StartupPath, StringResources.ReadString(5392)));
+				global::System.Diagnostics.Process.Start(global::System.IO.Path.Combine(global::System.Windows.Forms.Application.StartupPath, StringResources.ReadString(5392)));
 			}
 		}
 
@@ -67,8 +65,8 @@ namespace App.Resources
 				// Invoke marshals to the UI thread, because this event can be raised on a thread
 				// other than the one that owns the form.
 				var commandLine = global::System.Linq.Enumerable.ToArray(e.CommandLine);
-				global::System.Object[] parameters = new global::System.Object[] { (object)MainForm, (object)commandLine };
-				var result = MainForm.Invoke(new global::GalvoMex.Quiz.frmSatHach.ProcessParametersDelegate(((global::GalvoMex.Quiz.frmSatHach)MainForm).ProcessParameters), parameters);
+				global::System.Object[] parameters = new global::System.Object[] { MainForm, commandLine };
+				MainForm.Invoke(new global::GalvoMex.Quiz.frmSatHach.ProcessParametersDelegate(((global::GalvoMex.Quiz.frmSatHach)MainForm).ProcessParameters), parameters);
 			}
 		}
 	}
