@@ -158,7 +158,7 @@ namespace GalvoMex.Quiz
                     AutoUpdater.CheckForUpdateEvent += AutoUpdaterOnCheckForUpdateEvent;
                     AutoUpdater.Start("https://updates.example/autoupdater.xml");
                     // This runs inside the using block but opens its own session and transaction.
-                    UpdateCategorySuppplement();
+                    PatchCorrectAnswers();
                 }
                 ReloadFontSettings();
             }
@@ -196,7 +196,7 @@ namespace GalvoMex.Quiz
                     try
                     {
                         ucQuiz1.CategoryItemSelected = e.CategoryItem;
-                        CreateTest(frm.TestArticleType, e.CategoryInfo);
+                        LoadReviewArticle(frm.TestArticleType, e.CategoryInfo);
                     }
                     catch (Exception ex)
                     {
@@ -228,7 +228,7 @@ namespace GalvoMex.Quiz
                     try
                     {
                         ucQuiz1.CategoryItemSelected = e.CategoryItem;
-                        ReviewQuestionPack(frm.TestArticleType, e.CategoryInfo);
+                        LoadTestArticle(frm.TestArticleType, e.CategoryInfo);
 
                     }
                     catch (Exception ex)
@@ -311,7 +311,7 @@ namespace GalvoMex.Quiz
             }
         }
 
-        private void btnShowMemo_CheckedChanged(object sender, DevComponents.DotNetBar.CheckBoxChangeEventArgs e)
+        private void ppShowMemo_CheckedChanged(object sender, DevComponents.DotNetBar.CheckBoxChangeEventArgs e)
         {
             if (ppShowMemo.Checked)
             {
@@ -327,7 +327,7 @@ namespace GalvoMex.Quiz
                             this.Cursor = Cursors.WaitCursor;
                             try
                             {
-                                CreateTest(frm.TestArticleType, ucQuiz1.CategoryItemSelected.CategoryInfo);
+                                LoadReviewArticle(frm.TestArticleType, ucQuiz1.CategoryItemSelected.CategoryInfo);
                             }
                             catch (Exception ex)
                             {
@@ -345,7 +345,7 @@ namespace GalvoMex.Quiz
             }
         }
 
-        private void btnShowTestMode_CheckedChanged(object sender, DevComponents.DotNetBar.CheckBoxChangeEventArgs e)
+        private void ppShowTestMode_CheckedChanged(object sender, DevComponents.DotNetBar.CheckBoxChangeEventArgs e)
         {
             // The two radio items are kept opposite. Turning test mode on clears review mode, and
             // turning it off sets review mode again.
@@ -377,7 +377,7 @@ namespace GalvoMex.Quiz
                             this.Cursor = Cursors.WaitCursor;
                             try
                             {
-                                ReviewQuestionPack(frm.TestArticleType, ucQuiz1.CategoryItemSelected.CategoryInfo);
+                                LoadTestArticle(frm.TestArticleType, ucQuiz1.CategoryItemSelected.CategoryInfo);
                             }
                             catch (Exception ex)
                             {
@@ -437,7 +437,7 @@ namespace GalvoMex.Quiz
             // In case show review and exit
             if ((int)result == (int)EventResult.Close || (int)result == (int)EventResult.DialogAbort)
             {
-                if (this.ucQuiz1.TestArticle != null) ReviewQuestionPack(ucQuiz1.TestArticle.ArticleType, ucQuiz1.TestArticle.CategoryInfo);
+                if (this.ucQuiz1.TestArticle != null) LoadTestArticle(ucQuiz1.TestArticle.ArticleType, ucQuiz1.TestArticle.CategoryInfo);
             }
         }
 
@@ -487,7 +487,7 @@ namespace GalvoMex.Quiz
             return questions;
         }
 
-        private void CreateTest(Enums.eTestArticleType typeTest, CategoryInfo category)
+        private void LoadReviewArticle(Enums.eTestArticleType typeTest, CategoryInfo category)
         {
             barMainMenu.SuspendLayout();
             countdowntimer1.Pause();
@@ -498,7 +498,7 @@ namespace GalvoMex.Quiz
             pbItemStats.Enabled = true;
             pbItemFinish.Enabled = false;
             lblTimeRemain.Visible = false;
-            BebugTimer(false);
+            ShowResultPanel(false);
             RenewTest();
             TestArticle testArticle = new TestArticle
             {
@@ -552,13 +552,13 @@ namespace GalvoMex.Quiz
             this.barMainMenu.Refresh();
         }
 
-        private void ReviewQuestionPack(Enums.eTestArticleType typeTest, CategoryInfo category)
+        private void LoadTestArticle(Enums.eTestArticleType typeTest, CategoryInfo category)
         {
             barMainMenu.SuspendLayout();
             pbItemStats.Enabled = false;
             pbItemFinish.Enabled = true;
             lblTimeRemain.Visible = true;
-            BebugTimer(true);
+            ShowResultPanel(true);
             RenewTest();
             if (Enums.eTestArticleType.Test.Equals(typeTest))
             {
@@ -574,12 +574,12 @@ namespace GalvoMex.Quiz
             pbItemFinish.Enabled = true;
             // The timer is started before the pack is loaded, so slow loading counts against the
             // 30 minutes.
-            ucQuiz1.TestArticle = LoadReviewTestArticlePackage(category, typeTest);
+            ucQuiz1.TestArticle = DrawTestArticle(category, typeTest);
             this.barMainMenu.ResumeLayout();
             this.barMainMenu.Refresh();
         }
 
-        private TestArticle LoadReviewTestArticlePackage(CategoryInfo category, Enums.eTestArticleType typeTest)
+        private TestArticle DrawTestArticle(CategoryInfo category, Enums.eTestArticleType typeTest)
         {
             TestArticle testArticle = null;
             try
@@ -641,13 +641,13 @@ namespace GalvoMex.Quiz
                 countdowntimer1.Pause();
                 countdowntimer1.Reset(1800, 1);
                 pbItemFinish.Enabled = false;
-                btnShowMemo.Image = ImageResources.FinishGray20;
-                btnShowMemo.Text = "Kết thúc thi";
+                finishLabel.Image = ImageResources.FinishGray20;
+                finishLabel.Text = "Kết thúc thi";
                 ucQuiz1.SetFinished();
             }
             else
             {
-                if (this.ucQuiz1.TestArticle != null) ReviewQuestionPack(ucQuiz1.TestArticle.ArticleType, ucQuiz1.TestArticle.CategoryInfo);
+                if (this.ucQuiz1.TestArticle != null) LoadTestArticle(ucQuiz1.TestArticle.ArticleType, ucQuiz1.TestArticle.CategoryInfo);
             }
         }
 
@@ -659,7 +659,7 @@ namespace GalvoMex.Quiz
             // timed test continues.
             if ((int)result == (int)EventResult.Close || (int)result == (int)EventResult.DialogAbort)
             {
-                if (this.ucQuiz1.TestArticle != null) ReviewQuestionPack(ucQuiz1.TestArticle.ArticleType, ucQuiz1.TestArticle.CategoryInfo);
+                if (this.ucQuiz1.TestArticle != null) LoadTestArticle(ucQuiz1.TestArticle.ArticleType, ucQuiz1.TestArticle.CategoryInfo);
             }
         }
 
@@ -669,7 +669,7 @@ namespace GalvoMex.Quiz
             MessageBoxEx.Show(this, message, "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
         }
 
-        private void BebugTimer(bool show = true)
+        private void ShowResultPanel(bool show = true)
         {
             if (show)
             {
@@ -678,12 +678,12 @@ namespace GalvoMex.Quiz
                 // this runs.
                 if (pbItemFinish.Enabled)
                 {
-                    btnShowMemo.Image = ImageResources.FinishWhite20;
-                    btnShowMemo.Text = "Kết thúc thi";
+                    finishLabel.Image = ImageResources.FinishWhite20;
+                    finishLabel.Text = "Kết thúc thi";
                     return;
                 }
-                btnShowMemo.Image = ImageResources.FinishGray20;
-                btnShowMemo.Text = "Kết thúc thi";
+                finishLabel.Image = ImageResources.FinishGray20;
+                finishLabel.Text = "Kết thúc thi";
                 return;
             }
             panelResult.Visible = false;
@@ -703,8 +703,8 @@ namespace GalvoMex.Quiz
         {
             if (pbItemFinish.Enabled)
             {
-                btnShowMemo.Image = ImageResources.FinishGray20;
-                btnShowMemo.Text = "Kết thúc thi";
+                finishLabel.Image = ImageResources.FinishGray20;
+                finishLabel.Text = "Kết thúc thi";
             }
         }
 
@@ -712,8 +712,8 @@ namespace GalvoMex.Quiz
         {
             if (pbItemFinish.Enabled)
             {
-                btnShowMemo.Image = ImageResources.FinishWhite20;
-                btnShowMemo.Text = "Kết thúc thi";
+                finishLabel.Image = ImageResources.FinishWhite20;
+                finishLabel.Text = "Kết thúc thi";
             }
         }
 
@@ -721,8 +721,8 @@ namespace GalvoMex.Quiz
         {
             if (pbItemFinish.Enabled)
             {
-                btnShowMemo.Image = ImageResources.FinishDarkGray20;
-                btnShowMemo.Text = "Kết thúc thi";
+                finishLabel.Image = ImageResources.FinishDarkGray20;
+                finishLabel.Text = "Kết thúc thi";
             }
         }
 
@@ -730,8 +730,8 @@ namespace GalvoMex.Quiz
         {
             if (pbItemFinish.Enabled)
             {
-                btnShowMemo.Image = ImageResources.FinishWhite20;
-                btnShowMemo.Text = "Kết thúc thi";
+                finishLabel.Image = ImageResources.FinishWhite20;
+                finishLabel.Text = "Kết thúc thi";
             }
         }
 
@@ -745,37 +745,37 @@ namespace GalvoMex.Quiz
 
         private void ppStats_MouseEnter(object sender, System.EventArgs e)
         {
-            if (totalangleChart1.Enabled)
+            if (resultLabel.Enabled)
             {
-                totalangleChart1.Image = ImageResources.ResultGray20;
-                totalangleChart1.Text = "Thống kê";
+                resultLabel.Image = ImageResources.ResultGray20;
+                resultLabel.Text = "Thống kê";
             }
         }
 
         private void ppStats_MouseLeave(object sender, System.EventArgs e)
         {
-            if (totalangleChart1.Enabled)
+            if (resultLabel.Enabled)
             {
-                totalangleChart1.Image = ImageResources.ResultWhite20;
-                totalangleChart1.Text = "Kết quả";
+                resultLabel.Image = ImageResources.ResultWhite20;
+                resultLabel.Text = "Kết quả";
             }
         }
 
         private void ppStats_MouseDown(object sender, MouseEventArgs e)
         {
-            if (totalangleChart1.Enabled)
+            if (resultLabel.Enabled)
             {
-                totalangleChart1.Image = ImageResources.ResultDarkGray20;
-                totalangleChart1.Text = "Thống kê";
+                resultLabel.Image = ImageResources.ResultDarkGray20;
+                resultLabel.Text = "Thống kê";
             }
         }
 
         private void ppStats_MouseUp(object sender, MouseEventArgs e)
         {
-            if (totalangleChart1.Enabled)
+            if (resultLabel.Enabled)
             {
-                totalangleChart1.Image = ImageResources.ResultWhite20;
-                totalangleChart1.Text = "Kết quả";
+                resultLabel.Image = ImageResources.ResultWhite20;
+                resultLabel.Text = "Kết quả";
             }
         }
         private void ppStats_Click(object sender, System.EventArgs e)
@@ -840,7 +840,7 @@ namespace GalvoMex.Quiz
             AutoUpdaterDotNET.AutoUpdater.Start("https://updates.example/autoupdater.xml");
         }
 
-        private void UpdateCategorySuppplement()
+        private void PatchCorrectAnswers()
         {
             using (Session session = new Session())
             {
@@ -967,8 +967,8 @@ namespace GalvoMex.Quiz
             this.controlContainerItem1 = new DevComponents.DotNetBar.ControlContainerItem();
             this.panelContent = new DevComponents.DotNetBar.PanelEx();
             this.panelResult = new DevComponents.DotNetBar.PanelEx();
-            this.totalangleChart1 = new DevComponents.DotNetBar.LabelX();
-            this.btnShowMemo = new DevComponents.DotNetBar.LabelX();
+            this.resultLabel = new DevComponents.DotNetBar.LabelX();
+            this.finishLabel = new DevComponents.DotNetBar.LabelX();
             this.ucQuiz1 = new GalvoMex.Quiz.Controls.ucQuiz();
             this.controlContainerItem2 = new DevComponents.DotNetBar.ControlContainerItem();
             this.styleManager1 = new DevComponents.DotNetBar.StyleManager(this.components);
@@ -1023,8 +1023,8 @@ namespace GalvoMex.Quiz
             this.panelResult.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.panelResult.CanvasColor = System.Drawing.SystemColors.Control;
             this.panelResult.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.panelResult.Controls.Add(this.totalangleChart1);
-            this.panelResult.Controls.Add(this.btnShowMemo);
+            this.panelResult.Controls.Add(this.resultLabel);
+            this.panelResult.Controls.Add(this.finishLabel);
             this.panelResult.DisabledBackColor = System.Drawing.Color.Empty;
             this.panelResult.Location = new System.Drawing.Point(664, 4);
             this.panelResult.Name = "panelResult";
@@ -1043,39 +1043,39 @@ namespace GalvoMex.Quiz
             this.panelResult.TabIndex = 1;
             this.panelResult.Visible = false;
             // 
-            // totalangleChart1
+            // resultLabel
             // 
-            this.totalangleChart1.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.totalangleChart1.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.totalangleChart1.ForeColor = System.Drawing.Color.Black;
-            this.totalangleChart1.Image = ImageResources.ResultWhite20;
-            this.totalangleChart1.Location = new System.Drawing.Point(3, 33);
-            this.totalangleChart1.Name = "totalangleChart1";
-            this.totalangleChart1.Size = new System.Drawing.Size(130, 30);
-            this.totalangleChart1.TabIndex = 1;
-            this.totalangleChart1.Text = "Kết quả";
-            this.totalangleChart1.Click += new System.EventHandler(this.ppStats_Click);
-            this.totalangleChart1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ppStats_MouseDown);
-            this.totalangleChart1.MouseEnter += new System.EventHandler(this.ppStats_MouseEnter);
-            this.totalangleChart1.MouseLeave += new System.EventHandler(this.ppStats_MouseLeave);
-            this.totalangleChart1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ppStats_MouseUp);
+            this.resultLabel.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.resultLabel.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.resultLabel.ForeColor = System.Drawing.Color.Black;
+            this.resultLabel.Image = ImageResources.ResultWhite20;
+            this.resultLabel.Location = new System.Drawing.Point(3, 33);
+            this.resultLabel.Name = "resultLabel";
+            this.resultLabel.Size = new System.Drawing.Size(130, 30);
+            this.resultLabel.TabIndex = 1;
+            this.resultLabel.Text = "Kết quả";
+            this.resultLabel.Click += new System.EventHandler(this.ppStats_Click);
+            this.resultLabel.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ppStats_MouseDown);
+            this.resultLabel.MouseEnter += new System.EventHandler(this.ppStats_MouseEnter);
+            this.resultLabel.MouseLeave += new System.EventHandler(this.ppStats_MouseLeave);
+            this.resultLabel.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ppStats_MouseUp);
             // 
-            // btnShowMemo
+            // finishLabel
             // 
-            this.btnShowMemo.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.btnShowMemo.Dock = System.Windows.Forms.DockStyle.Top;
-            this.btnShowMemo.ForeColor = System.Drawing.Color.Black;
-            this.btnShowMemo.Image = ImageResources.FinishWhite20;
-            this.btnShowMemo.Location = new System.Drawing.Point(3, 3);
-            this.btnShowMemo.Name = "btnShowMemo";
-            this.btnShowMemo.Size = new System.Drawing.Size(130, 30);
-            this.btnShowMemo.TabIndex = 0;
-            this.btnShowMemo.Text = "Kết thúc thi";
-            this.btnShowMemo.Click += new System.EventHandler(this.ppFinish_Click);
-            this.btnShowMemo.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ppFinish_MouseDown);
-            this.btnShowMemo.MouseEnter += new System.EventHandler(this.ppFinish_MouseEnter);
-            this.btnShowMemo.MouseLeave += new System.EventHandler(this.ppFinish_MouseLeave);
-            this.btnShowMemo.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ppFinish_MouseUp);
+            this.finishLabel.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.finishLabel.Dock = System.Windows.Forms.DockStyle.Top;
+            this.finishLabel.ForeColor = System.Drawing.Color.Black;
+            this.finishLabel.Image = ImageResources.FinishWhite20;
+            this.finishLabel.Location = new System.Drawing.Point(3, 3);
+            this.finishLabel.Name = "finishLabel";
+            this.finishLabel.Size = new System.Drawing.Size(130, 30);
+            this.finishLabel.TabIndex = 0;
+            this.finishLabel.Text = "Kết thúc thi";
+            this.finishLabel.Click += new System.EventHandler(this.ppFinish_Click);
+            this.finishLabel.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ppFinish_MouseDown);
+            this.finishLabel.MouseEnter += new System.EventHandler(this.ppFinish_MouseEnter);
+            this.finishLabel.MouseLeave += new System.EventHandler(this.ppFinish_MouseLeave);
+            this.finishLabel.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ppFinish_MouseUp);
             // 
             // ucQuiz1
             // 
@@ -1196,7 +1196,7 @@ namespace GalvoMex.Quiz
             this.ppShowMemo.Name = "ppShowMemo";
             this.ppShowMemo.Text = "Ôn tập";
             this.ppShowMemo.TextColor = System.Drawing.Color.White;
-            this.ppShowMemo.CheckedChanged += new DevComponents.DotNetBar.CheckBoxChangeEventHandler(this.btnShowMemo_CheckedChanged);
+            this.ppShowMemo.CheckedChanged += new DevComponents.DotNetBar.CheckBoxChangeEventHandler(this.ppShowMemo_CheckedChanged);
             // 
             // lblTestModeIcon
             // 
@@ -1210,7 +1210,7 @@ namespace GalvoMex.Quiz
             this.ppShowTestMode.Name = "ppShowTestMode";
             this.ppShowTestMode.Text = "Thi thử";
             this.ppShowTestMode.TextColor = System.Drawing.Color.White;
-            this.ppShowTestMode.CheckedChanged += new DevComponents.DotNetBar.CheckBoxChangeEventHandler(this.btnShowTestMode_CheckedChanged);
+            this.ppShowTestMode.CheckedChanged += new DevComponents.DotNetBar.CheckBoxChangeEventHandler(this.ppShowTestMode_CheckedChanged);
             // 
             // btnUpdateVersion
             // 
@@ -1411,8 +1411,8 @@ namespace GalvoMex.Quiz
         private DevComponents.DotNetBar.LabelItem lblSpacer;
         private DevComponents.DotNetBar.ButtonItem pbItemFinish;
         private DevComponents.DotNetBar.PanelEx panelResult;
-        private DevComponents.DotNetBar.LabelX btnShowMemo;
-        private DevComponents.DotNetBar.LabelX totalangleChart1;
+        private DevComponents.DotNetBar.LabelX finishLabel;
+        private DevComponents.DotNetBar.LabelX resultLabel;
         private DevComponents.DotNetBar.ButtonItem btnUpdateData;
         private DevComponents.DotNetBar.ItemPanel itemPanelLinks;
         private DevComponents.DotNetBar.ButtonItem btnNavigator1;
