@@ -195,8 +195,8 @@ namespace GalvoMex.Quiz.Controls
         {
             try
             {
-                filterGroupPanel.ResumeLayout();
-                filterGroupPanel.PerformLayout();
+                linkPanel.ResumeLayout();
+                linkPanel.PerformLayout();
             }
             catch
             {

@@ -167,7 +167,7 @@ namespace GalvoMex.Quiz.Controls
         contentPanel.SuspendLayout();
         reviewOptionsPanel.Visible = reviewMode;
         answerPanel.IsReviewMode = reviewMode;
-        reviewNavPanel.Visible = reviewMode;
+        reviewFilterPanel.Visible = reviewMode;
         reviewButtonsPanel.Visible = reviewMode;
         if (reviewMode)
         {
