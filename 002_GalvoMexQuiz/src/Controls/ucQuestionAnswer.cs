@@ -125,7 +125,7 @@ namespace GalvoMex.Quiz.Controls
 
                 // This runs before the null check so the mark panel is hidden when the question is
                 // cleared. When a question is set, the panel shows only while IsActive is true.
-                pnlMark.Visible = this.Question == null ? false : this.IsActive == true ? true : false;
+                pnlMark.Visible = this.Question != null && this.IsActive;
                 if (value != null)
                 {
                     Display_Controls(_Question);
@@ -134,7 +134,7 @@ namespace GalvoMex.Quiz.Controls
                     {
                         viewPhoto.Image = _Question.Photo;
                         viewPhoto.ZoomToFit();
-                        pnlPhoto.Visible = (_Question.Photo != null) == true;
+                        pnlPhoto.Visible = _Question.Photo != null;
                     }
                     else
                     {
@@ -142,7 +142,7 @@ namespace GalvoMex.Quiz.Controls
                         pnlPhoto.Visible = false;
                     }
                     //Enabled
-                    base.Enabled = (this.CanTest == true ? _Question.Answered == false : false) == true;
+                    base.Enabled = this.CanTest && !_Question.Answered;
                     //Event
                     OnQuestionChanged(new QuestionChangedEventArgs(value, QuestionIndex, this.QuestionName, quesOld));
                 }

@@ -132,8 +132,7 @@ namespace GalvoMex.Quiz.Models
         {
             get
             {
-                var answer = eQuestionStatus.Answered;
-                return answer.Equals(this.Status) == true;
+                return eQuestionStatus.Answered.Equals(this.Status);
             }
         }
 
@@ -207,7 +206,7 @@ namespace GalvoMex.Quiz.Models
                 float percent = 0;
                 if (this.TotalAnswered > 0)
                 {
-                    percent = (((float)this.TotalCorrectAnswered) / ((float)this.TotalAnswered)) * 100.0F;
+                    percent = (((float)this.TotalCorrectAnswered) / this.TotalAnswered) * 100.0F;
                 }
                 return percent;
             }
@@ -256,9 +255,7 @@ namespace GalvoMex.Quiz.Models
             {
                 foreach (var answer in Answers)
                 {
-                    bool cAnswer = answer.IsCorrect;
-                    bool uiAnswer = answer.IsAnswer;
-                    if (!cAnswer.Equals(uiAnswer))
+                    if (!answer.IsCorrect.Equals(answer.IsAnswer))
                     {
                         correct = false;
                         break;
