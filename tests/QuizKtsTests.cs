@@ -36,7 +36,7 @@ namespace GalvoMex.Tests
         public void Dispose()
         {
             form.Dispose();
-            Unsubscribe(form, "AutoUpdaterOnCheckForUpdateEvent", "AutoUpdaterOnCheckForUpdateEvent2");
+            Unsubscribe(form, "AutoUpdaterOnCheckForUpdateEvent", "AutoUpdaterOnCheckForUpdateManual");
         }
 
         static void StartAgain()
@@ -344,11 +344,11 @@ namespace GalvoMex.Tests
             Assert.Equal("0000000000000000", Get<string>(form, "m_CardOn"));
             string message = null;
             OnDialogs(Press("OK", d => message = d.Text));
-            Call(form, "AutoUpdaterOnCheckForUpdateEvent2", Feed(false));
+            Call(form, "AutoUpdaterOnCheckForUpdateManual", Feed(false));
             Assert.Equal("Đã sử dụng phiên bản mới nhất", message);
             Assert.Equal(new[] { "4111", "BANK", "Hi" }, new[] { Get<string>(form, "m_CardOn"), Get<string>(form, "m_CardVendor"), Get<string>(form, "m_CardMessage") });
             // An available update opens 002's frmUpdateVersion, whose hidden layout stops it (README).
-            var error = Assert.Throws<TargetInvocationException>(() => Call(form, "AutoUpdaterOnCheckForUpdateEvent2", Feed(true)));
+            var error = Assert.Throws<TargetInvocationException>(() => Call(form, "AutoUpdaterOnCheckForUpdateManual", Feed(true)));
             Assert.IsType<ArgumentException>(error.InnerException);
         }
 

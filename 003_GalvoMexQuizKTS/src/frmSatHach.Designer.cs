@@ -340,8 +340,8 @@ namespace GalvoMex.QuizKTS
             this.itemReview.Name = "itemReview";
             this.itemReview.OptionGroup = "main";
             this.itemReview.Text = "Chế độ ôn tập";
-            this.itemReview.CheckedChanged += new System.EventHandler(this.btnUxngNghiepNew_CheckedChanged);
-            this.itemReview.Click += new System.EventHandler(this.itemReview_CheckedChanged);
+            this.itemReview.CheckedChanged += new System.EventHandler(this.itemReview_CheckedChanged);
+            this.itemReview.Click += new System.EventHandler(this.itemReview_Click);
             // 
             // itemTestMode
             // 
@@ -352,7 +352,7 @@ namespace GalvoMex.QuizKTS
             this.itemTestMode.Name = "itemTestMode";
             this.itemTestMode.OptionGroup = "main";
             this.itemTestMode.Text = "Chế độ thi";
-            this.itemTestMode.CheckedChanged += new System.EventHandler(this.btnUxngNghiep_CheckedChanged);
+            this.itemTestMode.CheckedChanged += new System.EventHandler(this.itemTestMode_CheckedChanged);
             this.itemTestMode.Click += new System.EventHandler(this.itemTestMode_Click);
             // 
             // itemCheckUpdate

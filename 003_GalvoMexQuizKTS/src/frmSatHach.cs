@@ -41,7 +41,7 @@ namespace GalvoMex.QuizKTS
             InitializeComponent();
             this.m_CountDownTimer = new CountDownTimers(20 * 60);
             this.m_CountDownTimer.onTimerTick += m_CountDownTimer_onTimerTick;
-            this.m_CountDownTimer.onTimerFinished += () => { btnFinishClick(); };
+            this.m_CountDownTimer.onTimerFinished += () => { FinishTest(); };
         }
         private void m_CountDownTimer_onTimerTick(TimerEventArgs e)
         {
@@ -187,7 +187,7 @@ namespace GalvoMex.QuizKTS
             Cursor.Current = Cursors.WaitCursor;
             try
             {
-                TestArticle oldArticle = new TestArticle(ucQuiz1.TestArticle.ArticleType)
+                TestArticle article = new TestArticle(ucQuiz1.TestArticle.ArticleType)
                 {
                     QuestionKinhNghiemNgheNghiep = this.ucQuiz1.TestArticle.QuestionKinhNghiemNgheNghiep,
                     QuestionKienThucPhapLuat = this.ucQuiz1.TestArticle.QuestionKienThucPhapLuat,
@@ -198,38 +198,38 @@ namespace GalvoMex.QuizKTS
                 switch (e.OldTabIndex)
                 {
                     case 0:
-                        oldArticle.QuestionKinhNghiemNgheNghiep = this.ucQuiz1.TestArticle.Questions;
+                        article.QuestionKinhNghiemNgheNghiep = this.ucQuiz1.TestArticle.Questions;
                         break;
                     case 1:
-                        oldArticle.QuestionKienThucPhapLuat = this.ucQuiz1.TestArticle.Questions;
+                        article.QuestionKienThucPhapLuat = this.ucQuiz1.TestArticle.Questions;
                         break;
                     case 2:
-                        oldArticle.QuestionKienThucChuyenMon = this.ucQuiz1.TestArticle.Questions;
+                        article.QuestionKienThucChuyenMon = this.ucQuiz1.TestArticle.Questions;
                         break;
                     case 3:
-                        oldArticle.QuestionUngXuNgheNghiep = this.ucQuiz1.TestArticle.Questions;
+                        article.QuestionUngXuNgheNghiep = this.ucQuiz1.TestArticle.Questions;
                         break;
                 }
                 switch (e.NewTabIndex)
                 {
                     case 0:
-                        oldArticle.Questions = this.ucQuiz1.TestArticle.QuestionKinhNghiemNgheNghiep;
+                        article.Questions = this.ucQuiz1.TestArticle.QuestionKinhNghiemNgheNghiep;
                         break;
                     case 1:
-                        oldArticle.Questions = this.ucQuiz1.TestArticle.QuestionKienThucPhapLuat;
+                        article.Questions = this.ucQuiz1.TestArticle.QuestionKienThucPhapLuat;
                         break;
                     case 2:
-                        oldArticle.Questions = this.ucQuiz1.TestArticle.QuestionKienThucChuyenMon;
+                        article.Questions = this.ucQuiz1.TestArticle.QuestionKienThucChuyenMon;
                         break;
                     case 3:
-                        oldArticle.Questions = this.ucQuiz1.TestArticle.QuestionUngXuNgheNghiep;
+                        article.Questions = this.ucQuiz1.TestArticle.QuestionUngXuNgheNghiep;
                         break;
                 }
-                this.ucQuiz1.TestArticle = oldArticle;
+                this.ucQuiz1.TestArticle = article;
             }
             catch (System.Exception ex)
             {
-                DialogResult dr = MessageBoxEx.Show(ex.Message);
+                MessageBoxEx.Show(ex.Message);
             }
             finally
             {
@@ -264,7 +264,7 @@ namespace GalvoMex.QuizKTS
                 this.ucQuiz1.License = frm.License;
             }
         }
-        private void btnFinishClick()
+        private void FinishTest()
         {
             this.itemFinish.Enabled = false;
             this.ucQuiz1.SetFinished();
@@ -276,13 +276,13 @@ namespace GalvoMex.QuizKTS
             {
                 if (ucQuiz1.TestArticle != null)
                 {
-                    loadQuestions(this.ucQuiz1.TestArticle.ArticleType);
+                    StartTest(this.ucQuiz1.TestArticle.ArticleType);
                 }
             }
         }
-        private IList<TestQuestion> GetArticle(int articleId)
+        private IList<TestQuestion> GetArticleQuestions(int articleId)
         {
-            IList<TestQuestion> retlst = new List<TestQuestion>();
+            IList<TestQuestion> questions = new List<TestQuestion>();
             try
             {
                 using (Session session = new Session())
@@ -307,7 +307,7 @@ FROM [Questions] AS q
                         {
                             var qRow = qRows[i];
 
-                            retlst.Add(new TestQuestion()
+                            questions.Add(new TestQuestion()
                             {
                                 QuestionId = System.Convert.ToInt32(qRow.Values[0]),
                                 QuestionOrgId = System.Convert.ToString(qRow.Values[1]),
@@ -324,9 +324,9 @@ FROM [Questions] AS q
             }
             catch (System.Exception ex)
             {
-                DialogResult dr =  MessageBoxEx.Show(ex.Message);
+                MessageBoxEx.Show(ex.Message);
             }
-            return retlst;
+            return questions;
         }
         private void LoadArticle(eTestArticleType articleType)
         {
@@ -337,15 +337,15 @@ FROM [Questions] AS q
             this.itemFinishResult.Enabled = false;
             this.itemFinish.Enabled = true;
             this.barCountdown.Visible = false;
-            UseNoteForReview(false);
+            ShowFinishPanel(false);
             VaiTroTrial();
-            TestArticle oldArticle = new TestArticle(articleType);
-            oldArticle.QuestionUngXuNgheNghiep = GetArticle(ArticleUngXuNgheNghiep.ArticleId);
+            TestArticle article = new TestArticle(articleType);
+            article.QuestionUngXuNgheNghiep = GetArticleQuestions(ArticleUngXuNgheNghiep.ArticleId);
             if (articleType.Equals(eTestArticleType.AllArticle))
             { 
-                oldArticle.QuestionKinhNghiemNgheNghiep = GetArticle(ArticleKinhNghiemNgheNghiep.ArticleId);
-                oldArticle.QuestionKienThucPhapLuat = GetArticle(ArticleKienThucPhapLuat.ArticleId);
-                oldArticle.QuestionKienThucChuyenMon = GetArticle(ArticleKienThucChuyenMon.ArticleId);
+                article.QuestionKinhNghiemNgheNghiep = GetArticleQuestions(ArticleKinhNghiemNgheNghiep.ArticleId);
+                article.QuestionKienThucPhapLuat = GetArticleQuestions(ArticleKienThucPhapLuat.ArticleId);
+                article.QuestionKienThucChuyenMon = GetArticleQuestions(ArticleKienThucChuyenMon.ArticleId);
             }
             else
             {
@@ -353,32 +353,32 @@ FROM [Questions] AS q
             }
             if (this.ucQuiz1.ActiveTab == 0)
             {
-                oldArticle.Questions = oldArticle.QuestionKinhNghiemNgheNghiep;
+                article.Questions = article.QuestionKinhNghiemNgheNghiep;
             }
             else if (this.ucQuiz1.ActiveTab == 1)
             {
-                oldArticle.Questions = oldArticle.QuestionKienThucPhapLuat;
+                article.Questions = article.QuestionKienThucPhapLuat;
             }
             else if (this.ucQuiz1.ActiveTab == 2)
             {
-                oldArticle.Questions = oldArticle.QuestionKienThucChuyenMon;
+                article.Questions = article.QuestionKienThucChuyenMon;
             }
             else if (this.ucQuiz1.ActiveTab == 3)
             {
-                oldArticle.Questions = oldArticle.QuestionUngXuNgheNghiep;
+                article.Questions = article.QuestionUngXuNgheNghiep;
             }
-            this.ucQuiz1.TestArticle = oldArticle;
+            this.ucQuiz1.TestArticle = article;
             this.barMain.ResumeLayout();
             this.barMain.Refresh();
         }
-        private void loadQuestions(eTestArticleType articleType)
+        private void StartTest(eTestArticleType articleType)
         {
             this.barMain.SuspendLayout();
 
             this.itemFinishResult.Enabled = false;
             this.itemFinish.Enabled = true;
             this.barCountdown.Visible = true;
-            UseNoteForReview(true);
+            ShowFinishPanel(true);
             VaiTroTrial();
             this.m_CountDownTimer.Pause();
             this.m_CountDownTimer.Reset(0, 0);
@@ -396,12 +396,12 @@ FROM [Questions] AS q
 
             this.itemFinishResult.Enabled = false;
             this.itemFinish.Enabled = true;
-            this.ucQuiz1.TestArticle = LoadQuestions(articleType);
+            this.ucQuiz1.TestArticle = DrawTestArticle(articleType);
 
             this.barMain.ResumeLayout();
             this.barMain.Refresh();
         }
-        private TestArticle LoadQuestions(eTestArticleType articleType)
+        private TestArticle DrawTestArticle(eTestArticleType articleType)
         {
             TestArticle article = null;
             try
@@ -422,25 +422,25 @@ FROM [Questions] AS q
                 using (Session session = new Session())
                 {
                     IList<TestQuestion> questions = new List<TestQuestion>();
-                    int getN = cKNN;
+                    int count = cKNN;
                     IEnumerable<TestQuestion> randomQuestions = new List<TestQuestion>();
                     if (articleType.Equals(eTestArticleType.AllArticle))
                     {
 
-                        questions = GetArticle(ArticleKinhNghiemNgheNghiep.ArticleId);
-                        getN = (questions.Count > cKNN) ? cKNN : questions.Count;
-                        randomQuestions = questions.GetRandom(getN);
-                        questions = GetArticle(ArticleKienThucPhapLuat.ArticleId);
-                        getN = (questions.Count > cKTPL) ? cKTPL : questions.Count;
-                        randomQuestions = randomQuestions.Union(questions.GetRandom(getN));
-                        questions = GetArticle(ArticleKienThucChuyenMon.ArticleId);
-                        getN = (questions.Count > cKTCM) ? cKTCM : questions.Count;
-                        randomQuestions = randomQuestions.Union(questions.GetRandom(getN));
+                        questions = GetArticleQuestions(ArticleKinhNghiemNgheNghiep.ArticleId);
+                        count = (questions.Count > cKNN) ? cKNN : questions.Count;
+                        randomQuestions = questions.GetRandom(count);
+                        questions = GetArticleQuestions(ArticleKienThucPhapLuat.ArticleId);
+                        count = (questions.Count > cKTPL) ? cKTPL : questions.Count;
+                        randomQuestions = randomQuestions.Union(questions.GetRandom(count));
+                        questions = GetArticleQuestions(ArticleKienThucChuyenMon.ArticleId);
+                        count = (questions.Count > cKTCM) ? cKTCM : questions.Count;
+                        randomQuestions = randomQuestions.Union(questions.GetRandom(count));
                     }
 
-                    questions = GetArticle(ArticleUngXuNgheNghiep.ArticleId);
-                    getN = (questions.Count > cUXNN) ? cUXNN : questions.Count;
-                    randomQuestions = randomQuestions.Union(questions.GetRandom(getN));
+                    questions = GetArticleQuestions(ArticleUngXuNgheNghiep.ArticleId);
+                    count = (questions.Count > cUXNN) ? cUXNN : questions.Count;
+                    randomQuestions = randomQuestions.Union(questions.GetRandom(count));
 
                     article = new TestArticle(articleType)
                     {
@@ -450,7 +450,7 @@ FROM [Questions] AS q
             }
             catch (System.Exception ex)
             {
-                DialogResult dr =  MessageBoxEx.Show(ex.Message);
+                MessageBoxEx.Show(ex.Message);
             }
             return article;
         }
@@ -473,7 +473,7 @@ FROM [Questions] AS q
             {
                 if (ucQuiz1.TestArticle != null)
                 {
-                    loadQuestions(this.ucQuiz1.TestArticle.ArticleType);
+                    StartTest(this.ucQuiz1.TestArticle.ArticleType);
                 }
             }
         }
@@ -486,13 +486,13 @@ FROM [Questions] AS q
             {
                 if (ucQuiz1.TestArticle != null)
                 {
-                    loadQuestions(this.ucQuiz1.TestArticle.ArticleType);
+                    StartTest(this.ucQuiz1.TestArticle.ArticleType);
                 }
             }
         }
-        private void UseNoteForReview(bool v = true)
+        private void ShowFinishPanel(bool show = true)
         {
-            if (v)
+            if (show)
             {
                 this.panelEx1.Visible = true;
                 if (this.itemFinish.Enabled)
@@ -631,7 +631,7 @@ FROM [Questions] AS q
                         }
                         catch (Exception exception)
                         {
-                            DialogResult dr = System.Windows.Forms.MessageBox.Show(exception.Message, exception.GetType().ToString(), MessageBoxButtons.OK,
+                            System.Windows.Forms.MessageBox.Show(exception.Message, exception.GetType().ToString(), MessageBoxButtons.OK,
                                 System.Windows.Forms.MessageBoxIcon.Error);
                         }
                     }
@@ -646,11 +646,11 @@ FROM [Questions] AS q
         private void itemCheckUpdate_Click(object sender, EventArgs e)
         {
             AutoUpdater.CheckForUpdateEvent -= AutoUpdaterOnCheckForUpdateEvent;
-            AutoUpdater.CheckForUpdateEvent -= AutoUpdaterOnCheckForUpdateEvent2;
-            AutoUpdater.CheckForUpdateEvent += AutoUpdaterOnCheckForUpdateEvent2;
+            AutoUpdater.CheckForUpdateEvent -= AutoUpdaterOnCheckForUpdateManual;
+            AutoUpdater.CheckForUpdateEvent += AutoUpdaterOnCheckForUpdateManual;
             AutoUpdater.Start(@"https://updates.example/kts/update.xml");
         }
-        private void AutoUpdaterOnCheckForUpdateEvent2(UpdateInfoEventArgs args)
+        private void AutoUpdaterOnCheckForUpdateManual(UpdateInfoEventArgs args)
         {
             if (args != null)
             {
@@ -668,14 +668,14 @@ FROM [Questions] AS q
                         }
                         catch (Exception exception)
                         {
-                            DialogResult dr = System.Windows.Forms.MessageBox.Show(exception.Message, exception.GetType().ToString(), MessageBoxButtons.OK,
+                            System.Windows.Forms.MessageBox.Show(exception.Message, exception.GetType().ToString(), MessageBoxButtons.OK,
                                 System.Windows.Forms.MessageBoxIcon.Error);
                         }
                     }
                 }
                 else
                 {
-                    DialogResult dr = MessageBoxEx.Show(@"Bạn đang sử dụng phiên bản mới nhất.", @"Đã sử dụng phiên bản mới nhất",
+                    MessageBoxEx.Show(@"Bạn đang sử dụng phiên bản mới nhất.", @"Đã sử dụng phiên bản mới nhất",
                         MessageBoxButtons.OK,
                         MessageBoxIcon.Information);
                 }
@@ -688,38 +688,38 @@ FROM [Questions] AS q
                 session.BeginTransaction();
                 try
                 {
-                    String strDbVersion = "";
+                    String version = "";
 
-                    DbVersion obj = session.GetObjectByKey<DbVersion>("GalvoMex.QuizKTS");
-                    if (obj != null)
+                    DbVersion dbVersion = session.GetObjectByKey<DbVersion>("GalvoMex.QuizKTS");
+                    if (dbVersion != null)
                     {
-                        strDbVersion = obj.Version;
+                        version = dbVersion.Version;
                     }
 
-                    if (String.IsNullOrEmpty(strDbVersion) || Helper.Helper.CompareVersionNumbers("1.1.0", strDbVersion) == 1)
+                    if (String.IsNullOrEmpty(version) || Helper.Helper.CompareVersionNumbers("1.1.0", version) == 1)
                     {
-                        Question question = (Question)session.FindObject(typeof(Question), CriteriaOperator.Parse(@"Title = ?", @"Tướng Trần Văn Bình, Cục trưởng Cục Cảnh sát giao thông được phép điều khiển tất cả các loại xe.")); ;
+                        Question question = (Question)session.FindObject(typeof(Question), CriteriaOperator.Parse(@"Title = ?", @"Tướng Trần Văn Bình, Cục trưởng Cục Cảnh sát giao thông được phép điều khiển tất cả các loại xe."));
                         if (question != null)
                         {
                             question.Photo = global::GalvoMex.QuizKTS.Properties.Resources.PI_Q16;
                             question.Save();
                         }
-                        question = (Question)session.FindObject(typeof(Question), CriteriaOperator.Parse(@"Title = ?", @"Biển cấm đi ngược chiều, nhà phạm có bị phạt không?")); ;
+                        question = (Question)session.FindObject(typeof(Question), CriteriaOperator.Parse(@"Title = ?", @"Biển cấm đi ngược chiều, nhà phạm có bị phạt không?"));
                         if (question != null)
                         {
                             question.Photo = global::GalvoMex.QuizKTS.Properties.Resources.PI_Q78;
                             question.Save();
                         }
-                        question = (Question)session.FindObject(typeof(Question), CriteriaOperator.Parse(@"Title = ?", @"Biển cấm đi ngược chiều, nhà phạm có bị phạt không?")); ;
+                        question = (Question)session.FindObject(typeof(Question), CriteriaOperator.Parse(@"Title = ?", @"Biển cấm đi ngược chiều, nhà phạm có bị phạt không?"));
                         if (question != null)
                         {
                             question.Photo = global::GalvoMex.QuizKTS.Properties.Resources.PI_Q80;
                             question.Save();
                         }
                     }
-                    if (String.IsNullOrEmpty(strDbVersion) || Helper.Helper.CompareVersionNumbers("1.1.1", strDbVersion) == 1)
+                    if (String.IsNullOrEmpty(version) || Helper.Helper.CompareVersionNumbers("1.1.1", version) == 1)
                     {
-                        Question question = (Question)session.FindObject(typeof(Question), CriteriaOperator.Parse(@"Title = ?", @"Tại vị trí trên đường cao tốc đi về phía trước 250m có biển này, lái xe phải dự trù tốc độ khoảng bao nhiêu để có thể tránh được va chạm với xe hư phía trước?")); ;
+                        Question question = (Question)session.FindObject(typeof(Question), CriteriaOperator.Parse(@"Title = ?", @"Tại vị trí trên đường cao tốc đi về phía trước 250m có biển này, lái xe phải dự trù tốc độ khoảng bao nhiêu để có thể tránh được va chạm với xe hư phía trước?"));
                         if (question != null)
                         {
                             foreach (QuestionAnswer answer in question.Answers)
@@ -734,18 +734,18 @@ FROM [Questions] AS q
                             question.Save();
                         }
                     }
-                    if (String.IsNullOrEmpty(strDbVersion) || Helper.Helper.CompareVersionNumbers("1.1.2", strDbVersion) == 1)
+                    if (String.IsNullOrEmpty(version) || Helper.Helper.CompareVersionNumbers("1.1.2", version) == 1)
                     {
-                        Question question = (Question)session.FindObject(typeof(Question), CriteriaOperator.Parse(@"Title = ?", @"Anh bốn là 2, tín hiệu an toàn phía trước, cho xe lưu thông, bên phải có cảnh báo nguy hiểm, cần đi rất thận trọng ngay cả khi tốc độ thấp. Mũi tên chỉ hướng bên trái chỉ rõ tuyến lưu thông trên đoạn đường này.")); ;
+                        Question question = (Question)session.FindObject(typeof(Question), CriteriaOperator.Parse(@"Title = ?", @"Anh bốn là 2, tín hiệu an toàn phía trước, cho xe lưu thông, bên phải có cảnh báo nguy hiểm, cần đi rất thận trọng ngay cả khi tốc độ thấp. Mũi tên chỉ hướng bên trái chỉ rõ tuyến lưu thông trên đoạn đường này."));
                         if (question != null)
                         {
                             question.Photo = global::GalvoMex.QuizKTS.Properties.Resources.PI_Q72;
                             question.Save();
                         }
                     }
-                    if (String.IsNullOrEmpty(strDbVersion) || Helper.Helper.CompareVersionNumbers("1.1.3", strDbVersion) == 1)
+                    if (String.IsNullOrEmpty(version) || Helper.Helper.CompareVersionNumbers("1.1.3", version) == 1)
                     {
-                        Question question = (Question)session.FindObject(typeof(Question), CriteriaOperator.Parse(@"Title = ?", @"Tại vị trí trên đường cao tốc đi về phía trước 250m có biển này, lái xe phải dự trù tốc độ khoảng bao nhiêu để có thể tránh được va chạm với xe hư phía trước?")); ;
+                        Question question = (Question)session.FindObject(typeof(Question), CriteriaOperator.Parse(@"Title = ?", @"Tại vị trí trên đường cao tốc đi về phía trước 250m có biển này, lái xe phải dự trù tốc độ khoảng bao nhiêu để có thể tránh được va chạm với xe hư phía trước?"));
                         if (question != null)
                         {
                             foreach (QuestionAnswer answer in question.Answers)
@@ -760,9 +760,9 @@ FROM [Questions] AS q
                             question.Save();
                         }
                     }
-                    if (String.IsNullOrEmpty(strDbVersion) || Helper.Helper.CompareVersionNumbers("1.1.4", strDbVersion) == 1)
+                    if (String.IsNullOrEmpty(version) || Helper.Helper.CompareVersionNumbers("1.1.4", version) == 1)
                     {
-                        Question question = (Question)session.FindObject(typeof(Question), CriteriaOperator.Parse(@"Title = ?", @"Tại vị trí trên đường cao tốc đi về phía trước 250m có biển này, lái xe phải dự trù tốc độ khoảng bao nhiêu để có thể tránh được va chạm với xe hư phía trước?")); ;
+                        Question question = (Question)session.FindObject(typeof(Question), CriteriaOperator.Parse(@"Title = ?", @"Tại vị trí trên đường cao tốc đi về phía trước 250m có biển này, lái xe phải dự trù tốc độ khoảng bao nhiêu để có thể tránh được va chạm với xe hư phía trước?"));
                         if (question != null)
                         {
                             foreach (QuestionAnswer answer in question.Answers)
@@ -778,19 +778,19 @@ FROM [Questions] AS q
                         }
                     }
 
-                    if (obj != null)
+                    if (dbVersion != null)
                     {
-                        obj.Version = "1.1.4";
+                        dbVersion.Version = "1.1.4";
                     }
                     else
                     {
-                        obj = new DbVersion(session)
+                        dbVersion = new DbVersion(session)
                         {
                             SoftwareId = "GalvoMex.QuizKTS",
                             Version = "1.1.4",
                         };
                     }
-                    obj.Save();
+                    dbVersion.Save();
 
                     session.CommitTransaction();
                 }
@@ -824,28 +824,28 @@ FROM [Questions] AS q
         }
         private void LoadFontSizes()
         {
-            int itmp = 10;
-            string defaultFName = "Segoe UI";
-            int size1 = global::GalvoMex.QuizKTS.Properties.Settings.Default.FontSizeCategory;
-            int size2 = global::GalvoMex.QuizKTS.Properties.Settings.Default.FontSizeCategoryItem;
-            int size3 = global::GalvoMex.QuizKTS.Properties.Settings.Default.FontSizeNote;
-            int size4 = global::GalvoMex.QuizKTS.Properties.Settings.Default.FontSizeQuestionAnswer;
-            int size5 = global::GalvoMex.QuizKTS.Properties.Settings.Default.FontSizeQuestionTitle;
+            int defaultSize = 10;
+            string defaultFamily = "Segoe UI";
+            int fontSizeCategory = global::GalvoMex.QuizKTS.Properties.Settings.Default.FontSizeCategory;
+            int fontSizeCategoryItem = global::GalvoMex.QuizKTS.Properties.Settings.Default.FontSizeCategoryItem;
+            int fontSizeNote = global::GalvoMex.QuizKTS.Properties.Settings.Default.FontSizeNote;
+            int fontSizeQuestionAnswer = global::GalvoMex.QuizKTS.Properties.Settings.Default.FontSizeQuestionAnswer;
+            int fontSizeQuestionTitle = global::GalvoMex.QuizKTS.Properties.Settings.Default.FontSizeQuestionTitle;
 
-            size1 = (size1 > 8) ? size1 : itmp;
-            size2 = (size2 > 8) ? size2 : itmp;
-            size3 = (size3 > 8) ? size3 : itmp;
-            size4 = (size4 > 8) ? size4 : itmp;
-            size5 = (size5 > 8) ? size5 : itmp;
+            fontSizeCategory = (fontSizeCategory > 8) ? fontSizeCategory : defaultSize;
+            fontSizeCategoryItem = (fontSizeCategoryItem > 8) ? fontSizeCategoryItem : defaultSize;
+            fontSizeNote = (fontSizeNote > 8) ? fontSizeNote : defaultSize;
+            fontSizeQuestionAnswer = (fontSizeQuestionAnswer > 8) ? fontSizeQuestionAnswer : defaultSize;
+            fontSizeQuestionTitle = (fontSizeQuestionTitle > 8) ? fontSizeQuestionTitle : defaultSize;
 
-            this.ucQuiz1.FontQTitle = new System.Drawing.Font(defaultFName, size5, System.Drawing.FontStyle.Bold);
-            this.ucQuiz1.FontAnswerTitle = new System.Drawing.Font(defaultFName, size4);
-            this.ucQuiz1.FontNote = new System.Drawing.Font(defaultFName, size3, System.Drawing.FontStyle.Bold);
+            this.ucQuiz1.FontQTitle = new System.Drawing.Font(defaultFamily, fontSizeQuestionTitle, System.Drawing.FontStyle.Bold);
+            this.ucQuiz1.FontAnswerTitle = new System.Drawing.Font(defaultFamily, fontSizeQuestionAnswer);
+            this.ucQuiz1.FontNote = new System.Drawing.Font(defaultFamily, fontSizeNote, System.Drawing.FontStyle.Bold);
         }
-        private void itemReview_CheckedChanged(object sender, EventArgs e)
+        private void itemReview_Click(object sender, EventArgs e)
         {
             this.itemReview.Checked = false;            
-            frmReviewOption frmReviewOpt = new frmReviewOption((this.ucQuiz1.TestArticle != null) ? this.ucQuiz1.TestArticle.ArticleType : 0);
+            frmReviewOption frmReviewOpt = new frmReviewOption((this.ucQuiz1.TestArticle != null) ? this.ucQuiz1.TestArticle.ArticleType : eTestArticleType.AllArticle);
             DialogResult dlgResult = frmReviewOpt.ShowDialog(this);
             if (DialogResult.OK.Equals(dlgResult))
             {
@@ -856,7 +856,7 @@ FROM [Questions] AS q
                 }
                 catch (System.Exception ex)
                 {
-                    DialogResult dr = DevComponents.DotNetBar.MessageBoxEx.Show(ex.Message);
+                    DevComponents.DotNetBar.MessageBoxEx.Show(ex.Message);
                 }
                 finally
                 {
@@ -867,18 +867,18 @@ FROM [Questions] AS q
         private void itemTestMode_Click(object sender, EventArgs e)
         {
             this.itemTestMode.Checked = false;
-            frmTestOption frmTestOpt = new frmTestOption((this.ucQuiz1.TestArticle != null) ? this.ucQuiz1.TestArticle.ArticleType : 0);
+            frmTestOption frmTestOpt = new frmTestOption((this.ucQuiz1.TestArticle != null) ? this.ucQuiz1.TestArticle.ArticleType : eTestArticleType.AllArticle);
             DialogResult dlgResult = frmTestOpt.ShowDialog(this);
             if (DialogResult.OK.Equals(dlgResult))
             {
                 this.Cursor = Cursors.WaitCursor;
                 try
                 {
-                    this.loadQuestions(frmTestOpt.TestArticleType);
+                    this.StartTest(frmTestOpt.TestArticleType);
                 }
                 catch (System.Exception ex)
                 {
-                    DialogResult dr = DevComponents.DotNetBar.MessageBoxEx.Show(ex.Message);
+                    DevComponents.DotNetBar.MessageBoxEx.Show(ex.Message);
                 }
                 finally
                 {
@@ -886,10 +886,10 @@ FROM [Questions] AS q
                 }
             }
         }
-        private void btnUxngNghiepNew_CheckedChanged(object sender, EventArgs e)
+        private void itemReview_CheckedChanged(object sender, EventArgs e)
         {
         }
-        private void btnUxngNghiep_CheckedChanged(object sender, EventArgs e)
+        private void itemTestMode_CheckedChanged(object sender, EventArgs e)
         {
         }
     }

@@ -26,7 +26,7 @@ namespace App
             }
             catch (UnableToOpenDatabaseException)
             {
-                DialogResult result = MessageBoxEx.Show("Không tìm thấy cơ sở dữ liệu!");
+                MessageBoxEx.Show("Không tìm thấy cơ sở dữ liệu!");
             }
         }
     }
